@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Lib
+{
+    /// <summary>
+    /// Base of the program's forms. On load it runs FillAction, fills the Organs of pdats and calls
+    /// SetPositionWithKey before the form's own Load handlers; the navigator saves through UpdateAction.
+    /// </summary>
+    public class frmBase : Form
+    {
+        /// <summary>How the opener asked the form to open; the value doubles as the navigator's first move code.</summary>
+        public enum OpenState { View = 0, Insert = 5, xNew = 5, _add = 5, Edit = 6, Opening = 10, Create = 11, New = 12, HasChild = 13, ByKey = 14, ShowDialog = 15, Factor = 16, Add_from_form = 17 }
+
+        protected vshNavigator navigator;
+        public vshNavigator Navigator { get => navigator; set { navigator = value; if (value != null) { value.BaseForm = this; value.pdats = pdats; } } }
+        public Datum.Organs pdats { get; set; } = new Datum.Organs();
+        public Datum.DVCs DVCs { get; set; }
+        public List<Control> ControlArray { get; set; } = new List<Control>();
+        public List<GeneralMenu.mnItem> PrivateShortcuts { get; set; } = new List<GeneralMenu.mnItem>();
+        public List<frmShortcutDialog.ShortCut> Shortcuts { get; set; } = new List<frmShortcutDialog.ShortCut>();
+        public List<Datum.SortColumn> SortColumns { get; set; } = new List<Datum.SortColumn>();
+        public Permission.CanUser can { get; set; } = new Permission.CanUser();
+        public Permission.UserPermission Permission { get; set; } = new Permission.UserPermission();
+        public OpenState xOpenState { get; set; }
+        public GenericTypes.DefaultInsert<DataColumn, object> DefaultKeyForInsert { get; set; }
+        public FastReport.Report FReport { get; set; }
+        public bool IsLoadingData { get; set; }
+        public event EventHandler BeforeFillData;
+
+        // designer settings
+        public bool CanSelectReport { get; set; }
+        public bool CheckSecurity { get; set; } = true;
+        public bool AllowMaximize { get; set; }
+        public bool AllowSetStyle { get; set; } = true;
+        public bool ShowStatusBar { get; set; }
+        public bool AutoInsertAfterSave { get; set; }
+        public bool HasRowInGrid { get; set; }
+        public Info.EditionMode ShowEditionMode { get; set; }
+        /// <summary>The form's "show" button, pressed by F2 when it is enabled.</summary>
+        public Control ShowButton { get; set; }
+
+        protected ToolTip toolTip1;
+        protected ContextMenuStrip cmnPrint;
+        private IContainer baseComponents = new Container();
+
+        public frmBase()
+        {
+            toolTip1 = new ToolTip(baseComponents);
+            cmnPrint = new ContextMenuStrip(baseComponents);
+            cmnPrint.Items.Add("چاپ", null, (s, e) => navigator?.btnPrint_Click(s, e));
+            KeyPreview = true;
+            RightToLeft = RightToLeft.Yes;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "frmBase";
+        }
+        protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!DesignMode)
+            {
+                if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
+                LoadData();
+                SetPositionWithKey();
+            }
+            base.OnLoad(e);
+            navigator?.SetPositionLable();
+            navigator?.SetEnablityButtons();
+        }
+        /// <summary>Runs FillAction, then fills the registered Organs.</summary>
+        protected void LoadData()
+        {
+            BeforeFillData?.Invoke(this, EventArgs.Empty);
+            IsLoadingData = true;
+            try
+            {
+                FillAction();
+                foreach (var o in pdats) o.RefreshTable();
+            }
+            finally { IsLoadingData = false; }
+        }
+
+        /// <summary>Loads what the form needs besides its Organs (lookup tables, TableAdapters).</summary>
+        public virtual bool FillAction() => true;
+        /// <summary>Saves the form's changes; by default the Organs of pdats, in one transaction.</summary>
+        public virtual bool UpdateAction() => vshNavigator.UpdateOrgans(pdats);
+        public virtual bool UpdateAction(vshNavigator.CommandKind command) => UpdateAction();
+        /// <summary>Moves to the first record to show (the key handed over in ShowForms, or the open state).</summary>
+        protected virtual void SetPositionWithKey() { if (navigator?.GetX != null) navigator.GetX((int)xOpenState); }
+
+        /// <summary>Runs a fill, showing the wait cursor.</summary>
+        public static void FillAnyWhere(Action fill)
+        {
+            var c = Cursor.Current;
+            Cursor.Current = Cursors.WaitCursor;
+            try { fill(); } finally { Cursor.Current = c; }
+        }
+
+        public void FocusToFirstControl() { var c = ControlArray?.FirstOrDefault(k => k.CanFocus); c?.Focus(); }
+        public void NextControl(Control c) => Step(c, 1);
+        public void PreviousControl(Control c) => Step(c, -1);
+        void Step(Control c, int d)
+        {
+            if (ControlArray == null || ControlArray.Count == 0) return;
+            int i = ControlArray.IndexOf(c);
+            for (int n = 1; n <= ControlArray.Count; n++)
+            {
+                var k = ControlArray[((i + d * n) % ControlArray.Count + ControlArray.Count) % ControlArray.Count];
+                if (k.CanFocus) { k.Focus(); return; }
+            }
+        }
+        /// <summary>Hides the price controls that the user may not see.</summary>
+        public void HidePriceControl()
+        {
+            if (Permission.CanShowBuy && Permission.CanShowBenefit) return;
+            foreach (var c in ControlArray.Where(c => c.Name.IndexOf("Price", StringComparison.OrdinalIgnoreCase) >= 0)) c.Visible = false;
+        }
+
+        /// <summary>Shows FReport after the navigator's print handlers have prepared it.</summary>
+        public virtual void ShowReport() => FReport?.Show();
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            bool editing = navigator?.Editable ?? false;
+            var item = PrivateShortcuts?.FirstOrDefault(m => !m.IsSeparator && m.Keys == keyData);
+            if (item != null)
+            {
+                if (item.IsEnabled(editing, (navigator?.Count ?? 0) > 0)) item.Handler?.Invoke(this, EventArgs.Empty);
+                return true;
+            }
+            if (navigator != null)
+            {
+                if (keyData == (Keys.Control | Keys.S) && editing) { navigator.btnSave_Click(this, EventArgs.Empty); return true; }
+                if (keyData == Keys.F2 && ShowButton != null && ShowButton.Enabled && ShowButton is IButtonControl b) { b.PerformClick(); return true; }
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+    }
+
+    /// <summary>A frmBase with OK and Cancel buttons at the bottom.</summary>
+    public class frmBaseDialog : frmBase
+    {
+        protected Button btnOk = new Button { Text = "تایید", DialogResult = DialogResult.None };
+        protected Button btnCancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel };
+        public frmBaseDialog()
+        {
+            btnOk.Anchor = btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            btnCancel.Click += (s, e) => { DialogResult = DialogResult.Cancel; Close(); };
+            Controls.Add(btnOk); Controls.Add(btnCancel);
+            CancelButton = btnCancel;
+        }
+    }
+
+    /// <summary>The dialog base of the list-and-choose forms.</summary>
+    public class frmBaseReg : frmBaseDialog { }
+
+    /// <summary>
+    /// A report form with a filter page (tab 0) and a result page (tab 1): btnShow runs btnShowClick,
+    /// btnSearch goes back to the filter page.
+    /// </summary>
+    public class frmBaseReport : frmBase
+    {
+        public Size FilterModSize { get; set; } = new Size(500, 350);
+        public TabControl tabControl;
+        public Panel HeaderPanel;
+        public TableLayoutPanel TablePanel;
+        public Control fltrView;
+        Control show, search, cancel;
+        public Control btnShow { get => show; set { show = value; if (value != null) value.Click += (s, e) => btnShowClick(); } }
+        public Control btnSearch { get => search; set { search = value; if (value != null) value.Click += (s, e) => ShowFilterPage(); } }
+        public Control btnCancel { get => cancel; set { cancel = value; if (value != null) value.Click += (s, e) => Close(); } }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SetStartCtrlsValue();
+            ShowFilterPage();
+        }
+        void ShowFilterPage()
+        {
+            if (tabControl != null && tabControl.TabCount > 0) tabControl.SelectedIndex = 0;
+            if (HeaderPanel != null) HeaderPanel.Visible = false;
+            if (WindowState == FormWindowState.Normal && FilterModSize != Size.Empty) Size = FilterModSize;
+        }
+        /// <summary>Switches to the result page, with the header labels filled.</summary>
+        protected void ShowResultPage()
+        {
+            if (tabControl != null && tabControl.TabCount > 1) tabControl.SelectedIndex = 1;
+            if (HeaderPanel != null) HeaderPanel.Visible = true;
+            SetHeaderLabel();
+            AfterShowClick();
+        }
+        public virtual void SetStartCtrlsValue() { }
+        public virtual void btnShowClick() => ShowResultPage();
+        protected virtual void AfterShowClick() { }
+        public virtual void SetHeaderLabel() { }
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape) { Close(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+    }
+
+    /// <summary>The shortcut help list of a form.</summary>
+    public class frmShortcutDialog
+    {
+        public class ShortCut
+        {
+            public string Text, Keys;
+            public ShortCut(string text, string keys) { Text = text; Keys = keys; }
+        }
+    }
+
+    public static class GenericTypes
+    {
+        /// <summary>A default value for a column of rows inserted by a form that another form opened.</summary>
+        public class DefaultInsert<TColumn, TValue>
+        {
+            public TColumn Column; public TValue Value;
+            public DefaultInsert(TColumn column, TValue value) { Column = column; Value = value; }
+        }
+    }
+}
