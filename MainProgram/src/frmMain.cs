@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace MainProgram
+{
+    /// <summary>The main window: one menu per part, one item per form that no other form opens.</summary>
+    public class frmMain : Form
+    {
+        public readonly MenuStrip menu = new MenuStrip { RightToLeft = RightToLeft.Yes };
+
+        /// <summary>The parts' forms: menu, item text and how the form is made.</summary>
+        public static readonly List<(string Part, string Text, Func<Form> Create)> Forms = new List<(string, string, Func<Form>)>
+        {
+            ("وجوهات", "مرجع تقلید", () => new Duty.frmMarjae()),
+        };
+
+        public frmMain()
+        {
+            Text = "حسابداری - " + Lib.Util.xCurPeriod_;
+            RightToLeft = RightToLeft.Yes; RightToLeftLayout = true;
+            WindowState = FormWindowState.Maximized; IsMdiContainer = false;
+            foreach (var f in Forms)
+            {
+                var part = (ToolStripMenuItem)(menu.Items[f.Part] ?? menu.Items.Add(f.Part));
+                part.Name = f.Part;
+                part.DropDownItems.Add(f.Text, null, (s, e) => Open(f.Create)).Name = f.Text;
+            }
+            var exit = new ToolStripMenuItem("خروج", null, (s, e) => Close());
+            menu.Items.Add(exit);
+            Controls.Add(menu);
+            MainMenuStrip = menu;
+        }
+
+        /// <summary>Makes the form and shows it, owned by the main window.</summary>
+        public Form Open(Func<Form> create)
+        {
+            var f = create();
+            f.Show(this);
+            return f;
+        }
+        /// <summary>Clicks the menu item of a form.</summary>
+        public Form OpenByMenu(string part, string text)
+        {
+            int before = OwnedForms.Length;
+            ((ToolStripMenuItem)((ToolStripMenuItem)menu.Items[part]).DropDownItems[text]).PerformClick();
+            return OwnedForms.Length > before ? OwnedForms[OwnedForms.Length - 1] : null;
+        }
+    }
+}
