@@ -205,14 +205,13 @@ create or replace function "spOrder_Select"(x_ integer, "xPeriod_" integer defau
   "xDCount2" integer, "xCount2" integer, "xPrice2" bigint, "xSahmImamPrice" bigint, "xSahmSadatPrice" bigint, "xDiscountImamPrice" bigint,
   "xDiscountSadatPrice" bigint, "xSum" bigint, "xDiscount" bigint, "xDiscountRate" varchar, "xCash" bigint, "xCashCode_" integer,
   "xBonPrice" bigint, "xCode1_" integer, "xBankAccountPrice" bigint, "xCode2_" integer, "xSumPaymentPrice" bigint, "xArticle_" integer,
-  "xUser_Creator_" integer, "xUser_Editor_" integer, "xCrsName" varchar, "xSumChequePrice" bigint, "xSumPaymentedPrice" bigint,
-  "xOrderPrice" bigint, "xPaymentPrice" bigint)
+  "xUser_Creator_" integer, "xUser_Editor_" integer, "xCrsName" varchar, "xSumChequePrice" bigint, "xPaymentPrice" bigint)
 language sql as $$ select o.x_, o."xPeriod_", o."xType_", o."xNo", o."xPaperBook_", o."xPaperNo", o."xDate", o."xCrsOrder_", o."xCode_",
   o."xOrderName", o."xOrderLastName", o."xVisitorName", o."xMarjae_", o."xCurrency_", o."xStatus_", o."xComments", o."xYCount", o."xMCount",
   o."xDCount", o."xCount", o."xPrice", o."xMCount2", o."xDCount2", o."xCount2", o."xPrice2", o."xSahmImamPrice", o."xSahmSadatPrice",
   o."xDiscountImamPrice", o."xDiscountSadatPrice", o."xSum", o."xDiscount", o."xDiscountRate", o."xCash", o."xCashCode_", o."xBonPrice", o."xCode1_",
   o."xBankAccountPrice", o."xCode2_", o."xSumPaymentPrice", o."xArticle_", o."xUser_Creator_", o."xUser_Editor_", c."xCrsName",
-  o."xSumChequePrice"::bigint, o."xSumPaymentedPrice"::bigint, o."xFinalPrice"::bigint, o."xPaymentPrice"::bigint
+  o."xSumChequePrice"::bigint, o."xPaymentPrice"::bigint
   from "vOrderRemain" o left join "tCustomer" c on c.x_ = o."xCrsOrder_" where o.x_ = $1 or ($1 < 0 and o."xPeriod_" = $2) order by o.x_ $$;
 
 -- Saves an order (insert when x_ is null or unknown) with its voucher: the customer's account owes the
