@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace Duty
+{
+    /// <summary>The part's shared lookups (order types, linker accounts, the current receipt book) and the
+    /// dialogs that open an order or a pay of a type.</summary>
+    public static class DutyLib
+    {
+        public enum LnkEnum { SahmeinPermissiveUse = 1 }
+
+        public class OrderTypeItem
+        {
+            public int x_, xBaseType_;
+            public string xOrderType_Name;
+            public bool xHasCount, xHasAccountCode_, xHasMargae, xHasDiscount;
+        }
+        public class OrderTypes
+        {
+            Dictionary<int, OrderTypeItem> items;
+            public OrderTypeItem this[int type]
+            {
+                get
+                {
+                    if (items == null || !items.ContainsKey(type))
+                    {
+                        items = new Dictionary<int, OrderTypeItem>();
+                        foreach (DataRow r in Query("dbo.spOrderType_Combo").Rows)
+                            items[(int)r["x_"]] = new OrderTypeItem { x_ = (int)r["x_"], xBaseType_ = (int)r["xBaseType_"], xOrderType_Name = r["xOrderType_Name"].ToString(),
+                                xHasCount = (bool)r["xHasCount"], xHasAccountCode_ = (int)r["xHasAccountCode_"] == 1, xHasMargae = (bool)r["xHasMargae"], xHasDiscount = (bool)r["xHasDiscount"] };
+                    }
+                    return items.TryGetValue(type, out var t) ? t : new OrderTypeItem { x_ = type, xOrderType_Name = "" };
+                }
+            }
+        }
+        public static readonly OrderTypes OrderType = new OrderTypes();
+
+        public class LinkerCodes
+        {
+            /// <summary>The account code (x_ of tCode) linked to the key, "" when none is set.</summary>
+            public string this[LnkEnum key]
+            {
+                get
+                {
+                    var t = Query("select xCode_ from dbo.tDutyLinker where x_ = @k", new SqlParameter("@k", (int)key));
+                    return t.Rows.Count == 0 ? "" : t.Rows[0][0].ToString();
+                }
+            }
+        }
+        public static readonly LinkerCodes LinkerCode = new LinkerCodes();
+
+        /// <summary>The active receipt book (-1 when none).</summary>
+        public static int CurrentPaperBook
+        {
+            get
+            {
+                var t = Query("select max(x_) from dbo.tPaperBook where xIsActive = 1");
+                return t.Rows.Count == 0 || t.Rows[0][0] is System.DBNull ? -1 : (int)t.Rows[0][0];
+            }
+        }
+
+        /// <summary>The type of a pay (its form opens pays of one type).</summary>
+        public static int PayType(int xPay_)
+        {
+            var t = Query("select xType_ from dbo.tPay where x_ = @x", new SqlParameter("@x", xPay_));
+            return t.Rows.Count == 0 || t.Rows[0][0] is System.DBNull ? 10 : (int)t.Rows[0][0];
+        }
+
+        public static DialogResult frmOrderShowDialog(int type, int xOrder)
+        {
+            using (var f = new frmOrder(xOrder, type)) return f.ShowDialog();
+        }
+        public static DialogResult frmPayShowDialog(int type, int xPay)
+        {
+            using (var f = new frmSahmeinPay(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay, type))
+            {
+                if (xPay < 0) f.xOpenState = Lib.frmBase.OpenState.Insert;
+                return f.ShowDialog();
+            }
+        }
+
+        static DataTable Query(string sql, params SqlParameter[] ps)
+        {
+            var t = new DataTable();
+            using (var cn = new SqlConnection(Lib.Datum.Organ.GetConnectionStr()))
+            using (var cmd = new SqlCommand(sql, cn))
+            {
+                if (!sql.Contains(" ")) cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddRange(ps);
+                new SqlDataAdapter(cmd).Fill(t);
+            }
+            return t;
+        }
+    }
+
+    /// <summary>A pay opened by its key (frmFastPrayList): the pay form of the pay's own type.</summary>
+    public class frmPay : frmSahmeinPay
+    {
+        public frmPay(int xPay_) : base(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay_, DutyLib.PayType(xPay_)) { }
+    }
+}
