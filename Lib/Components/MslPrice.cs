@@ -1,0 +1,74 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Components
+{
+    /// <summary>
+    /// An amount box: takes digits (and a sign and a decimal point), shows them with thousands
+    /// separators (1250000 -> 1,250,000), and gives the number back without them in Price ("0" when empty).
+    /// </summary>
+    [DefaultBindingProperty("Price")]
+    public class MslPrice : TextBox
+    {
+        bool grouping;
+
+        [DefaultValue(false)] public bool IsBenefitPrice { get; set; }
+        [DefaultValue(false)] public bool IsBuyPrice { get; set; }
+        [DefaultValue(false)] public bool IsSellPrice { get; set; }
+        [DefaultValue(false)] public bool Show4User { get; set; }
+
+        [Bindable(true)]
+        public string Price
+        {
+            get
+            {
+                decimal d;
+                return Num.TryParse(Text, out d) ? d.ToString("0.####", Num.Inv) : "0";
+            }
+            set { Text = Num.Group(value); }
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            char c = e.KeyChar;
+            if (!char.IsControl(c) && (c < '0' || c > '9') && c != '.' && c != '-') e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (!grouping)
+            {
+                grouping = true;
+                int fromEnd = Text.Length - SelectionStart;
+                string g = Num.GroupTyped(Text);
+                if (g != Text)
+                {
+                    Text = g;
+                    SelectionStart = Math.Max(0, g.Length - fromEnd);
+                }
+                grouping = false;
+            }
+            if (!grouping) base.OnTextChanged(e);
+        }
+    }
+
+    /// <summary>A label that shows a number; Money and Price amounts with thousands separators.</summary>
+    public class vshNumericLabel : Label
+    {
+        public enum NumericType { Money, Ordinary, Price }
+
+        [DefaultValue(NumericType.Money)] public NumericType Type { get; set; }
+        [DefaultValue(false)] public bool IsBenefitPrice { get; set; }
+        [DefaultValue(false)] public bool IsBuyPrice { get; set; }
+        [DefaultValue(false)] public bool IsSellPrice { get; set; }
+        [DefaultValue(false)] public bool Show4User { get; set; }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = Type == NumericType.Ordinary ? value : Num.Group(value); }
+        }
+    }
+}

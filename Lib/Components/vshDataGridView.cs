@@ -1,0 +1,277 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Components
+{
+    /// <summary>
+    /// The project's data grid: Enter walks the editable columns in OrderColomns order, Tab and
+    /// Shift+Tab leave for NextControl / PerControl, and Enter, + and Insert are raised to the form.
+    /// </summary>
+    public class vshDataGridView : DataGridView
+    {
+        List<DataGridViewColumn> orderColomns = new List<DataGridViewColumn>();
+
+        public event KeyPressEventHandler OnKeyEnterPress, OnKeyPlusPress, OnKeyInsertPress, OnCellKeyPress;
+        public event EventHandler OnCellEdit;
+
+        [DefaultValue(null)] public Control NextControl { get; set; }
+        [DefaultValue(null)] public Control PerControl { get; set; }
+        [DefaultValue(false)] public bool AutoNavigateToNextControlOnLastRow { get; set; }
+        [DefaultValue(false)] public bool DeSelectAfterLostFocus { get; set; }
+        [DefaultValue(false)] public bool AutoSizeHeight { get; set; }
+        [DefaultValue(true)] public bool HandleInputKeyInEditingControl { get; set; } = true;
+
+        /// <summary>The columns that Enter visits, in order.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<DataGridViewColumn> OrderColomns
+        {
+            get { return orderColomns; }
+            set { orderColomns = value ?? new List<DataGridViewColumn>(); }
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (!HandleInputKeyInEditingControl && EditingControl != null && EditingControl.ContainsFocus)
+                return base.ProcessCmdKey(ref msg, keyData);
+            switch (keyData)
+            {
+                case Keys.Enter:
+                    var e = new KeyPressEventArgs('\r');
+                    if (OnKeyEnterPress != null) OnKeyEnterPress(this, e);
+                    if (e.Handled) return true;
+                    if (OrderColomns.Count > 0) { NavigateOrderColumns(); return true; }
+                    if (OnKeyEnterPress != null) return true;
+                    break;
+                case Keys.Add:
+                case Keys.Oemplus | Keys.Shift:
+                    if (OnKeyPlusPress == null) break;
+                    OnKeyPlusPress(this, new KeyPressEventArgs('+'));
+                    return true;
+                case Keys.Insert:
+                    if (OnKeyInsertPress == null) break;
+                    OnKeyInsertPress(this, new KeyPressEventArgs((char)Keys.Insert));
+                    return true;
+                case Keys.Tab:
+                    if (NextControl == null) break;
+                    NextControl.Focus();
+                    return true;
+                case Keys.Tab | Keys.Shift:
+                    if (PerControl == null) break;
+                    PerControl.Focus();
+                    return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Moves to the next column of OrderColomns; after the last one, to the first one of the next row.</summary>
+        public void NavigateOrderColumns()
+        {
+            if (CurrentCell == null) return;
+            var cols = OrderColomns.Where(c => c.Visible && c.DataGridView == this).ToList();
+            if (cols.Count == 0) return;
+            int i = cols.IndexOf(Columns[CurrentCell.ColumnIndex]), row = CurrentCell.RowIndex;
+            if (i < cols.Count - 1) GoTo(cols[i + 1].Index, row);
+            else if (row < RowCount - 1) GoTo(cols[0].Index, row + 1);
+            else if (AutoNavigateToNextControlOnLastRow && NextControl != null) NextControl.Focus();
+        }
+
+        /// <summary>Focuses the grid on the first order column (or first visible column) of the current row.</summary>
+        public void FocuseToFirstColumn()
+        {
+            Focus();
+            if (RowCount == 0) return;
+            var col = OrderColomns.FirstOrDefault(c => c.Visible && c.DataGridView == this)
+                      ?? Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+            if (col != null) GoTo(col.Index, CurrentCell == null ? 0 : CurrentCell.RowIndex);
+        }
+
+        bool GoTo(int col, int row)
+        {
+            try { CurrentCell = this[col, row]; return true; }
+            catch (InvalidOperationException) { return false; } // the form cancelled the cell's validation
+        }
+
+        public void DeSelect()
+        {
+            ClearSelection();
+        }
+
+        /// <summary>Colours the rows whose cell in columnIndex shows value; the others get the grid's colour back.</summary>
+        public void SetRowBackColor(Color color, int columnIndex, string value)
+        {
+            foreach (DataGridViewRow r in Rows)
+                if (!r.IsNewRow)
+                    r.DefaultCellStyle.BackColor = Convert.ToString(r.Cells[columnIndex].Value) == value ? color : Color.Empty;
+        }
+
+        /// <summary>Alternates the shading of the rows each time the value in columnIndex changes.</summary>
+        public void SetRowBackColorAlternativityWithValue(Color color, int columnIndex)
+        {
+            bool shade = false;
+            string prev = null;
+            foreach (DataGridViewRow r in Rows)
+            {
+                if (r.IsNewRow) continue;
+                string v = Convert.ToString(r.Cells[columnIndex].Value);
+                if (prev != null && v != prev) shade = !shade;
+                r.DefaultCellStyle.BackColor = shade ? color : Color.Empty;
+                prev = v;
+            }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            if (DeSelectAfterLostFocus) ClearSelection();
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            if (!e.Cancel && OnCellEdit != null) OnCellEdit(this, EventArgs.Empty);
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            Control c = e.Control is TextAndButtonControl ? ((TextAndButtonControl)e.Control).textbox1 : e.Control;
+            c.KeyPress -= EditingControl_KeyPress;
+            c.KeyPress += EditingControl_KeyPress;
+        }
+
+        void EditingControl_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (OnCellKeyPress != null) OnCellKeyPress(this, e);
+            if (e.Handled || char.IsControl(e.KeyChar) || CurrentCell == null) return;
+            var col = Columns[CurrentCell.ColumnIndex];
+            bool digit = e.KeyChar >= '0' && e.KeyChar <= '9';
+            if (col is vshDataGridViewPriceTextBoxColumn)
+                e.Handled = !(digit || e.KeyChar == '.' || e.KeyChar == '-');
+            else if (col is vshDataGridViewTextBoxColumn && ((vshDataGridViewTextBoxColumn)col).CellKeyPress == CMP.CellKeyPress.OnlyDigit)
+                e.Handled = !digit;
+        }
+
+        // Price columns show their amounts with thousands separators and read them back without.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn
+                && e.Value != null && e.Value != DBNull.Value && string.IsNullOrEmpty(e.CellStyle.Format))
+            {
+                e.Value = Num.Group(e.Value);
+                e.FormattingApplied = true;
+            }
+            base.OnCellFormatting(e);
+        }
+
+        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
+        {
+            base.OnCellParsing(e);
+            decimal d;
+            if (e.ParsingApplied || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn)
+                || !(e.Value is string) || ((string)e.Value).Trim() == "" || !Num.TryParse((string)e.Value, out d)) return;
+            Type t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+            e.Value = t == typeof(string) ? d.ToString(Num.Inv) : t.IsPrimitive || t == typeof(decimal) ? Convert.ChangeType(d, t) : (object)d;
+            e.ParsingApplied = true;
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            FitHeight();
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            FitHeight();
+        }
+
+        void FitHeight()
+        {
+            if (!AutoSizeHeight) return;
+            int h = (ColumnHeadersVisible ? ColumnHeadersHeight : 0) + Rows.GetRowsHeight(DataGridViewElementStates.Visible);
+            Height = h + Height - ClientSize.Height + 2;
+        }
+    }
+
+    /// <summary>A vshDataGridView whose column headers can carry a caption over a group of columns (MergedColomns).</summary>
+    public class DataGridViewMrg : vshDataGridView
+    {
+        public class DataGridViewMergeColumn
+        {
+            public string Name, HeaderText;
+            public List<DataGridViewColumn> Columns;
+
+            public DataGridViewMergeColumn(string name, string headerText, List<DataGridViewColumn> columns)
+            {
+                Name = name;
+                HeaderText = headerText;
+                Columns = columns;
+            }
+        }
+
+        [DefaultValue(null)]
+        public List<DataGridViewMergeColumn> MergedColomns { get; set; }
+
+        bool Merging { get { return MergedColomns != null && MergedColomns.Count > 0; } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int h = 2 * (Font.Height + 6);
+            if (Merging && ColumnHeadersHeight < h)
+            {
+                if (ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize)
+                    ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                ColumnHeadersHeight = h;
+            }
+            base.OnPaint(e);
+        }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex != -1 || e.ColumnIndex < 0 || !Merging) return;
+            var me = Columns[e.ColumnIndex];
+            var g = MergedColomns.FirstOrDefault(m => m.Columns != null && m.Columns.Contains(me));
+            if (g == null) return;
+            Rectangle r = e.CellBounds;
+            int half = r.Height / 2, before = 0, total = 0;
+            foreach (var c in g.Columns)
+                if (c.Visible && c.DataGridView == this)
+                {
+                    total += c.Width;
+                    if (c.DisplayIndex < me.DisplayIndex) before += c.Width;
+                }
+            bool rtl = RightToLeft == RightToLeft.Yes;
+            var top = new Rectangle(rtl ? r.Right + before - total : r.X - before, r.Y, total, half);
+            var flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak
+                        | (rtl ? TextFormatFlags.RightToLeft : 0);
+            e.PaintBackground(r, false);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font,
+                new Rectangle(r.X, r.Y + half, r.Width, r.Height - half), e.CellStyle.ForeColor, flags);
+            var state = e.Graphics.Save();
+            e.Graphics.SetClip(r);
+            using (var b = new SolidBrush(e.CellStyle.BackColor)) e.Graphics.FillRectangle(b, top.X, top.Y + 1, top.Width - 1, top.Height - 1);
+            TextRenderer.DrawText(e.Graphics, g.HeaderText, e.CellStyle.Font, top, e.CellStyle.ForeColor, flags);
+            e.Graphics.DrawLine(SystemPens.ControlDark, top.Left, r.Y + half, top.Right, r.Y + half);
+            e.Graphics.Restore(state);
+            e.Handled = true;
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            if (Merging) Invalidate();
+        }
+
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            if (Merging) Invalidate();
+        }
+    }
+}
