@@ -12,7 +12,6 @@ using Accounting.Properties;
 using Accounting.Tools;
 using Accounting.Warehouse;
 using Components;
-using Components.ComboGrid;
 using Lib;
 using Lib.Enums;
 using Lib.Registery;

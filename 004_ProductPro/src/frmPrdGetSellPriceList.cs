@@ -9,7 +9,7 @@ using Lib.Datum;
 using Lib.Tools;
 using Accounting.Tools;
 using Components;
-using Components.CMP;
+using static Components.CMP;
 using ProductPro.def;
 
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Lib;
-using Components.GridView;
 using System.Diagnostics.Contracts;
 using Accounting;
 using ProductPro.def.ds;
