@@ -4,12 +4,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Accounting.Hesab;
+using static Accounting.Hesab;
 using Components;
 using Duty.Output.ds;
 using FastReport;
 using Lib;
-using Lib.Datum;
+using static Lib.Datum;
 
 namespace Duty
 {

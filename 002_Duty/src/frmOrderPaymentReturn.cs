@@ -280,7 +280,7 @@ namespace Duty
             // Jumps to the receipt named by the shared key, or to the last receipt when there is
             // none.
             if (ShowForms.xKey_ != "")
-                base.Navigator.Position = ShowDialog.GetPosition(this.bsPaymentReturn, "x_", ShowForms.xKey_);
+                base.Navigator.Position = Lib.ShowDialog.GetPosition(this.bsPaymentReturn, "x_", ShowForms.xKey_);
             else base.Navigator.Position = bsPaymentReturn.Count - 1;
         }
 

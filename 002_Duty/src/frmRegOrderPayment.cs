@@ -7,10 +7,9 @@ using System.Text;
 using System.Windows.Forms;
 using Lib;
 using Duty.Input.ds;
-using Lib.Datum;
+using static Lib.Datum;
 using Accounting;
 using Components;
-using Lib.SendBox;
 
 namespace Duty
 {

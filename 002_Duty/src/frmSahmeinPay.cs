@@ -11,9 +11,8 @@ using Accounting;
 using System.Data.SqlClient;
 using Duty.Input.ds;
 using Duty.Input.ds.dsPayTableAdapters;
-using FlatTabControl;
-using Lib.Datum;
-using Lib.GeneralMenu;
+using static Lib.Datum;
+using static Lib.GeneralMenu;
 
 
 
@@ -90,7 +89,7 @@ namespace Duty
                 // Marks the navigator as filling its position while the count, position and
                 // buttons are reset from the query row.
                 this.Navigator.DurringFillPosition = true;
-                dr = DataTier.GetTableData(_SQLCommandxRetrieveData, CommandType.Text).Rows[0];
+                dr = Lib.DataTier.GetTableData(_SQLCommandxRetrieveData, CommandType.Text).Rows[0];
                 this.Navigator.Count = int.Parse(dr["xCount"].ToString());
                 this.Navigator.Position = int.Parse(dr["xPos"].ToString());
                 this.Navigator.SetPositionLable();
@@ -310,7 +309,7 @@ namespace Duty
         string GetNewNo()
         {
             string xCommand_ = "SELECT dbo.fGetOrderNewNo(" + Lib.Util.xCurPeriod_ + ");";
-            DataRow dr = DataTier.GetTableData(xCommand_, CommandType.Text).Rows[0];
+            DataRow dr = Lib.DataTier.GetTableData(xCommand_, CommandType.Text).Rows[0];
             return dr[0].ToString();
         }
 
