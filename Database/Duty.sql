@@ -193,7 +193,7 @@ create or replace function "spOrderType_Combo"("xWhich" integer default -1) retu
   "xHasCount" boolean, "xSort" integer, "xHasOrder" boolean, "xHasPay" boolean)
 language sql as $$ select x_, "xOrderType_Name", "xHasPrivatePay", "xOrderCode_", "xPayCode_", "xHasAccountCode_", "xAccountCode_", "xHasArticle",
   "xIsSystem", "xActionName", "xBaseType_", "xHasMargae", "xHasDiscount", "xHasPayment", "xHasCount", "xSort", "xHasOrder", "xHasPay"
-  from "tOrderType" where $1 < 0 or "xBaseType_" = $1 order by "xSort", x_ $$;
+  from "tOrderType" where $1 is null or $1 < 0 or "xBaseType_" = $1 order by "xSort", x_ $$;
 create or replace function "spStatusOrser_combo"() returns table(x_ integer, "xStatus" varchar)
 language sql as $$ select -2, '*'::varchar union all select x_, "xStatus" from "tOrderStatus" order by 1 $$;
 

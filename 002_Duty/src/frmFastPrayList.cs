@@ -204,12 +204,10 @@ namespace Duty
 
         private void vshDataGridView1_OnKeyEnterPress(object sender, KeyPressEventArgs e)
         {
-            // Navigator tracks the order list, not the payment grid, so this reads xPay_ from the
-            // order row's source; with no value nothing opens.
-            if (Navigator["xPay_"] == DBNull.Value)
+            // xPay_ is read from the payment grid's current row; with no value nothing opens.
+            object xPay_ = (bsFastPrayPayLsit.Current as System.Data.DataRowView)?["xPay_"] ?? DBNull.Value;
+            if (xPay_ == DBNull.Value)
                 return;
-
-            object xPay_ = Navigator["xPay_"];
 
 
             new frmPay((int)xPay_).ShowDialog();

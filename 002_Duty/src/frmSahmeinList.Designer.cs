@@ -237,6 +237,7 @@ namespace Duty
             this.dgvRequest.Size = new System.Drawing.Size(738, 318);
             this.dgvRequest.TabIndex = 1000000026;
             this.dgvRequest.RowHeaderMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRequest_RowHeaderMouseDoubleClick);
+            this.dgvRequest.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRequest_KeyDown);
             // 
             // xDateDataGridViewTextBoxColumn
             // 

@@ -30,6 +30,7 @@ namespace Duty
 
         public frmSahmeinList(int xCode_,int TypeOrder)
         {
+            this.TypeOrder = TypeOrder;
             InitializeComponent();
             Navigator = vshNavigator1;
             this.pdats.AddRange(new Datum.Organ[] { 

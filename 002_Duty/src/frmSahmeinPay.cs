@@ -532,7 +532,7 @@ namespace Duty
         }
         public void frmOrderRemainShowDialog(object sender, EventArgs e)
         {
-            frmOrderRemain frm = new frmOrderRemain(this._Type);
+            frmOrderRemain frm = new frmOrderRemain(this._Type) { CallForSelectOrder = true };
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
         }
@@ -553,7 +553,7 @@ namespace Duty
         {
             if (!this.vshNavigator1.Editable) return;
 
-            frmOrderRemain frm = new frmOrderRemain(_Type);
+            frmOrderRemain frm = new frmOrderRemain(_Type) { CallForSelectOrder = true };
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
             dsPay.spOrder_ComboRow r = this.dsSahmeinPay1.spOrder_Combo.First(x => x.xOrder_ == frm.xOrder_);
@@ -584,6 +584,7 @@ namespace Duty
         {
             this.spMarjae_ComboTableAdapter.Fill(this.dsSahmeinPay1.spMarjae_Combo);
             this.spCurrency_ComboTableAdapter.Fill(this.dsSahmeinPay1.spCurrency_Combo, false, false);
+            this.spOrder_ComboTableAdapter.Fill(this.dsSahmeinPay1.spOrder_Combo, this._Type);
 
             this.secUser_ComboTableAdapter.Fill(this.dsSahmeinPay1.SecUser_Combo, 0, 0);
             return true;

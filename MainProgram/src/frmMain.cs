@@ -13,6 +13,18 @@ namespace MainProgram
         public static readonly List<(string Part, string Text, Func<Form> Create)> Forms = new List<(string, string, Func<Form>)>
         {
             ("وجوهات", "مرجع تقلید", () => new Duty.frmMarjae()),
+            ("وجوهات", "شخص", () => new Duty.frmCustomer()),
+            ("وجوهات", "سفارش", () => new Duty.frmOrder(-1)),
+            ("وجوهات", "فهرست نماز و روزه", () => new Duty.frmFastPrayList()),
+            ("وجوهات", "مانده سفارشات", () => new Duty.frmOrderRemain()),
+            ("وجوهات", "گزارش کلی از دسته قبض‌ها", () => new Duty.frmPaperBookReport()),
+            ("وجوهات", "وضعیت پرداخت‌های سهمین", () => new Duty.frmSahmeinStatus()),
+            ("وجوهات", "فهرست سفارشات سهمین", () => new Duty.frmSahmeinList(10)),
+            ("وجوهات", "فهرست سفارشات دستگردان", () => new Duty.frmSahmeinList(11)),
+            ("وجوهات", "ارسال سهمین", () => new Duty.frmSahmeinPay()),
+            ("وجوهات", "اقساط مانده", () => new Duty.frmOrderPaymentRemain()),
+            ("وجوهات", "دریافت اقساط", () => new Duty.frmOrderPaymentReturn()),
+            ("وجوهات", "فهرست حساب‌ها", () => new Duty.frmDutyList(-2, -2)),
         };
 
         public frmMain()
