@@ -177,8 +177,7 @@ create or replace function "spCustomer_Select"(x_ integer default -2) returns ta
   "xPostalCode" varchar, "xCode_" integer)
 language sql as $$ select x_, "xTitle", "xCrsName", "xNationalCode", "xMarjae_", "xCrsMobile", "xCrsTel", "xCity_", "xCrsAddress", "xPostalCode", "xCode_"
   from "tCustomer" where $1 is null or $1 < 0 or x_ = $1 order by x_ $$;
-create or replace function "spCustomer_Insert"("xTitle" varchar, "xCrsName" varchar, "xNationalCode" varchar, "xMarjae_" integer,
-  "xCrsMobile" varchar, "xCrsTel" varchar, "xCity_" integer, "xCrsAddress" varchar, "xPostalCode" varchar) returns table(x_ integer)
+create or replace function "spCustomer_Insert"("xTitle" varchar default null, "xCrsName" varchar default null, "xNationalCode" varchar default null, "xMarjae_" integer default null, "xCrsMobile" varchar default null, "xCrsTel" varchar default null, "xCity_" integer default null, "xCrsAddress" varchar default null, "xPostalCode" varchar default null) returns table(x_ integer)
 language sql as $$ insert into "tCustomer" ("xTitle", "xCrsName", "xNationalCode", "xMarjae_", "xCrsMobile", "xCrsTel", "xCity_", "xCrsAddress", "xPostalCode")
   values ($1, $2, $3, $4, $5, $6, $7, $8, $9) returning x_ $$;
 create or replace function "spCustomer_Update"("xTitle" varchar, "xCrsName" varchar, "xNationalCode" varchar, "xMarjae_" integer,
@@ -253,13 +252,7 @@ begin
     "xUser_Editor_" = v."xUser_Editor_" where x_ = v.x_;
   return v.x_;
 end $$;
-create or replace function "spOrder_Insert"("xPeriod_" integer, "xType_" integer, "xNo" integer, "xPaperBook_" integer, "xPaperNo" varchar,
-  "xDate" varchar, "xCrsOrder_" integer, "xCode_" integer, "xOrderName" varchar, "xOrderLastName" varchar, "xVisitorName" varchar,
-  "xMarjae_" integer, "xCurrency_" integer, "xStatus_" integer, "xComments" varchar, "xYCount" integer, "xMCount" integer, "xDCount" integer,
-  "xCount" integer, "xPrice" bigint, "xMCount2" integer, "xDCount2" integer, "xCount2" integer, "xPrice2" bigint, "xSahmImamPrice" bigint,
-  "xSahmSadatPrice" bigint, "xDiscountImamPrice" bigint, "xDiscountSadatPrice" bigint, "xSum" bigint, "xDiscount" bigint, "xDiscountRate" varchar,
-  "xCash" bigint, "xCashCode_" integer, "xBonPrice" bigint, "xCode1_" integer, "xBankAccountPrice" bigint, "xCode2_" integer,
-  "xSumPaymentPrice" bigint, "xArticle_" integer, "xUser_" integer)
+create or replace function "spOrder_Insert"("xPeriod_" integer default null, "xType_" integer default null, "xNo" integer default null, "xPaperBook_" integer default null, "xPaperNo" varchar default null, "xDate" varchar default null, "xCrsOrder_" integer default null, "xCode_" integer default null, "xOrderName" varchar default null, "xOrderLastName" varchar default null, "xVisitorName" varchar default null, "xMarjae_" integer default null, "xCurrency_" integer default null, "xStatus_" integer default null, "xComments" varchar default null, "xYCount" integer default null, "xMCount" integer default null, "xDCount" integer default null, "xCount" integer default null, "xPrice" bigint default null, "xMCount2" integer default null, "xDCount2" integer default null, "xCount2" integer default null, "xPrice2" bigint default null, "xSahmImamPrice" bigint default null, "xSahmSadatPrice" bigint default null, "xDiscountImamPrice" bigint default null, "xDiscountSadatPrice" bigint default null, "xSum" bigint default null, "xDiscount" bigint default null, "xDiscountRate" varchar default null, "xCash" bigint default null, "xCashCode_" integer default null, "xBonPrice" bigint default null, "xCode1_" integer default null, "xBankAccountPrice" bigint default null, "xCode2_" integer default null, "xSumPaymentPrice" bigint default null, "xArticle_" integer default null, "xUser_" integer default null)
 returns table(x_ integer, "xNo" integer, "xSum" bigint, "xDiscount" bigint, "xArticle_" integer) language sql as $$
   select "_OrderSave"(row(null, $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11,
     $12, $13, $14, $15, $16, $17, $18, $19, $20, $21, $22, $23, $24, $25, $26, $27, $28, $29, $30, $31, $32, $33, $34, $35, $36, $37,
@@ -471,10 +464,7 @@ begin
     "xUser_Editor_" = v."xUser_Editor_" where x_ = v.x_;
   return v.x_;
 end $$;
-create or replace function "spPay_Insert"("xPeriod_" integer, "xType_" integer, "xNo" integer, "xDate" varchar, "xMarjae_" integer,
-  "xCode_" integer, "xOwnCode_" integer, "xSumPrice" bigint, "xOwnPrice" bigint, "xSumOrderPrice" bigint, "xSahmeinOther" boolean,
-  "xDiscount" bigint, "xCash" bigint, "xCashCode_" integer, "xBonPrice" bigint, "xCode1_" integer, "xBankAccountPrice" bigint, "xCode2_" integer,
-  "xArticle_" integer, "xComments" varchar, "xUser_" integer)
+create or replace function "spPay_Insert"("xPeriod_" integer default null, "xType_" integer default null, "xNo" integer default null, "xDate" varchar default null, "xMarjae_" integer default null, "xCode_" integer default null, "xOwnCode_" integer default null, "xSumPrice" bigint default null, "xOwnPrice" bigint default null, "xSumOrderPrice" bigint default null, "xSahmeinOther" boolean default null, "xDiscount" bigint default null, "xCash" bigint default null, "xCashCode_" integer default null, "xBonPrice" bigint default null, "xCode1_" integer default null, "xBankAccountPrice" bigint default null, "xCode2_" integer default null, "xArticle_" integer default null, "xComments" varchar default null, "xUser_" integer default null)
 returns table(x_ integer, "xNo" integer, "xArticle_" integer) language sql as $$
   select "_PaySave"(row(null, $1, $2, $3, $4, $5, $6, $7, $8, $9, $10, $11, $12, $13, $14, $15, $16,
     $17, $18, $19, $20, $21, $21, now())::"tPay");
@@ -503,9 +493,7 @@ language sql as $$ select d.x_, d."xPay_", d."xOrder_", o."xTypeName", o."xType_
   d."xPrice", d."xRefNo", d."xRefDate", d."xIsPayedReceipt", d."xYCount", d."xMCount", d."xDCount", d."xCount", d."xMCount2", d."xDCount2", d."xCount2"
   from "tPayDetails" d join "tPay" p on p.x_ = d."xPay_" left join "vOrderRemain" o on o.x_ = d."xOrder_"
   where (d."xPay_" = $2 or ($2 < 0 and ($3 is null or $3 < 0 or p."xType_" = $3))) and ($4 < 0 or d."xOrder_" = $4) order by d.x_ $$;
-create or replace function "spSahmeinPayDetails_Insert"("xPay_" integer, "xOrder_" integer, "xPrice" bigint, "xRefNo" varchar, "xRefDate" varchar,
-  "xYCount" integer default 0, "xMCount" integer default 0, "xDCount" integer default 0, "xCount" integer default 0, "xMCount2" integer default 0,
-  "xDCount2" integer default 0, "xCount2" integer default 0) returns table(x_ integer)
+create or replace function "spSahmeinPayDetails_Insert"("xPay_" integer default null, "xOrder_" integer default null, "xPrice" bigint default null, "xRefNo" varchar default null, "xRefDate" varchar default null, "xYCount" integer default 0, "xMCount" integer default 0, "xDCount" integer default 0, "xCount" integer default 0, "xMCount2" integer default 0, "xDCount2" integer default 0, "xCount2" integer default 0) returns table(x_ integer)
 language sql as $$ insert into "tPayDetails" ("xPay_", "xOrder_", "xPrice", "xRefNo", "xRefDate", "xYCount", "xMCount", "xDCount", "xCount", "xMCount2",
   "xDCount2", "xCount2") values ($1, $2, coalesce($3, 0), $4, $5, coalesce($6, 0), coalesce($7, 0), coalesce($8, 0), coalesce($9, 0),
   coalesce($10, 0), coalesce($11, 0), coalesce($12, 0)) returning x_ $$;
@@ -558,8 +546,7 @@ begin
     "xCode_" = $7, "xPrice" = coalesce($8, 0), "xOrder_" = $9, "xPaperNo" = $10 where r.x_ = id;
   return id;
 end $$;
-create or replace function "spOrderPaymentReturn_Insert"("xDate" varchar, "xPeriod_" integer, "xComments" varchar, "xUser_" integer,
-  "xArticle_" integer, "xBankCode_" integer, "xCode_" integer, "xPrice" bigint, "xOrder_" integer, "xPaperNo" varchar)
+create or replace function "spOrderPaymentReturn_Insert"("xDate" varchar default null, "xPeriod_" integer default null, "xComments" varchar default null, "xUser_" integer default null, "xArticle_" integer default null, "xBankCode_" integer default null, "xCode_" integer default null, "xPrice" bigint default null, "xOrder_" integer default null, "xPaperNo" varchar default null)
 returns table(x_ integer, "xArticle_" integer) language sql as $$
   select "_OrderPaymentReturnSave"($1, $2, $3, $4, $5, $6, $7, $8, $9, $10, null);
   select r.x_, r."xArticle_" from "tOrderPaymentReturn" r where r.x_ = currval(pg_get_serial_sequence('dbo."tOrderPaymentReturn"', 'x_')) $$;

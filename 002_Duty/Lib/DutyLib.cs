@@ -56,7 +56,7 @@ namespace Duty
         {
             get
             {
-                var t = Query("select max(x_) from dbo.tPaperBook where xIsActive = 1");
+                var t = Query("select max(x_) from dbo.tPaperBook where xIsActive = @a", new SqlParameter("@a", true));
                 return t.Rows.Count == 0 || t.Rows[0][0] is System.DBNull ? -1 : (int)t.Rows[0][0];
             }
         }

@@ -5,14 +5,14 @@ using Lib.Data;
 // binds or reads through typed members are declared; a fill adds the procedure's other columns.
 namespace Duty.Input.ds
 {
-    public class FilledTable : TypedTable<TypedRow> { public FilledTable(string name) : base(name) { } }
+    public class FilledTable : TypedTable<TypedRow> { public FilledTable() : this("") { } public FilledTable(string name) : base(name) { } }
 
     public class dsPaperBookReport : TypedDataSet
     {
         public dsPaperBookReport() : base("dsPaperBookReport", new FilledTable("spPaperBookReport"), new ComboTable("spStatusOrser_combo"), new FilledTable("spBankAccount_Combo")) { }
         public FilledTable spPaperBookReport => Table<FilledTable>();
         public ComboTable spStatusOrser_combo => Table<ComboTable>();
-        public class ComboTable : TypedTable<ComboRow> { public ComboTable(string name) : base(name) { } }
+        public class ComboTable : TypedTable<ComboRow> { public ComboTable() : this("") { } public ComboTable(string name) : base(name) { } }
         public class ComboRow : TypedRow
         {
             public ComboRow(DataRowBuilder b) : base(b) { }
@@ -39,7 +39,7 @@ namespace Duty.Input.ds
             public int x_ { get => Get<int>(); set => Set(value); }
             public string xChequeAccount { get => Get<string>(); set => Set(value); }
         }
-        public class spBank_ComboDataTable : TypedTable<spBank_ComboRow> { public spBank_ComboDataTable(string name = "spBank_Combo") : base(name) { } }
+        public class spBank_ComboDataTable : TypedTable<spBank_ComboRow> { public spBank_ComboDataTable() : this("spBank_Combo") { } public spBank_ComboDataTable(string name) : base(name) { } }
         public class spBank_ComboRow : TypedRow
         {
             public spBank_ComboRow(DataRowBuilder b) : base(b) { }

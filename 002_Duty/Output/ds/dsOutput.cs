@@ -6,13 +6,13 @@ using Lib.Data;
 namespace Duty.Output.ds
 {
     /// <summary>A table whose columns all come from its fill.</summary>
-    public class FilledTable : TypedTable<TypedRow> { public FilledTable(string name) : base(name) { } }
+    public class FilledTable : TypedTable<TypedRow> { public FilledTable() : this("") { } public FilledTable(string name) : base(name) { } }
     public class OrderRow : TypedRow
     {
         public OrderRow(DataRowBuilder b) : base(b) { }
         public int? xOrder_ { get => Get<int?>(); set => Set(value); }
     }
-    public class OrderTable : TypedTable<OrderRow> { public OrderTable(string name) : base(name) { } }
+    public class OrderTable : TypedTable<OrderRow> { public OrderTable() : this("") { } public OrderTable(string name) : base(name) { } }
 
     public class dsFastPrayList : TypedDataSet
     {
