@@ -1,0 +1,24 @@
+// The station's and the user's settings that the forms read by key (card reader addresses, last choices).
+using Microsoft.Win32;
+
+namespace Lib
+{
+    public static class Registery
+    {
+        public enum STR { PosPort, PosIpAddress, PosIpAddress2, IsTakSoo, IsSerialPort, SerialPort, SerialNumber, PosAddress, PosAddress2, PCPOSActived, PCPOSType, SerialPortBoudRate }
+        public enum UR { Res2, OrderPaymentRemainCheked, Ghamari, UR41 }
+        public class Record<TKey>
+        {
+            readonly string path;
+            public Record(string path) { this.path = path; }
+            /// <summary>The value kept under the key ("" when none).</summary>
+            public string this[TKey key]
+            {
+                get { using (var k = Registry.CurrentUser.CreateSubKey(path)) return k.GetValue(key.ToString(), "").ToString(); }
+                set { using (var k = Registry.CurrentUser.CreateSubKey(path)) k.SetValue(key.ToString(), value ?? ""); }
+            }
+        }
+        public static readonly Record<STR> StationRecord = new Record<STR>(@"Software\Accounting\Station");
+        public static readonly Record<UR> UserRecord = new Record<UR>(@"Software\Accounting\User");
+    }
+}

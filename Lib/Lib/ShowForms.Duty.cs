@@ -1,0 +1,18 @@
+// ShowForms members that the Duty forms call: the key handed to the next form opened and the documents opened by key.
+using System;
+
+namespace Lib
+{
+    public static partial class ShowForms
+    {
+        public enum Which { FirstForm, AnotherForm, BuyBack, First, Current, srvPayA }
+        /// <summary>A record key handed to the next form opened ("" when none).</summary>
+        public static string xKey_ { get; set; } = "";
+        public static void ReSet() => xKey_ = "";
+        /// <summary>Shows an accounting voucher.</summary>
+        public static void ShowArticle(int xArticle_) { using (var f = new Accounting.frmArticle2(xArticle_.ToString())) f.ShowDialog(); }
+        /// <summary>Shows an invoice through the invoice form the program registers (a part with invoices).</summary>
+        public static Action<int, int> FactorViewer;
+        public static void Showfactor(int xFactor_, int which) => FactorViewer?.Invoke(xFactor_, which);
+    }
+}
