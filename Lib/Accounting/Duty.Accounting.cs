@@ -56,7 +56,7 @@ namespace Accounting
         public object SelectedValue
         {
             get => value;
-            set { SetValue(value); if (loaded) combo.SelectedValue = value is int ? value : -1; }
+            set { SetValue(value); if (loaded) combo.SelectedValue = value is int ? value : DBNull.Value; }
         }
         void SetValue(object v) { if (Equals(v, value)) return; value = v; SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
         public event EventHandler SelectedValueChanged, SelectedIndexChange;
@@ -66,11 +66,11 @@ namespace Accounting
             if (DesignMode || loaded) return;
             var t = new DataTable();
             t.Columns.Add("x_", typeof(int)); t.Columns.Add("xName");
-            t.Rows.Add(-1, "");
+            t.Rows.Add(DBNull.Value, "");
             foreach (var r in DataTier.CodeTable) t.Rows.Add(r.xCode_, r.xCode + " " + r.xFullName);
             combo.DisplayMember = "xName"; combo.ValueMember = "x_"; combo.DataSource = t;
             loaded = true;
-            combo.SelectedValue = value is int ? value : -1;
+            combo.SelectedValue = value is int ? value : DBNull.Value;
         }
     }
     public class SelectCodeNew : SelectCode
