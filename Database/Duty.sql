@@ -584,3 +584,7 @@ language sql as $$ select o.x_,
   coalesce((select sum("xPriceRemain") from "vOrderPayment" where "xOrder_" = o.x_ and "xUsanceDate" < "fToday"()), 0)::bigint,
   (select min("xUsanceDate") from "vOrderPayment" where "xOrder_" = o.x_ and "xPriceRemain" > 0)
   from "tOrder" o where o.x_ = $1 $$;
+
+-- the users (tUser of Common.sql) for the pay form's user combo
+create or replace function "SecUser_Combo"("xWithAll" integer default 0, "xWhich" integer default 0) returns table(x_ integer, "xUserName" varchar)
+language plpgsql as $$ begin return query select u.x_, u."xName"::varchar from "tUser" u order by u.x_; end $$;
