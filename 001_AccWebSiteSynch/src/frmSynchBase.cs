@@ -1,4 +1,3 @@
-using DataGridViewAutoFilter;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

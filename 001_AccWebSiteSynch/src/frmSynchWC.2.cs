@@ -13,7 +13,6 @@ namespace AccWebSiteSynch
     public partial class frmSynchWC : frmSynchBase
     {
 
-        WooCommerceNET.MyRestAPI rest { get; set; }
          
         /// <summary>
         /// Sends the selected rows to the shop: parent rows as product batch updates, then each

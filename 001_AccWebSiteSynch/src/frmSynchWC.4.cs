@@ -1,12 +1,9 @@
 using System;
-using ORMClass;
 using System.Collections.Generic;
 using WooCommerceNET.WooCommerce.v3;
 using WooCommerceNET.Base;
 using System.Linq;
 using System.Text;
-using AccDocuments;
-using WebSiteSynchInterface;
 using System.Net.Http;
 using System.Data;
 using WooCommerceNET;
@@ -95,6 +92,7 @@ namespace AccWebSiteSynch
                     param.Add("per_page", "100");
                     param.Add("page", page.ToString());
                     param.Add("orderby", "id");
+                    param.Add("order", "desc");
                     param.Add("role", "all");
 
                     var wlst = new List<Customer>();

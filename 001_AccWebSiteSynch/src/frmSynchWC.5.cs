@@ -17,7 +17,6 @@ using System.Web;
 using System.Windows.Forms;
 using WooCommerceNET;
 using WooCommerceNET.Base;
-using WooCommerceNET.WooCommerce.v2;
 using WooCommerceNET.WooCommerce.v3;
 
 
@@ -105,8 +104,8 @@ namespace AccWebSiteSynch
             {
                 try
                 {
-                    // A failed parse or fetch is caught silently by the inner catch.
-                    var item = wcObject.PaymentGateway.Get(int.Parse(id)).Result;
+                    // A failed fetch is caught silently by the inner catch.
+                    var item = wcObject.PaymentGateway.Get(id).Result;
                     try
                     {
                         wPaymentMethodeTableAdapter.Insert(item.id.ToString(), item.method_title.ToString());

@@ -222,7 +222,7 @@ namespace AccWebSiteSynch
                             dicParams.Add("per_page", "20");
                             dicParams.Add("page", ds.ToString());
                             dicParams.Add("status", "publish");
-                            if (!MustReadAllMatter)
+                            if (!MustReadAllMatter && minDate != "")
                             {
                                 // 时间格式问题
                                 minDate = DateTime.Parse(minDate).ToString("o");

@@ -99,6 +99,7 @@ namespace AccWebSiteSynch
 
                 // A failure here records the login error and stops the service, but the steps
                 // below still run.
+                GetLinkKeySecret();
                 rest = new MyRestAPI(Link,Key,Secret);
                 Regedit.SetLoginError("");
             }
@@ -139,7 +140,7 @@ namespace AccWebSiteSynch
 
 
 
-        public virtual void SetManageStock(int Id, bool ManegeStock)
+        public override void SetManageStock(int Id, bool ManegeStock)
         {
             // The database row is written before the shop call, so xManageStock keeps the new
             // value even when the shop update fails.
@@ -320,7 +321,7 @@ namespace AccWebSiteSynch
         {
              // The database flag is always written first, even when the shop call that follows
              // fails, so the two can disagree until the next run.
-             DataTable t = DataTier.GetTableData(@"Update wMatter set xShowRem = 1 where id = " + Id);
+             DataTable t = DataTier.GetTableData(@"Update wMatter set xShowRem = 1 where id = " + Id + " select x_ from wMatter where Id = " + Id);
             if (t.Rows.Count == 0)
                 return;
             // The first column of the first row is read as an int, so this only works when the
