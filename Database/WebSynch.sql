@@ -114,8 +114,8 @@ RETURNS void LANGUAGE sql AS $$
 -- Web products become items: the page in wMatterTMP (id < 0) is stored in wMatter first; then every
 -- product or variation not yet linked (all, or the product id and its variations) becomes an item in
 -- its category's group with the web prices; a variable product's own row, which has variations, does not.
--- With withRegRemInStartPeriod the web stock is entered as the new item's opening remain.
-CREATE OR REPLACE FUNCTION wMatterToTMatter(xUser_ int, id int, withRegRemInStartPeriod boolean DEFAULT false) RETURNS void LANGUAGE plpgsql AS $$
+-- With withRegRemInStartPeriod (a bit, taken as 0/1) the web stock is entered as the new item's opening remain.
+CREATE OR REPLACE FUNCTION wMatterToTMatter(xUser_ int, id int, withRegRemInStartPeriod int DEFAULT 0) RETURNS void LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 DECLARE w record; xStart char(10); xNew int;
 BEGIN
@@ -137,7 +137,7 @@ BEGIN
         VALUES (w.xName, false, (SELECT g.x_ FROM wMatterGroup g WHERE g.id = w.xCategoryId), w.xSku, coalesce(w.xRegularPrice, 0), coalesce(w.xSalePrice, 0), wMatterToTMatter.xUser_)
         RETURNING x_ INTO xNew;
         UPDATE wMatter SET x_ = xNew WHERE wMatter.id = w.id;
-        IF withRegRemInStartPeriod AND coalesce(w.xStockQuantity, 0) <> 0 THEN
+        IF withRegRemInStartPeriod <> 0 AND coalesce(w.xStockQuantity, 0) <> 0 THEN
             INSERT INTO tMatterRem (xMatter_, xAmount, xDate, xDescription) VALUES (xNew, w.xStockQuantity, xStart, 'web');
         END IF;
     END LOOP;
