@@ -4,6 +4,7 @@ using Xunit;
 
 namespace Tests.WebSynch
 {
+    [Collection("WebSynch")]
     public class WebActionsTests : IClassFixture<WebActionsFixture>
     {
         readonly WebActionsFixture f;
