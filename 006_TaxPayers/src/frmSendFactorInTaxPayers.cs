@@ -6,11 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Components;
 using Lib;
-using Lib.Datum;
+using static Lib.Datum;
 using Newtonsoft.Json;
 using TaxNet;
 using TaxNet.Models;
-using Telerik.WinControls.UI;
 
 namespace TaxPayers
 {
@@ -118,7 +117,7 @@ namespace TaxPayers
                     if (dr["xIns"] == DBNull.Value)
                     {
                         dr.xIns = mth.xIns;
-                        SetName(this.xInsName.Index, "xInsName", dr.xIns.ToString(), dsFactorAutoArticle1.tIns, "xIns");
+                        SetName(this.xInsNameDGVTBC.Index, "xInsName", dr.xIns.ToString(), dsFactorAutoArticle1.tIns, "xIns");
                     }
                     // Settlement is reloaded whenever cash plus credit no longer adds up to the
                     // net total. For example, with a net total of 1000, cash 600 and credit 300

@@ -108,6 +108,12 @@ namespace Components
                     r.DefaultCellStyle.BackColor = Convert.ToString(r.Cells[columnIndex].Value) == value ? color : Color.Empty;
         }
 
+        /// <summary>Colours one row.</summary>
+        public void SetRowBackColor(Color color, int rowIndex)
+        {
+            Rows[rowIndex].DefaultCellStyle.BackColor = color;
+        }
+
         /// <summary>Alternates the shading of the rows each time the value in columnIndex changes.</summary>
         public void SetRowBackColorAlternativityWithValue(Color color, int columnIndex)
         {
@@ -218,6 +224,14 @@ namespace Components
         public List<DataGridViewMergeColumn> MergedColomns { get; set; }
 
         bool Merging { get { return MergedColomns != null && MergedColomns.Count > 0; } }
+
+        /// <summary>Enter in an empty editing cell tags the editing control "EnterPressed" before the cell is validated,
+        /// so that the form's validation can open its lookup instead.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter && EditingControl != null && EditingControl.Text.Trim() == "") EditingControl.Tag = "EnterPressed";
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

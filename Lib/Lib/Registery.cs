@@ -3,7 +3,7 @@ using Microsoft.Win32;
 
 namespace Lib
 {
-    public static class Registery
+    public static partial class Registery
     {
         public enum STR { PosPort, PosIpAddress, PosIpAddress2, IsTakSoo, IsSerialPort, SerialPort, SerialNumber, PosAddress, PosAddress2, PCPOSActived, PCPOSType, SerialPortBoudRate }
         public enum UR { Res2, OrderPaymentRemainCheked, Ghamari, UR41 }

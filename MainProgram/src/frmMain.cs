@@ -25,6 +25,7 @@ namespace MainProgram
             ("وجوهات", "اقساط مانده", () => new Duty.frmOrderPaymentRemain()),
             ("وجوهات", "دریافت اقساط", () => new Duty.frmOrderPaymentReturn()),
             ("وجوهات", "فهرست حساب‌ها", () => new Duty.frmDutyList(-2, -2)),
+            ("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان", () => new TaxPayers.frmSendFactorInTaxPayers()),
         };
 
         public frmMain()
