@@ -18,13 +18,16 @@ namespace TaxPayers
             tbDate2.Date = Util.xUserEndDate;
         }
 
-        /// <summary>Empties the list and the selected invoice's log, header and lines.</summary>
+        /// <summary>Empties the list and the selected invoice's log, header and lines (the details are not reloaded meanwhile).</summary>
         private void ClearDetails(object sender, System.EventArgs e)
         {
+            bool filling = IsFillingData;
+            IsFillingData = true;
             dsFactorAutoArticle1.spTaxSend_Select.Clear();
             dsFactorAutoArticle1.spTaxSend_LogSelect.Clear();
             dsFactorAutoArticle1.spFactor4TaxPayerJS.Clear();
             dsFactorAutoArticle1.spFactorBody4TaxPayerJS.Clear();
+            IsFillingData = filling;
         }
 
         protected override void Dispose(bool disposing)

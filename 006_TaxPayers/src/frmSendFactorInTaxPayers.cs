@@ -373,7 +373,7 @@ namespace TaxPayers
                 frm.ShowDialog();
             }
             if (e.ColumnIndex == btnInquery.Index &&
-                Navigator["xRefrenceNumber"] != DBNull.Value)
+                (object)Navigator["xRefrenceNumber"] != DBNull.Value)
             {
                 // The old inquiry message and date are cleared and shown before the call, so a
                 // slow or failed inquiry does not leave the earlier result on screen.

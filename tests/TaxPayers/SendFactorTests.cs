@@ -1,0 +1,238 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using global::TaxPayers;
+using Xunit;
+
+namespace Tests.TaxPayers
+{
+    /// <summary>frmSendFactorInTaxPayers as the main program's menu opens it, one test per job (inventory §1.3, T1-T13).</summary>
+    [Collection("TaxPayers")]
+    public class SendFactorTests : IClassFixture<TaxPayersDb>, IDisposable
+    {
+        readonly MainProgram.frmMain main;
+        readonly frmSendFactorInTaxPayers f;
+
+        public SendFactorTests()
+        {
+            TaxPayersDb.Reset();
+            main = new MainProgram.frmMain();
+            main.Show();
+            f = (frmSendFactorInTaxPayers)main.OpenByMenu("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان");
+        }
+        public void Dispose() { f.Dispose(); main.Dispose(); }
+
+        T Ctl<T>(string name) => Priv.Get<T>(f, name);
+        dsTaxSend Ds => Ctl<dsTaxSend>("dsFactorAutoArticle1");
+        DataGridView Grid => Ctl<DataGridView>("dgvRequest");
+        Lib.vshNavigator Nav => Ctl<Lib.vshNavigator>("vshNavigator1");
+        void Click(string button) => Ctl<Button>(button).PerformClick();
+        void Show(string radio) { Ctl<RadioButton>(radio).Checked = true; Click("btnShow"); }
+        int Row(int xNo) => Ds.spTaxSend_Select.ToList().FindIndex(r => r.xNo == xNo);
+
+        /// <summary>Types a code into a cell of a row and leaves the cell for a read-only one; tells whether a message box was shown.</summary>
+        bool TypeCode(int row, string column, string text)
+        {
+            var g = Grid;
+            g.CurrentCell = g.Rows[row].Cells[column];
+            g.BeginEdit(true);
+            g.EditingControl.Text = text;
+            g.NotifyCurrentCellDirty(true);
+            var box = Modal.While(Modal.IsMessageBox, () => { try { g.CurrentCell = g.Rows[row].Cells["xNo"]; } catch (InvalidOperationException) { } }, m => m.Close());
+            return box != null;
+        }
+
+        void Tick(params int[] xNos)
+        {
+            foreach (var n in xNos) Grid.Rows[Row(n)].Cells["xIsSelected"].Value = true;
+            Ctl<BindingSource>("bsLetterBook").EndEdit();
+        }
+
+        [Fact] // T1
+        public void CodeListsAreLoadedWhenTheFormOpens()
+        {
+            Assert.Equal(new[] { 1, 2, 3 }, Ds.tInty.Select(r => r.xIntValue));
+            Assert.Equal(7, Ds.tInp.Count);
+            Assert.Equal(3, Ds.tSetm.Count);
+            Assert.Equal("برگشت از فروش", Ds.tIns.Single(r => r.xIntValue == 4).xTitle);
+        }
+
+        [Fact] // T2
+        public void UnsentInvoicesOfTheDateRangeAreListedWithHeaderAndLines()
+        {
+            Ctl<Components.vshDateTextbox>("tbDate2").Date = "1403/01/06";
+            Show("rbNotRegedFactor");
+            var rows = Ds.spTaxSend_Select.ToList();
+            Assert.Equal(new[] { 1, 2 }, rows.Select(r => r.xNo));
+            Assert.Equal("1 نوع اول (با مشخصات خریدار)", rows[0].xIntyName);
+            Assert.Equal("2 نوع دوم (بدون مشخصات خریدار)", rows[1].xIntyName);
+            Assert.Equal(3, rows[0].xSetm); // part cash, part credit
+            Assert.Equal(1000000m, rows[0].xCap);
+            Assert.Equal(419000m, rows[0].xInsp);
+            Assert.Contains("\"xTbill\":1419000", rows[0].xDataHeader);
+            Assert.Contains("2710000138624", rows[0].xDataBody);
+            Assert.Equal("1403/01/06", Lib.Util.xUserEndDate);
+        }
+
+        [Fact] // T3
+        public void MovingToAnInvoiceShowsItsHeaderAndLines()
+        {
+            Show("rbNotRegedFactor");
+            Nav.Position = Row(1);
+            Assert.Equal(1419000m, Ds.spFactor4TaxPayerJS.Single().xTbill);
+            Assert.Equal(new[] { 1, 2 }, Ds.spFactorBody4TaxPayerJS.Rows.Cast<DataRow>().Select(r => (int)r["xRow"]));
+            Nav.Position = Row(2);
+            Assert.Equal(330000m, Ds.spFactor4TaxPayerJS.Single().xTbill);
+            Assert.Equal(1, Ds.spFactorBody4TaxPayerJS.Count);
+        }
+
+        [Fact] // T4
+        public void TypeAndSubjectAreSetByCodeOrLookupAndAnUnknownCodeIsRefused()
+        {
+            Show("rbShowAllState");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Assert.False(TypeCode(0, "xIntyName", "2"));
+            Assert.Equal(2, Ds.spTaxSend_Select[0].xInty);
+            Assert.True(TypeCode(0, "xInsNameDGVTBC", "9"));
+            Assert.True(Ds.spTaxSend_Select[0].IsNull("xIns") || Ds.spTaxSend_Select[0].xIns != 9);
+
+            var g = Grid;
+            g.CurrentCell = g.Rows[0].Cells["xInsNameDGVTBC"];
+            g.BeginEdit(true);
+            var dialog = Modal.While(k => k is Lib.frmDialog, () => Priv.Call(f, "DgvRequest_OnKeyPlusPress", g, new KeyPressEventArgs('+')), k =>
+            {
+                var d = (Lib.frmDialog)k;
+                d.Grid.CurrentCell = d.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["xIntValue"].Value.ToString() == "4").Cells[0];
+                d.Choose();
+            });
+            Assert.Equal("موضوع", dialog.Text);
+            Assert.Equal(4, Ds.spTaxSend_Select[0].xIns);
+            Assert.Equal("4 برگشت از فروش", Ds.spTaxSend_Select[0].xInsName);
+        }
+
+        [Fact] // T5
+        public void TheMenuTicksAndClearsAllRows()
+        {
+            Show("rbNotRegedFactor");
+            var open = new System.ComponentModel.CancelEventArgs();
+            Priv.Call(f, "cmnMenuReg_Opening", null, open);
+            Assert.True(open.Cancel); // not while the list is only shown
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Ctl<ToolStripMenuItem>("انتخابهمهToolStripMenuItem").PerformClick();
+            Assert.All(Ds.spTaxSend_Select, r => Assert.True(r.xSelectForSendWeb));
+            Ctl<ToolStripMenuItem>("ردهمهToolStripMenuItem").PerformClick();
+            Assert.All(Ds.spTaxSend_Select, r => Assert.False(r.xSelectForSendWeb));
+        }
+
+        [Fact] // T6
+        public void ChoicesAreSaved()
+        {
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            TypeCode(Row(2), "xIntyName", "3");
+            Assert.False(TypeCode(Row(2), "xSetmName", "1"));
+            Assert.Equal(1, Ds.spTaxSend_Select[Row(2)].xSetm);
+            Nav.btnSave_Click(null, EventArgs.Empty);
+            Assert.Equal(Lib.vshNavigator.SaveResult.Saved, Nav.SaveStatus);
+            var saved = TaxPayersDb.Query("select xInty, xSetm from tTaxSend t where xRefx_ = 2").Rows[0];
+            Assert.Equal(3, saved["xInty"]);
+            Assert.Equal(1, saved["xSetm"]);
+        }
+
+        [Fact] // T7
+        public void TickedInvoicesAreSentValidOnesAreRegisteredAndLeaveTheUnsentList()
+        {
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(1, 2, 3);
+            Click("btnSend");
+
+            var rows = Ds.spTaxSend_Select.ToList();
+            foreach (var n in new[] { 1, 2 })
+            {
+                var r = rows[Row(n)];
+                Assert.True(r.xIsSuccedd, r.xWebInqueryMsg);
+                Assert.False(string.IsNullOrEmpty(r.xRefrenceNumber));
+                Assert.Equal(22, r.xTaxId.Length);
+                Assert.Equal(System.Drawing.Color.YellowGreen, Grid.Rows[Row(n)].DefaultCellStyle.BackColor);
+            }
+            var bad = rows[Row(3)];
+            Assert.False(bad.xIsSuccedd);
+            Assert.Contains("item 1 sstid: missing.", bad.xWebInqueryMsg);
+            Assert.Equal(System.Drawing.Color.Orange, Grid.Rows[Row(3)].DefaultCellStyle.BackColor);
+            Assert.Equal(3L, Convert.ToInt64(TaxPayersDb.Scalar("select count(*) from tTaxSendDetails")));
+
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbNotRegedFactor");
+            Assert.Equal(new[] { 3 }, Ds.spTaxSend_Select.Select(r => r.xNo));
+            Show("rbRegedFactor");
+            Assert.Equal(new[] { 1, 2 }, Ds.spTaxSend_Select.Select(r => r.xNo));
+        }
+
+        [Fact] // T8
+        public void AnInquiryUpdatesTheRowsState()
+        {
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(2);
+            Click("btnSend");
+            TaxPayersDb.Exec("update tTaxSend set xIsSuccedd = 0, xWebInqueryMsg = N'old', xWebInqueryDate = null where xRefx_ = 2");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbShowAllState");
+            int row = Row(2);
+            Nav.Position = row;
+            Priv.Call(f, "dgvRequest_CellContentClick", Grid, new DataGridViewCellEventArgs(Ctl<DataGridViewColumn>("btnInquery").Index, row));
+            var saved = TaxPayersDb.Query("select xIsSuccedd, xWebInqueryMsg, xWebInqueryDate from tTaxSend where xRefx_ = 2").Rows[0];
+            Assert.Equal(true, saved["xIsSuccedd"]);
+            Assert.Equal("", saved["xWebInqueryMsg"]);
+            Assert.NotEqual(DBNull.Value, saved["xWebInqueryDate"]);
+            Assert.Equal(System.Drawing.Color.YellowGreen, Grid.Rows[row].DefaultCellStyle.BackColor);
+        }
+
+        [Fact] // T9
+        public void AMessageCellOpensItsText()
+        {
+            Show("rbShowAllState");
+            TaxPayersDb.Exec("update tTaxSend set xWebSendingMSG = N'The invoice is received.'");
+            Click("btnShow");
+            var col = Ctl<DataGridViewColumn>("xWebSendingMSGDataGridViewTextBoxColumn").Index;
+            Grid.CurrentCell = Grid.Rows[0].Cells[col];
+            string shown = null;
+            Modal.While(k => k is frmShowText, () => Priv.Call(f, "dgvRequest_CellContentClick", Grid, new DataGridViewCellEventArgs(col, 0)),
+                k => { shown = ((frmShowText)k).tbText.Text; k.Close(); });
+            Assert.Equal("The invoice is received.", shown);
+        }
+
+        [Fact] // T10
+        public void TheSettingsDialogStoresTheMemoryIdAndReloads()
+        {
+            TaxPayersDb.Exec("delete from tSystemRecord");
+            Modal.While(k => k is frmTaxPayersSettings, () => Click("button2"), k =>
+            {
+                var s = (frmTaxPayersSettings)k;
+                s.tbUserName.Text = "A1B2C3"; s.tbPrivateKey.Text = "sample-private-key-1"; s.cmbEnvironment.SelectedIndex = 0;
+                s.btnOk.PerformClick();
+            });
+            Assert.Equal("A1B2C3", Lib.Registery.SystemRecord[Lib.Registery.SR.TaxPayersUserName]);
+            Assert.Equal("sample-private-key-1", TaxPayersDb.Scalar("select xValue from tSystemRecord where xName = 'Company_Executive'"));
+            Assert.Equal("A1B2C3", Ctl<TaxNet.Main>("taxNet").xUserName);
+            Assert.Equal(3, Ds.spTaxSend_Select.Count);
+        }
+
+        [Fact] // T11
+        public void TheVoucherMenuOpensTheInvoicesVoucher()
+        {
+            Show("rbNotRegedFactor");
+            Nav.Position = Row(1);
+            var voucher = Modal.While(k => k is Accounting.frmArticle2, () => Ctl<ToolStripMenuItem>("سندحسابداریToolStripMenuItem").PerformClick(), k => k.Close());
+            Assert.NotNull(voucher);
+        }
+
+        [Fact] // T13
+        public void Button1OpensForm1()
+        {
+            Assert.NotNull(Modal.While(k => k is Form1, () => Click("button1"), k => k.Close()));
+        }
+    }
+}
