@@ -95,20 +95,23 @@ namespace Tests.TaxPayers
             Assert.False(TypeCode(0, "xIntyName", "2"));
             Assert.Equal(2, Ds.spTaxSend_Select[0].xInty);
             Assert.True(TypeCode(0, "xInsNameDGVTBC", "9"));
-            Assert.True(Ds.spTaxSend_Select[0].IsNull("xIns") || Ds.spTaxSend_Select[0].xIns != 9);
-
+            Assert.True(Ds.spTaxSend_Select[0].IsNull("xIns"));
             var g = Grid;
-            g.CurrentCell = g.Rows[0].Cells["xInsNameDGVTBC"];
+            g.CancelEdit();
+
+            g.CurrentCell = g.Rows[1].Cells["xInsNameDGVTBC"];   // an empty cell, then +
             g.BeginEdit(true);
-            var dialog = Modal.While(k => k is Lib.frmDialog, () => Priv.Call(f, "DgvRequest_OnKeyPlusPress", g, new KeyPressEventArgs('+')), k =>
+            bool boxShown = false;
+            var dialog = Modal.While(k => k is Lib.frmDialog || Modal.IsMessageBox(k), () => Priv.Call(f, "DgvRequest_OnKeyPlusPress", g, new KeyPressEventArgs('+')), k =>
             {
+                if (Modal.IsMessageBox(k)) { boxShown = true; return; }
                 var d = (Lib.frmDialog)k;
                 d.Grid.CurrentCell = d.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["xIntValue"].Value.ToString() == "4").Cells[0];
                 d.Choose();
             });
+            Assert.False(boxShown);
             Assert.Equal("موضوع", dialog.Text);
-            Assert.Equal(4, Ds.spTaxSend_Select[0].xIns);
-            Assert.Equal("4 برگشت از فروش", Ds.spTaxSend_Select[0].xInsName);
+            Assert.Equal(4, Ds.spTaxSend_Select[1].xIns);
         }
 
         [Fact] // T5

@@ -79,22 +79,27 @@ namespace Tests.TaxPayers
         public static object Scalar(string sql) => Query(sql).Rows[0][0];
     }
 
-    /// <summary>Answers the modal window that an action opens: handle gets the first open form that match accepts.</summary>
+    /// <summary>Answers the modal windows that an action opens: handle gets each open form that match accepts (the first is returned);
+    /// a form still open after handle is closed, so none is left open.</summary>
     static class Modal
     {
         public static Form While(Func<Form, bool> match, Action act, Action<Form> handle)
         {
-            Form seen = null;
+            var seen = new System.Collections.Generic.List<Form>();
+            Exception error = null;
             var t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(k => k.Visible && match(k));
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(k => k.Visible && !seen.Contains(k) && match(k));
                 if (f == null) return;
-                t.Stop(); seen = f; handle(f);
+                seen.Add(f);
+                try { handle(f); } catch (Exception x) { error = error ?? x; }
+                if (f.Visible) f.Close();
             };
             t.Start();
             try { act(); } finally { t.Stop(); t.Dispose(); }
-            return seen;
+            if (error != null) throw new Exception("While answering " + seen[0].GetType().Name, error);
+            return seen.FirstOrDefault();
         }
         /// <summary>Closes a message box (Mono shows it as a form of its own).</summary>
         public static bool IsMessageBox(Form f) => f.GetType().Name == "MessageBoxForm";
