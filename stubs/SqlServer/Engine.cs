@@ -24,6 +24,7 @@ partial class Session
 {
     public Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
     public long RowCount;
+    static readonly bool Trace = Environment.GetEnvironmentVariable("TDS_TRACE") == "1";
     bool fmtOnly;
     byte DoneTok => InProc ? (byte)0xFF : (byte)0xFD;
 
@@ -205,6 +206,7 @@ partial class Session
 
     public NpgsqlCommand Cmd(string sql, List<NpgsqlParameter> ps)
     {
+        if (Trace) Console.WriteLine($"[{Db}] {sql}");
         var cmd = new NpgsqlCommand(sql, Pgc);
         if (ps != null) foreach (var p in ps) cmd.Parameters.Add(p);
         return cmd;
@@ -376,6 +378,7 @@ partial class Session
     /// Sends its result sets, fills the output arguments and returns its RETURN value.</summary>
     public int CallProc(string name, List<Arg> args, bool fromText)
     {
+        name = name.Split('.').Last(p => p != "").Trim().Trim('[', ']', '"');
         var sys = Admin.SystemProc(this, name, args);
         if (sys != null) return sys.Value;
         var f = Catalog.Of(this).Proc(this, name) ?? throw new SqlError($"Could not find stored procedure '{name}'.", 2812);
@@ -426,7 +429,7 @@ partial class Session
             {
                 using var rd = cmd.ExecuteReader();
                 if (f.ReturnType == "void") { }
-                else if (!f.RetSet && f.OutNames.Count == 0 && f.ReturnType is "integer" or "smallint" or "bigint")
+                else if (!f.RetSet && !f.HasOut && f.ReturnType is "integer" or "smallint" or "bigint")
                 { if (rd.Read() && !rd.IsDBNull(0)) ret = Convert.ToInt32(rd.GetValue(0)); }
                 else Send(rd, n => outNames.Contains(n) || n.Equals("return_value", StringComparison.OrdinalIgnoreCase), null, r => lastRow = r);
             }
@@ -442,7 +445,7 @@ partial class Session
                     if (key != null && lastRow.TryGetValue(key, out var ov)) a.Value = ov;
                 }
         }
-        if (f.ReturnType == "void" || (f.ReturnType is "integer" or "smallint" or "bigint" && !f.RetSet && f.OutNames.Count == 0)) W.Done(0xFF, 0, 0xC2, 0);
+        if (f.ReturnType == "void" || (f.ReturnType is "integer" or "smallint" or "bigint" && !f.RetSet && !f.HasOut)) W.Done(0xFF, 0, 0xC2, 0);
         return ret;
     }
 

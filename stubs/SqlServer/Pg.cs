@@ -12,7 +12,7 @@ static class Pg
     public static string Password = Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres";
     public static string DataDir = Environment.GetEnvironmentVariable("SQLSERVER_DATA") ?? "/tmp/sqlserver-data";
     static readonly HashSet<string> ready = new();
-    const int HelperVersion = 3;
+    const int HelperVersion = 6;
 
     public static string PgName(string db) => db.Equals("master", StringComparison.OrdinalIgnoreCase) ? "postgres" : db;
 
@@ -21,7 +21,7 @@ static class Pg
         var cs = new NpgsqlConnectionStringBuilder
         {
             Host = Host, Port = int.Parse(PgPort), Username = User, Password = Password, Database = PgName(db),
-            Pooling = false, SearchPath = "dbo,tsql,public", IncludeErrorDetail = true, CommandTimeout = 0,
+            Pooling = false, SearchPath = "dbo,tsql,pg_catalog,public", IncludeErrorDetail = true, CommandTimeout = 0,
         };
         var c = new NpgsqlConnection(cs.ConnectionString);
         c.Open();
@@ -51,11 +51,14 @@ static class Pg
     const string Helpers = """
 CREATE SCHEMA IF NOT EXISTS tsql;
 CREATE SCHEMA IF NOT EXISTS dbo;
-CREATE EXTENSION IF NOT EXISTS citext SCHEMA tsql;
+CREATE EXTENSION IF NOT EXISTS citext SCHEMA public;
 UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'bool'::regtype AND casttarget = 'int4'::regtype;
 CREATE OR REPLACE FUNCTION tsql.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tsql.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = tsql.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+CREATE OR REPLACE AGGREGATE tsql.sum(integer) (SFUNC = int4pl, STYPE = integer);
+CREATE OR REPLACE FUNCTION tsql.db_id(text DEFAULT null) RETURNS int LANGUAGE sql AS $f$
+  select oid::int from pg_database where lower(datname) = lower(coalesce(case lower($1) when 'master' then 'postgres' else $1 end, current_database())) $f$;
 CREATE OR REPLACE FUNCTION tsql.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.isnull(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
@@ -117,15 +120,15 @@ CREATE OR REPLACE FUNCTION tsql.object_id(text, text DEFAULT null) RETURNS int L
     union all select p.oid, p.proname::text from pg_proc p join pg_namespace s on s.oid = p.pronamespace where s.nspname in ('dbo', 'public')) o
   where lower(n) = lower(regexp_replace(regexp_replace($1, '^.*\.', ''), '[\[\]"]', '', 'g')) limit 1 $f$;
 CREATE OR REPLACE VIEW tsql.objects AS
-  select c.oid::int object_id, c.relname::tsql.citext name, (case c.relkind when 'v' then 'V' else 'U' end)::tsql.citext type,
-         (case c.relkind when 'v' then 'VIEW' else 'USER_TABLE' end)::tsql.citext type_desc
+  select c.oid::int object_id, c.relname::citext name, (case c.relkind when 'v' then 'V' else 'U' end)::citext type,
+         (case c.relkind when 'v' then 'VIEW' else 'USER_TABLE' end)::citext type_desc
   from pg_class c join pg_namespace s on s.oid = c.relnamespace where s.nspname in ('dbo', 'public') and c.relkind in ('r', 'v', 'm', 'p')
-  union all select p.oid::int, p.proname::tsql.citext, (case when p.proretset then 'TF' else 'P' end)::tsql.citext, 'SQL_STORED_PROCEDURE'::tsql.citext
+  union all select p.oid::int, p.proname::citext, (case when p.proretset then 'TF' else 'P' end)::citext, 'SQL_STORED_PROCEDURE'::citext
   from pg_proc p join pg_namespace s on s.oid = p.pronamespace where s.nspname in ('dbo', 'public');
 CREATE OR REPLACE VIEW tsql.tables AS select * from tsql.objects where type = 'U';
 CREATE OR REPLACE VIEW tsql.sysobjects AS select name, object_id id, type as xtype, type from tsql.objects;
 CREATE OR REPLACE VIEW tsql.sysdatabases AS
-  select (case datname when 'postgres' then 'master' else datname::text end)::tsql.citext name, oid::int dbid, oid::int database_id,
+  select (case datname when 'postgres' then 'master' else datname::text end)::citext name, oid::int dbid, oid::int database_id,
     coalesce(split_part(shobj_description(oid, 'pg_database'), '|', 1), '$D/' || datname || '.mdf')::text filename,
     now()::timestamp crdate, 0 status, 904 version
   from pg_database where datallowconn and datname not like 'template%';

@@ -106,7 +106,12 @@ partial class Session
     public void Error(Exception e)
     {
         if (e is SqlError se) W.Message(true, se.Number, se.Class, se.Message);
-        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.MessageText);
+        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.SqlState switch
+        {
+            "42P01" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "relation \"(?:.*\\.)?(.*)\" does not exist", "Invalid object name '$1'."),
+            "42703" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "column \"?(.*?)\"? does not exist", "Invalid column name '$1'."),
+            _ => pe.MessageText,
+        });
         else { Console.WriteLine(e); W.Message(true, 50000, 16, e.Message); }
     }
 

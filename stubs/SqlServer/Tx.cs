@@ -13,9 +13,11 @@ class Tx : TSqlFragmentVisitor
 {
     readonly Session s;
     readonly IList<TSqlParserToken> T;
-    readonly Dictionary<int, (int end, Func<string> f)> rules = new();
+    class Rl { public int End; public Func<string> F; }
+    readonly Dictionary<int, List<Rl>> rules = new();
+    readonly HashSet<Rl> busy = new();
     readonly Dictionary<int, string> suffix = new();
-    readonly HashSet<int> active = new(), idents = new();
+    readonly HashSet<int> idents = new(), funcs = new();
     readonly Catalog cat;
     public readonly List<NpgsqlParameter> Ps = new();
     readonly Dictionary<string, int> varParam = new(StringComparer.OrdinalIgnoreCase);
@@ -32,8 +34,12 @@ class Tx : TSqlFragmentVisitor
 
     public string Suffix(QuerySpecification qs) => suffix.TryGetValue(qs.LastTokenIndex, out var x) ? x : "";
 
-    void Rule(TSqlFragment f, Func<string> gen) { if (f != null && f.FirstTokenIndex >= 0) rules.TryAdd(f.FirstTokenIndex, (f.LastTokenIndex, gen)); }
-    void Rule(int a, int b, Func<string> gen) => rules.TryAdd(a, (b, gen));
+    void Rule(TSqlFragment f, Func<string> gen) { if (f != null && f.FirstTokenIndex >= 0) Rule(f.FirstTokenIndex, f.LastTokenIndex, gen); }
+    void Rule(int a, int b, Func<string> gen)
+    {
+        if (!rules.TryGetValue(a, out var l)) rules[a] = l = new();
+        l.Add(new Rl { End = b, F = gen });
+    }
 
     public override void Visit(QuerySpecification q)
     {
@@ -78,9 +84,14 @@ class Tx : TSqlFragmentVisitor
 
     public override void Visit(FunctionCall f)
     {
+        funcs.Add(f.FunctionName.FirstTokenIndex);
         var n = f.FunctionName.Value.ToLowerInvariant();
-        if (n is "dateadd" or "datediff" or "datepart" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is ColumnReferenceExpression part)
-            Rule(part, () => "'" + part.MultiPartIdentifier.Identifiers[^1].Value.ToLowerInvariant() + "'");
+        if (n == "count" && f.CallTarget == null && f.OverClause == null) Rule(f, () => "CAST(" + Emit(f) + " AS integer)");
+        if (n is "dateadd" or "datediff" or "datepart" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
+        {
+            var part = f.Parameters[0];
+            Rule(part, () => "'" + T[part.FirstTokenIndex].Text.Trim('[', ']').ToLowerInvariant() + "'");
+        }
     }
 
     public override void Visit(NamedTableReference t)
@@ -109,12 +120,12 @@ class Tx : TSqlFragmentVisitor
         var sb = new StringBuilder();
         for (int i = a; i <= b; i++)
         {
-            if (rules.TryGetValue(i, out var r) && r.end <= b && !active.Contains(i))
+            if (rules.TryGetValue(i, out var rl) && rl.FirstOrDefault(x => x.End <= b && !busy.Contains(x)) is { } r)
             {
-                active.Add(i);
-                try { sb.Append(r.f()); } finally { active.Remove(i); }
-                if (suffix.TryGetValue(r.end, out var sx0) && r.end != i) sb.Append(sx0);
-                i = r.end;
+                busy.Add(r);
+                try { sb.Append(r.F()); } finally { busy.Remove(r); }
+                if (suffix.TryGetValue(r.End, out var sx0) && r.End != i) sb.Append(sx0);
+                i = r.End;
                 continue;
             }
             var t = T[i];
@@ -159,9 +170,7 @@ class Tx : TSqlFragmentVisitor
             else if (j + 2 < T.Count && T[j + 2].TokenType == TSqlTokenType.Dot) { parts.Add(""); quoted.Add(false); at.Add(-1); j += 1; }
             else break;
         }
-        int k = j + 1;
-        while (k < T.Count && T[k].TokenType == TSqlTokenType.WhiteSpace) k++;
-        bool call = k < T.Count && T[k].TokenType == TSqlTokenType.LeftParenthesis;
+        bool call = funcs.Contains(j);
         if (parts.Count >= 3)
         {
             var db = parts[0];
@@ -313,7 +322,7 @@ class Catalog
 
     public class ProcInfo
     {
-        public string Schema, Name, ReturnType; public bool RetSet;
+        public string Schema, Name, ReturnType; public bool RetSet, HasOut;
         public List<string> InNames = new(), InTypes = new(), OutNames = new();
     }
 
@@ -340,7 +349,8 @@ class Catalog
                 var mode = am.Length > i ? am[i] : "i";
                 var nm = an.Length > i ? an[i] : "";
                 if (mode is "i" or "b" or "v") { p.InNames.Add(nm); p.InTypes.Add(at[i]); }
-                if (mode is "o" or "b") p.OutNames.Add(nm);
+                if (mode is "b") p.OutNames.Add(nm);
+                if (mode is "o" or "b") p.HasOut = true;
             }
             procs[name] = p;
             return p;
