@@ -18,6 +18,7 @@ static class Program
         var l = new TcpListener(IPAddress.Loopback, Port);
         l.Start();
         _ = Task.Run(Browser);
+        Kerberos.Init();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{Port} (PostgreSQL {Pg.Host}:{Pg.PgPort})");
         while (true)
         {
@@ -42,6 +43,7 @@ static class Program
                 var r = await u.ReceiveAsync();
                 if (r.Buffer.Length == 0 || r.Buffer[0] is not (2 or 3 or 4)) continue;
                 string inst = r.Buffer[0] == 4 ? Encoding.ASCII.GetString(r.Buffer, 1, r.Buffer.Length - 1).TrimEnd('\0') : "MSSQLSERVER";
+                Kerberos.Add(inst);
                 var s = $"ServerName;{Environment.MachineName};InstanceName;{inst};IsClustered;No;Version;15.0.2000.5;tcp;{Port};;";
                 var b = Encoding.ASCII.GetBytes(s);
                 var resp = new byte[3 + b.Length];

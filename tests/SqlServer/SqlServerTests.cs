@@ -13,8 +13,10 @@ namespace Tests.SqlServer
     {
         static readonly string Dir = Path.Combine(Path.GetTempPath(), "sqltest");
 
-        static string Cs(string db, bool instance = false) =>
-            "Data Source=" + (instance ? "(local)\\SQL2008" : "(local)") + ";Initial Catalog=" + db + ";User ID=sa;Password=123";
+        // the wizard's two forms: the default instance with a SQL login, a named instance with Windows login
+        static string Cs(string db, bool instance = false) => instance
+            ? "Data Source=(local)\\SQL2008;Initial Catalog=" + db + ";Integrated Security=True"
+            : "Data Source=(local);Initial Catalog=" + db + ";User ID=sa;Password=123";
 
         static object Scalar(string cs, string sql)
         {
@@ -207,6 +209,10 @@ CREATE FUNCTION ""spItem_Delete""(x_ integer) RETURNS integer LANGUAGE plpgsql
                 cmd.ExecuteNonQuery();
             }
             Assert.Equal("1403", Scalar(Cs(db), "select xName from tPeriod where x_ = 1"));
+            SqlConnection.ClearAllPools();
+            Exec(Cs("master"), "EXEC sp_detach_db '" + db + "'");
+            // frmStart.cs:844: a connection that names the file attaches it
+            Assert.Equal("1403", Scalar("Server=(local);DataBase=" + db + ";AttachDbFilename=" + mdf + ";Integrated Security=True;", "select xName from tPeriod"));
         }
 
         [Fact]
