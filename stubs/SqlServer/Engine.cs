@@ -188,7 +188,9 @@ partial class Session
     bool Pred(BooleanExpression p)
     {
         var tx = new Tx(this, p);
-        return Convert.ToInt32(Scalar("SELECT CASE WHEN " + tx.Emit(p) + " THEN 1 ELSE 0 END", tx.Ps)) == 1;
+        var text = tx.Emit(p);
+        if (p is ExistsPredicate && !text.TrimStart().StartsWith("exists", StringComparison.OrdinalIgnoreCase)) text = "EXISTS " + text;
+        return Convert.ToInt32(Scalar("SELECT CASE WHEN " + text + " THEN 1 ELSE 0 END", tx.Ps)) == 1;
     }
 
     object EvalSql(string sql, params object[] vals)
@@ -219,6 +221,8 @@ partial class Session
         try
         {
             string t = pgType.Split('(')[0];
+            if (t.StartsWith("timestamp")) t = "timestamp";
+            if (t == "character varying" || t == "character") t = "text";
             if (v is string s && t is "integer" or "smallint" or "bigint" or "numeric" or "real" or "double precision" or "boolean") s = s.Trim();
             return t switch
             {
@@ -402,7 +406,7 @@ partial class Session
             if (a.IsOutput) outNames.Add(f.InNames[k]);
             if (!first) sql.Append(", ");
             first = false;
-            ps.Add(Tx.Param(a.Value, a.PgType));
+            ps.Add(Tx.Param(Coerce(a.Value, f.InTypes[k]), null));
             sql.Append(Tx.Q(f.InNames[k])).Append(" => $").Append(ps.Count).Append("::").Append(f.InTypes[k]);
         }
         sql.Append(')');

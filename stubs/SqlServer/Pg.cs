@@ -12,7 +12,7 @@ static class Pg
     public static string Password = Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres";
     public static string DataDir = Environment.GetEnvironmentVariable("SQLSERVER_DATA") ?? "/tmp/sqlserver-data";
     static readonly HashSet<string> ready = new();
-    const int HelperVersion = 6;
+    const int HelperVersion = 7;
 
     public static string PgName(string db) => db.Equals("master", StringComparison.OrdinalIgnoreCase) ? "postgres" : db;
 
@@ -61,6 +61,9 @@ CREATE OR REPLACE FUNCTION tsql.db_id(text DEFAULT null) RETURNS int LANGUAGE sq
   select oid::int from pg_database where lower(datname) = lower(coalesce(case lower($1) when 'master' then 'postgres' else $1 end, current_database())) $f$;
 CREATE OR REPLACE FUNCTION tsql.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.isnull(boolean, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tsql.isnull(integer, integer) RETURNS integer LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tsql.isnull(bigint, bigint) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tsql.isnull(numeric, numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS 'select length(rtrim($1))';
 CREATE OR REPLACE FUNCTION tsql.len(anyelement) RETURNS int LANGUAGE sql IMMUTABLE AS 'select length(rtrim($1::text))';

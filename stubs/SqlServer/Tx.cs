@@ -55,7 +55,21 @@ class Tx : TSqlFragmentVisitor
         if (e.ColumnName == null) return;
         var alias = e.ColumnName.Identifier?.Value ?? e.ColumnName.ValueExpression switch { StringLiteral sl => sl.Value, _ => null };
         if (alias == null) return;
+        spell[alias] = alias;
         Rule(e, () => Emit(e.Expression) + " AS " + Q(alias));
+    }
+
+    readonly List<string> scope = new();
+    public override void Visit(NamedTableReference t)
+    {
+        if (cat.Resolve(t.SchemaObject.BaseIdentifier.Value, null) is { } real) scope.Add(real);
+        if (t.TableHints.Count == 0) return;
+        int a = t.TableHints[0].FirstTokenIndex;
+        while (a > t.FirstTokenIndex && T[a].TokenType != TSqlTokenType.LeftParenthesis) a--;
+        int w = a - 1;
+        while (w > t.FirstTokenIndex && T[w].TokenType is TSqlTokenType.WhiteSpace) w--;
+        if (T[w].TokenType == TSqlTokenType.With) a = w;
+        Rule(a, t.LastTokenIndex, () => " ");
     }
 
     public override void Visit(Identifier id) { if (id.FirstTokenIndex >= 0) idents.Add(id.FirstTokenIndex); }
@@ -92,17 +106,6 @@ class Tx : TSqlFragmentVisitor
             var part = f.Parameters[0];
             Rule(part, () => "'" + T[part.FirstTokenIndex].Text.Trim('[', ']').ToLowerInvariant() + "'");
         }
-    }
-
-    public override void Visit(NamedTableReference t)
-    {
-        if (t.TableHints.Count == 0) return;
-        int a = t.TableHints[0].FirstTokenIndex;
-        while (a > t.FirstTokenIndex && T[a].TokenType != TSqlTokenType.LeftParenthesis) a--;
-        int w = a - 1;
-        while (w > t.FirstTokenIndex && T[w].TokenType is TSqlTokenType.WhiteSpace) w--;
-        if (T[w].TokenType == TSqlTokenType.With) a = w;
-        Rule(a, t.LastTokenIndex, () => " ");
     }
 
     public override void Visit(UpdateSpecification u) { if (u.TopRowFilter != null) Rule(u.TopRowFilter, () => ""); }
@@ -187,7 +190,7 @@ class Tx : TSqlFragmentVisitor
                 "sysdatabases" => "tsql.sysdatabases", "databases" when parts.Count == 2 => "tsql.databases", "objects" when parts.Count == 2 => "tsql.objects",
                 "tables" when parts.Count == 2 => "tsql.tables", "sysobjects" => "tsql.sysobjects", _ => null,
             };
-            if (sysv != null && (parts.Count == 1 ? !cat.Has(last) : true) && (parts.Count == 1 || !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || last.StartsWith("sys")))
+            if (sysv != null && (parts.Count == 1 ? cat.Resolve(last, null) == null : true) && (parts.Count == 1 || !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || last.StartsWith("sys")))
             { sb.Append(sysv); return j; }
         }
         for (int p = 0; p < parts.Count; p++)
@@ -197,7 +200,7 @@ class Tx : TSqlFragmentVisitor
             if (p == 0 && parts.Count > 1 && w.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)) { sb.Append("information_schema"); continue; }
             if (p == 0 && parts.Count > 1 && w.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { sb.Append("dbo"); continue; }
             spell.TryAdd(w, w);
-            var real = cat.Resolve(w);
+            var real = cat.Resolve(w, scope);
             if (real != null) sb.Append(Q(real));
             else if (call && p == parts.Count - 1 && !quoted[p]) sb.Append(w.ToLowerInvariant());
             else if (idents.Contains(at[p]) || quoted[p]) sb.Append(Q(w));
@@ -294,7 +297,8 @@ class Tx : TSqlFragmentVisitor
 class Catalog
 {
     static readonly Dictionary<string, Catalog> all = new(StringComparer.OrdinalIgnoreCase);
-    readonly Dictionary<string, string> names = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, List<string>> names = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, HashSet<string>> cols = new();
     readonly Dictionary<string, ProcInfo> procs = new(StringComparer.OrdinalIgnoreCase);
 
     public static Catalog Of(Session s)
@@ -304,21 +308,37 @@ class Catalog
             if (all.TryGetValue(s.Db, out var c)) return c;
             c = new Catalog();
             using var cmd = new NpgsqlCommand("""
-                select c.relname::text from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p')
-                union all select a.attname::text from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
+                select c.relname::text, null from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p')
+                union all select a.attname::text, c.relname::text from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
                   where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') and a.attnum > 0 and not a.attisdropped
-                union all select p.proname::text from pg_proc p join pg_namespace n on n.oid = p.pronamespace where n.nspname in ('dbo','public')
+                union all select p.proname::text, null from pg_proc p join pg_namespace n on n.oid = p.pronamespace where n.nspname in ('dbo','public')
                 """, s.Pgc);
             using (var rd = cmd.ExecuteReader())
-                while (rd.Read()) { var n = rd.GetString(0); if (!c.names.TryGetValue(n, out var had) || n != n.ToLowerInvariant() && had == had.ToLowerInvariant()) c.names[n] = n; }
+                while (rd.Read())
+                {
+                    var n = rd.GetString(0);
+                    if (!c.names.TryGetValue(n, out var l)) c.names[n] = l = new();
+                    if (!l.Contains(n)) l.Add(n);
+                    if (!rd.IsDBNull(1)) { var t = rd.GetString(1); if (!c.cols.TryGetValue(t, out var cs)) c.cols[t] = cs = new(); cs.Add(n); }
+                }
             all[s.Db] = c;
             return c;
         }
     }
 
     public static void Invalidate(string db) { lock (all) all.Remove(db); }
-    public bool Has(string n) => names.ContainsKey(n);
-    public string Resolve(string n) => names.TryGetValue(n, out var r) ? r : null;
+    /// <summary>The catalog's spelling of n; where spellings differ by table, the one of a table in scope.</summary>
+    public string Resolve(string n, List<string> scope)
+    {
+        if (!names.TryGetValue(n, out var l)) return null;
+        if (l.Count == 1) return l[0];
+        if (scope != null)
+        {
+            var inScope = l.Where(x => scope.Any(t => cols.TryGetValue(t, out var cs) && cs.Contains(x))).ToList();
+            if (inScope.Count > 0) return inScope.Contains(n) ? n : inScope[0];
+        }
+        return l.Contains(n) ? n : l[0];
+    }
 
     public class ProcInfo
     {
