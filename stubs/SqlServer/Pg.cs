@@ -12,7 +12,7 @@ static class Pg
     public static string Password = Environment.GetEnvironmentVariable("PGPASSWORD") ?? "postgres";
     public static string DataDir = Environment.GetEnvironmentVariable("SQLSERVER_DATA") ?? "/tmp/sqlserver-data";
     static readonly HashSet<string> ready = new();
-    const int HelperVersion = 7;
+    const int HelperVersion = 8;
 
     public static string PgName(string db) => db.Equals("master", StringComparison.OrdinalIgnoreCase) ? "postgres" : db;
 
@@ -75,6 +75,7 @@ CREATE OR REPLACE FUNCTION tsql.getutcdate() RETURNS timestamp LANGUAGE sql AS '
 CREATE OR REPLACE FUNCTION tsql.newid() RETURNS uuid LANGUAGE sql AS 'select gen_random_uuid()';
 CREATE OR REPLACE FUNCTION tsql.charindex(text, text, int DEFAULT 1) RETURNS int LANGUAGE sql IMMUTABLE AS
   'select case when strpos(substr($2, greatest($3, 1)), $1) = 0 then 0 else strpos(substr($2, greatest($3, 1)), $1) + greatest($3, 1) - 1 end';
+CREATE OR REPLACE FUNCTION tsql.str(numeric, int DEFAULT 10, int DEFAULT 0) RETURNS text LANGUAGE sql IMMUTABLE AS 'select lpad(round($1, $3)::text, $2)';
 CREATE OR REPLACE FUNCTION tsql.space(int) RETURNS text LANGUAGE sql IMMUTABLE AS 'select repeat('' '', $1)';
 CREATE OR REPLACE FUNCTION tsql.replicate(text, int) RETURNS text LANGUAGE sql IMMUTABLE AS 'select repeat($1, $2)';
 CREATE OR REPLACE FUNCTION tsql.ceiling(numeric) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'select ceil($1)';
