@@ -195,6 +195,29 @@ static class Admin
         SetFiles(name, mdf, ldf);
     }
 
+    static readonly HashSet<string> imported = new();
+
+    /// <summary>The schema of the current database in which another database's tables (schema dbo) are
+    /// foreign tables (postgres_fdw), imported afresh once per session.</summary>
+    public static string Foreign(Session s, string db)
+    {
+        var real = Pg.FindDatabase(db) ?? throw new SqlError($"Database '{db}' does not exist. Make sure that the name is entered correctly.", 911);
+        var schema = "xdb_" + real;
+        if (imported.Add(s.GetHashCode() + "|" + s.Db + "|" + real))
+        {
+            string L(string x) => "'" + x.Replace("'", "''") + "'";
+            s.PgExec($"""
+                CREATE EXTENSION IF NOT EXISTS postgres_fdw SCHEMA public;
+                CREATE SERVER IF NOT EXISTS {Tx.Q(schema)} FOREIGN DATA WRAPPER postgres_fdw OPTIONS (host {L(Pg.Host)}, port {L(Pg.PgPort)}, dbname {L(Pg.PgName(real))});
+                CREATE USER MAPPING IF NOT EXISTS FOR CURRENT_USER SERVER {Tx.Q(schema)} OPTIONS (user {L(Pg.User)}, password {L(Pg.Password)});
+                DROP SCHEMA IF EXISTS {Tx.Q(schema)} CASCADE; CREATE SCHEMA {Tx.Q(schema)};
+                IMPORT FOREIGN SCHEMA dbo FROM SERVER {Tx.Q(schema)} INTO {Tx.Q(schema)};
+                """);
+            Catalog.Invalidate(s.Db);
+        }
+        return schema;
+    }
+
     static SqlError Exists(string n) => new($"Database '{n}' already exists. Choose a different database name.", 1801);
 
     static string Name(Session s, IdentifierOrValueExpression e) => e.Identifier?.Value ?? Convert.ToString(s.Eval(e.ValueExpression));
@@ -276,7 +299,7 @@ static class Admin
 
     static string Dump(string db)
     {
-        var (o, e, code) = Run("pg_dump", "--no-owner", "--no-privileges", "--exclude-schema=tsql", "-d", Pg.PgName(db));
+        var (o, e, code) = Run("pg_dump", "--no-owner", "--no-privileges", "--exclude-schema=tsql", "--exclude-schema=xdb_*", "-d", Pg.PgName(db));
         if (code != 0) throw new SqlError("BACKUP DATABASE is terminating abnormally. " + e, 3013);
         return o;
     }

@@ -144,7 +144,19 @@ class Tx : TSqlFragmentVisitor
                     i = Name(i, sb);
                     break;
                 case TSqlTokenType.Semicolon: sb.Append(' '); break;
-                case TSqlTokenType.Like: sb.Append("ILIKE"); break;
+                case TSqlTokenType.Like:
+                {
+                    int k = i + 1;
+                    while (k < T.Count && T[k].TokenType == TSqlTokenType.WhiteSpace) k++;
+                    if (k <= b && T[k].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral && T[k].Text.Contains('['))
+                    {
+                        var lit = T[k].Text.TrimStart('N', 'n');
+                        sb.Append("SIMILAR TO ").Append(System.Text.RegularExpressions.Regex.Replace(lit, @"[|*+?{}()]", m => "\\" + m.Value));
+                        i = k;
+                    }
+                    else sb.Append("ILIKE");
+                    break;
+                }
                 case TSqlTokenType.Clustered: case TSqlTokenType.NonClustered: break;
                 case TSqlTokenType.Dot:
                     // `dbo.x`-style name starting with a keyword token (e.g. schema `sys`): pass through
@@ -178,9 +190,14 @@ class Tx : TSqlFragmentVisitor
         {
             var db = parts[0];
             if (db.Equals(s.Db, StringComparison.OrdinalIgnoreCase) || db.Equals("master", StringComparison.OrdinalIgnoreCase) || db == "")
-            { parts.RemoveAt(0); quoted.RemoveAt(0); at.RemoveAt(0); }
-            else throw new SqlError($"Cross-database reference to '{db}' is not supported by the stand-in.", 40515);
-            if (parts[0] == "") parts[0] = "dbo";
+            { parts.RemoveAt(0); quoted.RemoveAt(0); at.RemoveAt(0); if (parts[0] == "") parts[0] = "dbo"; }
+            else
+            {
+                // another database: its schema dbo imported as foreign tables into the schema xdb_<name>
+                var schema = Admin.Foreign(s, db);
+                sb.Append(Q(schema)).Append('.').Append(Q(Catalog.Of(s).Resolve(parts[^1], null) ?? parts[^1]));
+                return j;
+            }
         }
         var last = parts[^1].ToLowerInvariant();
         if (parts.Count == 1 || parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || parts[0].Equals("sys", StringComparison.OrdinalIgnoreCase))
@@ -308,9 +325,9 @@ class Catalog
             if (all.TryGetValue(s.Db, out var c)) return c;
             c = new Catalog();
             using var cmd = new NpgsqlCommand("""
-                select c.relname::text, null from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p')
+                select c.relname::text, null from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') or c.relkind = 'f'
                 union all select a.attname::text, c.relname::text from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
-                  where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') and a.attnum > 0 and not a.attisdropped
+                  where (n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') or c.relkind = 'f') and a.attnum > 0 and not a.attisdropped
                 union all select p.proname::text, null from pg_proc p join pg_namespace n on n.oid = p.pronamespace where n.nspname in ('dbo','public')
                 """, s.Pgc);
             using (var rd = cmd.ExecuteReader())
