@@ -67,7 +67,7 @@ partial class Session
     readonly TcpClient client; Stream s;
     int packetSize = 4096, version = 0x74000004;
     public TdsWriter W;
-    public string Db = "master";
+    public string Db = "master", loginDb = "master";
     public NpgsqlConnection Conn;
     public bool InProc;
 
@@ -78,11 +78,16 @@ partial class Session
         s = client.GetStream();
         while (true)
         {
-            var (type, data) = await Tds.ReadMessage(s);
+            var (type, data, reset) = await Tds.ReadMessage(s);
             if (data == null) break;
             W = new TdsWriter { Version = version };
             try
             {
+                if (reset && Conn != null)
+                {   // a pooled connection handed out again: back to the login's state
+                    if (tranDepth > 0) { tranDepth = 0; PgExec("ROLLBACK"); }
+                    if (!Db.Equals(loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb);
+                }
                 switch (type)
                 {
                     case 0x12: Prelogin(); break;
@@ -150,6 +155,7 @@ partial class Session
         if (attach != "") db = Admin.AttachOnLogin(this, db, attach);
         if (db == "") db = "master";
         Use(db);
+        loginDb = Db;
         W.EnvChange(1, Db, "master");
         W.EnvChangeBytes(7, Tds.Collation, Array.Empty<byte>());
         W.EnvChange(2, "us_english", "");

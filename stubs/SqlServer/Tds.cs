@@ -33,20 +33,20 @@ static class Tds
 {
     public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
 
-    public static async Task<(byte type, byte[] data)> ReadMessage(Stream s)
+    public static async Task<(byte type, byte[] data, bool reset)> ReadMessage(Stream s)
     {
-        var ms = new MemoryStream(); var hdr = new byte[8]; byte type = 0;
+        var ms = new MemoryStream(); var hdr = new byte[8]; byte type = 0; bool reset = false;
         while (true)
         {
-            if (!await ReadFull(s, hdr, 8)) return (0, null);
-            type = hdr[0];
+            if (!await ReadFull(s, hdr, 8)) return (0, null, false);
+            type = hdr[0]; reset |= (hdr[1] & 0x18) != 0;
             int len = BinaryPrimitives.ReadUInt16BigEndian(hdr.AsSpan(2)) - 8;
             var buf = new byte[len];
-            if (!await ReadFull(s, buf, len)) return (0, null);
+            if (!await ReadFull(s, buf, len)) return (0, null, false);
             ms.Write(buf);
             if ((hdr[1] & 1) != 0) break;
         }
-        return (type, ms.ToArray());
+        return (type, ms.ToArray(), reset);
     }
 
     static async Task<bool> ReadFull(Stream s, byte[] b, int n)
