@@ -78,6 +78,8 @@ static class Admin
                     if (to.EndsWith(".ldf", StringComparison.OrdinalIgnoreCase)) ldf = to; else mdf ??= to;
                 }
                 var had = Pg.FindDatabase(name);
+                if (had != null && !stored.Equals(had, StringComparison.OrdinalIgnoreCase) && !r.Options.Any(o => o.OptionKind == RestoreOptionKind.Replace))
+                    throw new SqlError($"The backup set holds a backup of a database other than the existing '{had}' database.\nRESTORE DATABASE is terminating abnormally.", 3154);
                 if (had != null) Drop(had);
                 Load(name, file);
                 SetFiles(name, mdf, ldf);
