@@ -16,14 +16,15 @@ static class Pg
 
     public static string PgName(string db) => db.Equals("master", StringComparison.OrdinalIgnoreCase) ? "postgres" : db;
 
+    static string Cs(string db) => new NpgsqlConnectionStringBuilder
+    {
+        Host = Host, Port = int.Parse(PgPort), Username = User, Password = Password, Database = PgName(db),
+        Pooling = true, MaxPoolSize = 30, ConnectionIdleLifetime = 15, SearchPath = "dbo,tsql,pg_catalog,public", IncludeErrorDetail = true, CommandTimeout = 0,
+    }.ConnectionString;
+
     public static NpgsqlConnection Open(string db)
     {
-        var cs = new NpgsqlConnectionStringBuilder
-        {
-            Host = Host, Port = int.Parse(PgPort), Username = User, Password = Password, Database = PgName(db),
-            Pooling = false, SearchPath = "dbo,tsql,pg_catalog,public", IncludeErrorDetail = true, CommandTimeout = 0,
-        };
-        var c = new NpgsqlConnection(cs.ConnectionString);
+        var c = new NpgsqlConnection(Cs(db));
         c.Open();
         lock (ready)
             if (!ready.Contains(c.Database))
@@ -36,7 +37,12 @@ static class Pg
         return c;
     }
 
-    public static void Forget(string db) { lock (ready) ready.Remove(PgName(db)); }
+    public static void Forget(string db)
+    {
+        lock (ready) ready.Remove(PgName(db));
+        using var c = new NpgsqlConnection(Cs(db));
+        NpgsqlConnection.ClearPool(c);
+    }
 
     /// <summary>The real name of the database called db (without regard to case), or null.</summary>
     public static string FindDatabase(string db)

@@ -67,7 +67,7 @@ partial class Session
     readonly TcpClient client; Stream s;
     int packetSize = 4096, version = 0x74000004;
     public TdsWriter W;
-    public string Db = "master", loginDb = "master";
+    public string Db = "master", loginDb;
     public NpgsqlConnection Conn;
     public bool InProc;
 
@@ -83,7 +83,7 @@ partial class Session
             W = new TdsWriter { Version = version };
             try
             {
-                if (reset && Conn != null)
+                if (reset && loginDb != null)
                 {   // a pooled connection handed out again: back to the login's state
                     if (tranDepth > 0) { tranDepth = 0; PgExec("ROLLBACK"); }
                     if (!Db.Equals(loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb);
@@ -105,9 +105,10 @@ partial class Session
                 Error(e);
                 W.Done(0xFD, 0x02, 0, 0);
             }
+            Release(false);
             await Tds.WriteMessage(s, 0x04, W.ToArray(), packetSize);
         }
-        Conn?.Dispose();
+        Release(true);
     }
 
     public void Error(Exception e)
@@ -170,24 +171,27 @@ partial class Session
     {
         var real = Pg.FindDatabase(db) ?? throw new SqlError(
             $"Cannot open database \"{db}\" requested by the login. The login failed.", 4060, 11);
-        Conn?.Dispose();
+        Release(true);
         Db = real;
-        Conn = Pg.Open(real);
-        tranDepth = 0;
     }
 
+    /// <summary>The PostgreSQL connection of the current database, taken from the pool when needed.
+    /// Outside a transaction it goes back to the pool after each request.</summary>
     public NpgsqlConnection Pgc
     {
         get
         {
-            if (Conn.State != System.Data.ConnectionState.Open)
-            {
-                Conn.Dispose();
-                if (Pg.FindDatabase(Db) == null) throw new SqlError($"Database '{Db}' does not exist.", 911);
-                Conn = Pg.Open(Db); tranDepth = 0;
-            }
-            return Conn;
+            if (Conn != null && Conn.State != System.Data.ConnectionState.Open) Release(true);
+            return Conn ??= Pg.Open(Db);
         }
+    }
+
+    void Release(bool all)
+    {
+        if (Conn == null || (!all && tranDepth > 0)) return;
+        if (Conn.State != System.Data.ConnectionState.Open) tranDepth = 0;
+        if (tranDepth > 0) { try { PgExec("ROLLBACK"); } catch { } tranDepth = 0; }
+        Conn.Dispose(); Conn = null;
     }
 
     // ---- transactions ----
