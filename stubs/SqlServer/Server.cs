@@ -69,6 +69,7 @@ partial class Session
     public TdsWriter W;
     public string Db = "master", loginDb;
     public NpgsqlConnection Conn;
+    public bool HoldConn;
     public bool InProc;
 
     public Session(TcpClient c) { client = c; }
@@ -188,7 +189,8 @@ partial class Session
 
     void Release(bool all)
     {
-        if (Conn == null || (!all && tranDepth > 0)) return;
+        if (Conn == null || (!all && (tranDepth > 0 || HoldConn))) return;
+        HoldConn = false;
         if (Conn.State != System.Data.ConnectionState.Open) tranDepth = 0;
         if (tranDepth > 0) { try { PgExec("ROLLBACK"); } catch { } tranDepth = 0; }
         Conn.Dispose(); Conn = null;

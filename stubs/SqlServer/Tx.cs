@@ -199,6 +199,12 @@ class Tx : TSqlFragmentVisitor
                 return j;
             }
         }
+        if (parts[^1].StartsWith('#'))
+        {   // #temp table: a temporary table of the session (whose PostgreSQL connection is then kept)
+            s.HoldConn = true;
+            sb.Append("pg_temp.").Append(Q(parts[^1].ToLowerInvariant()));
+            return j;
+        }
         var last = parts[^1].ToLowerInvariant();
         if (parts.Count == 1 || parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || parts[0].Equals("sys", StringComparison.OrdinalIgnoreCase))
         {
