@@ -13,9 +13,11 @@ class Tx : TSqlFragmentVisitor
 {
     readonly Session s;
     readonly IList<TSqlParserToken> T;
-    readonly Dictionary<int, (int end, Func<string> f)> rules = new();
+    class Rl { public int End; public Func<string> F; }
+    readonly Dictionary<int, List<Rl>> rules = new();
+    readonly HashSet<Rl> busy = new();
     readonly Dictionary<int, string> suffix = new();
-    readonly HashSet<int> active = new(), idents = new();
+    readonly HashSet<int> idents = new(), funcs = new();
     readonly Catalog cat;
     public readonly List<NpgsqlParameter> Ps = new();
     readonly Dictionary<string, int> varParam = new(StringComparer.OrdinalIgnoreCase);
@@ -32,8 +34,12 @@ class Tx : TSqlFragmentVisitor
 
     public string Suffix(QuerySpecification qs) => suffix.TryGetValue(qs.LastTokenIndex, out var x) ? x : "";
 
-    void Rule(TSqlFragment f, Func<string> gen) { if (f != null && f.FirstTokenIndex >= 0) rules.TryAdd(f.FirstTokenIndex, (f.LastTokenIndex, gen)); }
-    void Rule(int a, int b, Func<string> gen) => rules.TryAdd(a, (b, gen));
+    void Rule(TSqlFragment f, Func<string> gen) { if (f != null && f.FirstTokenIndex >= 0) Rule(f.FirstTokenIndex, f.LastTokenIndex, gen); }
+    void Rule(int a, int b, Func<string> gen)
+    {
+        if (!rules.TryGetValue(a, out var l)) rules[a] = l = new();
+        l.Add(new Rl { End = b, F = gen });
+    }
 
     public override void Visit(QuerySpecification q)
     {
@@ -49,7 +55,21 @@ class Tx : TSqlFragmentVisitor
         if (e.ColumnName == null) return;
         var alias = e.ColumnName.Identifier?.Value ?? e.ColumnName.ValueExpression switch { StringLiteral sl => sl.Value, _ => null };
         if (alias == null) return;
+        spell[alias] = alias;
         Rule(e, () => Emit(e.Expression) + " AS " + Q(alias));
+    }
+
+    readonly List<string> scope = new();
+    public override void Visit(NamedTableReference t)
+    {
+        if (cat.Resolve(t.SchemaObject.BaseIdentifier.Value, null) is { } real) scope.Add(real);
+        if (t.TableHints.Count == 0) return;
+        int a = t.TableHints[0].FirstTokenIndex;
+        while (a > t.FirstTokenIndex && T[a].TokenType != TSqlTokenType.LeftParenthesis) a--;
+        int w = a - 1;
+        while (w > t.FirstTokenIndex && T[w].TokenType is TSqlTokenType.WhiteSpace) w--;
+        if (T[w].TokenType == TSqlTokenType.With) a = w;
+        Rule(a, t.LastTokenIndex, () => " ");
     }
 
     public override void Visit(Identifier id) { if (id.FirstTokenIndex >= 0) idents.Add(id.FirstTokenIndex); }
@@ -78,20 +98,14 @@ class Tx : TSqlFragmentVisitor
 
     public override void Visit(FunctionCall f)
     {
+        funcs.Add(f.FunctionName.FirstTokenIndex);
         var n = f.FunctionName.Value.ToLowerInvariant();
-        if (n is "dateadd" or "datediff" or "datepart" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is ColumnReferenceExpression part)
-            Rule(part, () => "'" + part.MultiPartIdentifier.Identifiers[^1].Value.ToLowerInvariant() + "'");
-    }
-
-    public override void Visit(NamedTableReference t)
-    {
-        if (t.TableHints.Count == 0) return;
-        int a = t.TableHints[0].FirstTokenIndex;
-        while (a > t.FirstTokenIndex && T[a].TokenType != TSqlTokenType.LeftParenthesis) a--;
-        int w = a - 1;
-        while (w > t.FirstTokenIndex && T[w].TokenType is TSqlTokenType.WhiteSpace) w--;
-        if (T[w].TokenType == TSqlTokenType.With) a = w;
-        Rule(a, t.LastTokenIndex, () => " ");
+        if (n == "count" && f.CallTarget == null && f.OverClause == null) Rule(f, () => "CAST(" + Emit(f) + " AS integer)");
+        if (n is "dateadd" or "datediff" or "datepart" or "datename" && f.Parameters.Count > 0 && f.Parameters[0] is not StringLiteral)
+        {
+            var part = f.Parameters[0];
+            Rule(part, () => "'" + T[part.FirstTokenIndex].Text.Trim('[', ']').ToLowerInvariant() + "'");
+        }
     }
 
     public override void Visit(UpdateSpecification u) { if (u.TopRowFilter != null) Rule(u.TopRowFilter, () => ""); }
@@ -109,12 +123,12 @@ class Tx : TSqlFragmentVisitor
         var sb = new StringBuilder();
         for (int i = a; i <= b; i++)
         {
-            if (rules.TryGetValue(i, out var r) && r.end <= b && !active.Contains(i))
+            if (rules.TryGetValue(i, out var rl) && rl.FirstOrDefault(x => x.End <= b && !busy.Contains(x)) is { } r)
             {
-                active.Add(i);
-                try { sb.Append(r.f()); } finally { active.Remove(i); }
-                if (suffix.TryGetValue(r.end, out var sx0) && r.end != i) sb.Append(sx0);
-                i = r.end;
+                busy.Add(r);
+                try { sb.Append(r.F()); } finally { busy.Remove(r); }
+                if (suffix.TryGetValue(r.End, out var sx0) && r.End != i) sb.Append(sx0);
+                i = r.End;
                 continue;
             }
             var t = T[i];
@@ -130,7 +144,19 @@ class Tx : TSqlFragmentVisitor
                     i = Name(i, sb);
                     break;
                 case TSqlTokenType.Semicolon: sb.Append(' '); break;
-                case TSqlTokenType.Like: sb.Append("ILIKE"); break;
+                case TSqlTokenType.Like:
+                {
+                    int k = i + 1;
+                    while (k < T.Count && T[k].TokenType == TSqlTokenType.WhiteSpace) k++;
+                    if (k <= b && T[k].TokenType is TSqlTokenType.AsciiStringLiteral or TSqlTokenType.UnicodeStringLiteral && T[k].Text.Contains('['))
+                    {
+                        var lit = T[k].Text.TrimStart('N', 'n');
+                        sb.Append("SIMILAR TO ").Append(System.Text.RegularExpressions.Regex.Replace(lit, @"[|*+?{}()]", m => "\\" + m.Value));
+                        i = k;
+                    }
+                    else sb.Append("ILIKE");
+                    break;
+                }
                 case TSqlTokenType.Clustered: case TSqlTokenType.NonClustered: break;
                 case TSqlTokenType.Dot:
                     // `dbo.x`-style name starting with a keyword token (e.g. schema `sys`): pass through
@@ -159,16 +185,25 @@ class Tx : TSqlFragmentVisitor
             else if (j + 2 < T.Count && T[j + 2].TokenType == TSqlTokenType.Dot) { parts.Add(""); quoted.Add(false); at.Add(-1); j += 1; }
             else break;
         }
-        int k = j + 1;
-        while (k < T.Count && T[k].TokenType == TSqlTokenType.WhiteSpace) k++;
-        bool call = k < T.Count && T[k].TokenType == TSqlTokenType.LeftParenthesis;
+        bool call = funcs.Contains(j);
         if (parts.Count >= 3)
         {
             var db = parts[0];
             if (db.Equals(s.Db, StringComparison.OrdinalIgnoreCase) || db.Equals("master", StringComparison.OrdinalIgnoreCase) || db == "")
-            { parts.RemoveAt(0); quoted.RemoveAt(0); at.RemoveAt(0); }
-            else throw new SqlError($"Cross-database reference to '{db}' is not supported by the stand-in.", 40515);
-            if (parts[0] == "") parts[0] = "dbo";
+            { parts.RemoveAt(0); quoted.RemoveAt(0); at.RemoveAt(0); if (parts[0] == "") parts[0] = "dbo"; }
+            else
+            {
+                // another database: its schema dbo imported as foreign tables into the schema xdb_<name>
+                var schema = Admin.Foreign(s, db);
+                sb.Append(Q(schema)).Append('.').Append(Q(Catalog.Of(s).Resolve(parts[^1], null) ?? parts[^1]));
+                return j;
+            }
+        }
+        if (parts[^1].StartsWith('#'))
+        {   // #temp table: a temporary table of the session (whose PostgreSQL connection is then kept)
+            s.HoldConn = true;
+            sb.Append("pg_temp.").Append(Q(parts[^1].ToLowerInvariant()));
+            return j;
         }
         var last = parts[^1].ToLowerInvariant();
         if (parts.Count == 1 || parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || parts[0].Equals("sys", StringComparison.OrdinalIgnoreCase))
@@ -178,7 +213,7 @@ class Tx : TSqlFragmentVisitor
                 "sysdatabases" => "tsql.sysdatabases", "databases" when parts.Count == 2 => "tsql.databases", "objects" when parts.Count == 2 => "tsql.objects",
                 "tables" when parts.Count == 2 => "tsql.tables", "sysobjects" => "tsql.sysobjects", _ => null,
             };
-            if (sysv != null && (parts.Count == 1 ? !cat.Has(last) : true) && (parts.Count == 1 || !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || last.StartsWith("sys")))
+            if (sysv != null && (parts.Count == 1 ? cat.Resolve(last, null) == null : true) && (parts.Count == 1 || !parts[0].Equals("dbo", StringComparison.OrdinalIgnoreCase) || last.StartsWith("sys")))
             { sb.Append(sysv); return j; }
         }
         for (int p = 0; p < parts.Count; p++)
@@ -188,7 +223,7 @@ class Tx : TSqlFragmentVisitor
             if (p == 0 && parts.Count > 1 && w.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)) { sb.Append("information_schema"); continue; }
             if (p == 0 && parts.Count > 1 && w.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { sb.Append("dbo"); continue; }
             spell.TryAdd(w, w);
-            var real = cat.Resolve(w);
+            var real = cat.Resolve(w, scope);
             if (real != null) sb.Append(Q(real));
             else if (call && p == parts.Count - 1 && !quoted[p]) sb.Append(w.ToLowerInvariant());
             else if (idents.Contains(at[p]) || quoted[p]) sb.Append(Q(w));
@@ -285,7 +320,8 @@ class Tx : TSqlFragmentVisitor
 class Catalog
 {
     static readonly Dictionary<string, Catalog> all = new(StringComparer.OrdinalIgnoreCase);
-    readonly Dictionary<string, string> names = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, List<string>> names = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, HashSet<string>> cols = new();
     readonly Dictionary<string, ProcInfo> procs = new(StringComparer.OrdinalIgnoreCase);
 
     public static Catalog Of(Session s)
@@ -295,25 +331,41 @@ class Catalog
             if (all.TryGetValue(s.Db, out var c)) return c;
             c = new Catalog();
             using var cmd = new NpgsqlCommand("""
-                select c.relname::text from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p')
-                union all select a.attname::text from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
-                  where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') and a.attnum > 0 and not a.attisdropped
-                union all select p.proname::text from pg_proc p join pg_namespace n on n.oid = p.pronamespace where n.nspname in ('dbo','public')
+                select c.relname::text, null from pg_class c join pg_namespace n on n.oid = c.relnamespace where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') or c.relkind = 'f'
+                union all select a.attname::text, c.relname::text from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
+                  where (n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p') or c.relkind = 'f') and a.attnum > 0 and not a.attisdropped
+                union all select p.proname::text, null from pg_proc p join pg_namespace n on n.oid = p.pronamespace where n.nspname in ('dbo','public')
                 """, s.Pgc);
             using (var rd = cmd.ExecuteReader())
-                while (rd.Read()) { var n = rd.GetString(0); if (!c.names.TryGetValue(n, out var had) || n != n.ToLowerInvariant() && had == had.ToLowerInvariant()) c.names[n] = n; }
+                while (rd.Read())
+                {
+                    var n = rd.GetString(0);
+                    if (!c.names.TryGetValue(n, out var l)) c.names[n] = l = new();
+                    if (!l.Contains(n)) l.Add(n);
+                    if (!rd.IsDBNull(1)) { var t = rd.GetString(1); if (!c.cols.TryGetValue(t, out var cs)) c.cols[t] = cs = new(); cs.Add(n); }
+                }
             all[s.Db] = c;
             return c;
         }
     }
 
     public static void Invalidate(string db) { lock (all) all.Remove(db); }
-    public bool Has(string n) => names.ContainsKey(n);
-    public string Resolve(string n) => names.TryGetValue(n, out var r) ? r : null;
+    /// <summary>The catalog's spelling of n; where spellings differ by table, the one of a table in scope.</summary>
+    public string Resolve(string n, List<string> scope)
+    {
+        if (!names.TryGetValue(n, out var l)) return null;
+        if (l.Count == 1) return l[0];
+        if (scope != null)
+        {
+            var inScope = l.Where(x => scope.Any(t => cols.TryGetValue(t, out var cs) && cs.Contains(x))).ToList();
+            if (inScope.Count > 0) return inScope.Contains(n) ? n : inScope[0];
+        }
+        return l.Contains(n) ? n : l[0];
+    }
 
     public class ProcInfo
     {
-        public string Schema, Name, ReturnType; public bool RetSet;
+        public string Schema, Name, ReturnType; public bool RetSet, HasOut;
         public List<string> InNames = new(), InTypes = new(), OutNames = new();
     }
 
@@ -340,7 +392,8 @@ class Catalog
                 var mode = am.Length > i ? am[i] : "i";
                 var nm = an.Length > i ? an[i] : "";
                 if (mode is "i" or "b" or "v") { p.InNames.Add(nm); p.InTypes.Add(at[i]); }
-                if (mode is "o" or "b") p.OutNames.Add(nm);
+                if (mode is "b") p.OutNames.Add(nm);
+                if (mode is "o" or "b") p.HasOut = true;
             }
             procs[name] = p;
             return p;
