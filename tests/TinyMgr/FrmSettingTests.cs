@@ -31,6 +31,7 @@ namespace Tests.TinyMgr
             }
             finally
             {
+                AfarinLib.TinyChecker.tDongle?.Stop();
                 using (var k = Registry.CurrentUser.CreateSubKey(AfarinLib.Regedit.ProductsKey))
                     k.DeleteValue("Test", false);
             }
