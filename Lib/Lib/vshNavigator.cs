@@ -226,18 +226,21 @@ namespace Lib
             if (!editable) { Editable = true; if (!editable) return; }
             if (ServerMode) GetX(MoveNew);
             EndEdit();
-            bindingsrc?.AddNew();
+            var added = bindingsrc?.AddNew();
             btnInsertIsClickedNow = true;
+            // The grid may move back to its first row when the list grows: go to the new row.
+            if (added != null && bindingsrc.IndexOf(added) is int i && i >= 0) bindingsrc.Position = i;
             FocusFirstCell();
             SetPositionLable(); SetEnablityButtons();
             AfterInsert?.Invoke(this, EventArgs.Empty);
         }
         void FocusFirstCell()
         {
-            if (gridView == null || gridView.CurrentRow == null) return;
+            int row = bindingsrc?.Position ?? -1;
+            if (gridView == null || row < 0 || row >= gridView.Rows.Count) return;
             var col = gridView.Columns.Cast<DataGridViewColumn>().Where(k => k.Visible && !k.ReadOnly).OrderBy(k => k.DisplayIndex).FirstOrDefault();
             if (col == null) return;
-            try { gridView.CurrentCell = gridView.CurrentRow.Cells[col.Index]; } catch (InvalidOperationException) { }
+            try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; } catch (InvalidOperationException) { }
         }
         public void btnEdit_Click(object sender, EventArgs e) { if (editable || CanUser.CanUpdate) Editable = !editable; }
         public void btnSave_Click(object sender, EventArgs e) { btnSaveClicked = true; try { Save(); } finally { btnSaveClicked = false; } }
