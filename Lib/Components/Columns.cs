@@ -15,6 +15,11 @@ namespace Components
     /// <summary>An amount column: digits only, shown with thousands separators (see vshDataGridView).</summary>
     public class vshDataGridViewPriceTextBoxColumn : vshDataGridViewTextBoxColumn
     {
+        public vshDataGridViewPriceTextBoxColumn()
+        {
+            CellTemplate = new PriceCell();
+        }
+
         [DefaultValue(false)] public bool UseStarCaracter { get; set; }
     }
 
@@ -52,6 +57,19 @@ namespace Components
         [DefaultValue(100)] public int TextBoxWidth { get; set; } = 100;
     }
 
+    internal class PriceCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            decimal d;
+            var s = formattedValue as string;
+            Type t = ValueType == null ? typeof(object) : Nullable.GetUnderlyingType(ValueType) ?? ValueType;
+            if (s == null || s.Trim() == "" || !Num.TryParse(s, out d) || !(t.IsPrimitive || t == typeof(decimal) || t == typeof(string) || t == typeof(object)))
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            return t == typeof(string) ? d.ToString(Num.Inv) : t == typeof(object) ? d : Convert.ChangeType(d, t);
+        }
+    }
+
     internal class TextAndButtonCell : DataGridViewTextBoxCell
     {
         public override Type EditType
@@ -63,11 +81,19 @@ namespace Components
             }
         }
 
+        // Mono's text-box cell puts its own TextBox in place of the grid's editing control, so there
+        // the base is not called and the control is set up here alone.
+        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!mono) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             var c = DataGridView.EditingControl as TextAndButtonControl;
-            if (c != null) c.Setup(OwningColumn as vshDataGridViewTextAndButtonColumn, Convert.ToString(initialFormattedValue));
+            if (c == null) return;
+            c.EditingControlDataGridView = DataGridView;
+            c.EditingControlRowIndex = rowIndex;
+            c.ApplyCellStyleToEditingControl(dataGridViewCellStyle);
+            c.Setup(OwningColumn as vshDataGridViewTextAndButtonColumn, Convert.ToString(initialFormattedValue));
         }
     }
 

@@ -155,7 +155,7 @@ namespace Components
                 e.Handled = !digit;
         }
 
-        // Price columns show their amounts with thousands separators and read them back without.
+        // Price columns show their amounts with thousands separators (their cells read them back, PriceCell).
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn
@@ -165,17 +165,6 @@ namespace Components
                 e.FormattingApplied = true;
             }
             base.OnCellFormatting(e);
-        }
-
-        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
-        {
-            base.OnCellParsing(e);
-            decimal d;
-            if (e.ParsingApplied || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn)
-                || !(e.Value is string) || ((string)e.Value).Trim() == "" || !Num.TryParse((string)e.Value, out d)) return;
-            Type t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            e.Value = t == typeof(string) ? d.ToString(Num.Inv) : t.IsPrimitive || t == typeof(decimal) ? Convert.ChangeType(d, t) : (object)d;
-            e.ParsingApplied = true;
         }
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
@@ -214,22 +203,25 @@ namespace Components
             }
         }
 
+        List<DataGridViewMergeColumn> merged;
+
+        /// <summary>The column groups; a list set here makes the headers two lines high.</summary>
         [DefaultValue(null)]
-        public List<DataGridViewMergeColumn> MergedColomns { get; set; }
-
-        bool Merging { get { return MergedColomns != null && MergedColomns.Count > 0; } }
-
-        protected override void OnPaint(PaintEventArgs e)
+        public List<DataGridViewMergeColumn> MergedColomns
         {
-            int h = 2 * (Font.Height + 6);
-            if (Merging && ColumnHeadersHeight < h)
+            get { return merged; }
+            set
             {
+                merged = value;
+                int h = 2 * (Font.Height + 6);
+                if (value == null || ColumnHeadersHeight >= h) return;
                 if (ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize)
                     ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 ColumnHeadersHeight = h;
             }
-            base.OnPaint(e);
         }
+
+        bool Merging { get { return merged != null && merged.Count > 0; } }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
