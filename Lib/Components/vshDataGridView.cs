@@ -129,6 +129,16 @@ namespace Components
             if (DeSelectAfterLostFocus) ClearSelection();
         }
 
+        bool validating;
+        /// <summary>Mono raises CellValidating again when a handler ends the edit; .NET does not nest it.</summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            if (validating) return;
+            validating = true;
+            try { base.OnCellValidating(e); }
+            finally { validating = false; }
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             base.OnCellBeginEdit(e);

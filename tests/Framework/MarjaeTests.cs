@@ -1,0 +1,210 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tests.Framework
+{
+    /// <summary>002_Duty's frmMarjae as the main program opens it, over a company database made like Startup makes it.</summary>
+    public class MarjaeTests : IClassFixture<MarjaeTests.Db>
+    {
+        /// <summary>A company database restored from the program's empty database, as the setup wizard does, with two account codes.</summary>
+        public class Db
+        {
+            public const string Name = "_TestFramework$1403";
+            public readonly string Conn = "Data Source=127.0.0.1;Initial Catalog=" + Name + ";User ID=sa;Password=sa";
+            public Db()
+            {
+                string root = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(root, "Accounting.slnx"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
+                string bak = Path.Combine(root, "bin", "Data", "Empty", "accBak.bak");
+                if (!File.Exists(bak))
+                {
+                    // Until the build writes it: the empty database's backup, made from Database/ in the stand-in's format.
+                    Directory.CreateDirectory(Path.GetDirectoryName(bak));
+                    var sql = new[] { "Common.sql" }.Concat(Directory.GetFiles(Path.Combine(root, "Database"), "*.sql").Select(Path.GetFileName).Where(n => n != "Common.sql").OrderBy(n => n, StringComparer.Ordinal));
+                    File.WriteAllText(bak, "-- database: accBak\n" + string.Concat(sql.Select(n => File.ReadAllText(Path.Combine(root, "Database", n)) + "\n")));
+                }
+                using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa"))
+                {
+                    cn.Open();
+                    var exists = new SqlCommand("SELECT COUNT(*) FROM master.dbo.sysdatabases WHERE name = @n", cn);
+                    exists.Parameters.AddWithValue("@n", Name);
+                    if (Convert.ToInt32(exists.ExecuteScalar()) > 0) new SqlCommand("DROP DATABASE [" + Name + "]", cn).ExecuteNonQuery();
+                    new SqlCommand("RESTORE DATABASE [" + Name + "] FROM DISK = N'" + bak + "'", cn).ExecuteNonQuery();
+                }
+                Exec("INSERT INTO tCode (xCode, xName) VALUES (@c, @n)", "1101", "صندوق");
+                Exec("INSERT INTO tCode (xCode, xName) VALUES (@c, @n)", "2201", "وجوه امانی");
+            }
+            public void Exec(string sql, string c, string n)
+            {
+                using (var cn = new SqlConnection(Conn)) { cn.Open(); var cmd = new SqlCommand(sql, cn); cmd.Parameters.AddWithValue("@c", c); cmd.Parameters.AddWithValue("@n", n); cmd.ExecuteNonQuery(); }
+            }
+        }
+
+        readonly Db db;
+        public MarjaeTests(Db db) { this.db = db; }
+
+        Duty.frmMarjae Open(out MainProgram.frmMain main)
+        {
+            main = MainProgram.Program.Start(new[] { db.Conn });
+            main.Show();
+            return (Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
+        }
+        static Lib.vshNavigator Nav(Form f) => Priv.Get<Lib.vshNavigator>(f, "vshNavigator1");
+        static DataGridView Grid(Form f) => Priv.Get<DataGridView>(f, "dataGridView1");
+        static DataTable Table(Form f) => Priv.Get<Duty.def.ds.dsMarjae>(f, "dsMarjae1").spMarjae_Select;
+
+        /// <summary>Types text into a cell of the current row and leaves the cell, as Tab would.</summary>
+        static void Type(DataGridView g, string column, string text)
+        {
+            g.CurrentCell = g.CurrentRow.Cells[column];
+            g.BeginEdit(true);
+            g.EditingControl.Text = text;
+            g.NotifyCurrentCellDirty(true);
+            g.CurrentCell = g.CurrentRow.Cells["xMarjaeNameDataGridViewTextBoxColumn"] == g.CurrentCell ? g.CurrentRow.Cells["xPermissionPercentDataGridViewTextBoxColumn"] : g.CurrentRow.Cells["xMarjaeNameDataGridViewTextBoxColumn"];
+        }
+
+        DataRow Insert(Form f, string name, string percent, string code)
+        {
+            var nav = Nav(f); var g = Grid(f);
+            nav.btnInsert_Click(null, EventArgs.Empty);
+            Type(g, "xMarjaeNameDataGridViewTextBoxColumn", name);
+            Type(g, "xPermissionPercentDataGridViewTextBoxColumn", percent);
+            Type(g, "xCodeDataGridViewTextBoxColumn1", code);
+            nav.btnSave_Click(null, EventArgs.Empty);
+            Assert.Equal(Lib.vshNavigator.SaveResult.Saved, nav.SaveStatus);
+            nav.btnRefresh_Click(null, EventArgs.Empty);
+            return Table(f).Rows.Cast<DataRow>().Single(r => r["xMarjae_Name"].ToString() == name);
+        }
+
+        [Fact]
+        public void InsertWithTypedCodeSurvivesRefresh()
+        {
+            var f = Open(out var main);
+            try
+            {
+                var r = Insert(f, "مرجع یک", "30", "1101");
+                Assert.Equal(30, r["xPermissionPercent"]);
+                Assert.Equal("1101", r["xCode"]);
+                Assert.Equal("صندوق", r["xCode_Name"]);
+                Assert.False(Nav(f).Editable);
+            }
+            finally { main.Close(); }
+        }
+    
+        [Fact]
+        public void CodeButtonPicksTheCode()
+        {
+            var f = Open(out var main);
+            try
+            {
+                var nav = Nav(f); var g = Grid(f);
+                nav.btnInsert_Click(null, EventArgs.Empty);
+                Type(g, "xMarjaeNameDataGridViewTextBoxColumn", "مرجع دو");
+                Type(g, "xPermissionPercentDataGridViewTextBoxColumn", "10");
+                // The picker is modal: once it is open, type the code into its filter and press Enter.
+                var t = new Timer { Interval = 50 };
+                t.Tick += (s, e) =>
+                {
+                    var p = Application.OpenForms.OfType<Accounting.frmCodeListNew>().FirstOrDefault();
+                    if (p == null || !p.Visible) return;
+                    t.Stop();
+                    p.tbFilter.Text = "2201";
+                    p.Choose();
+                };
+                t.Start();
+                var col = Priv.Get<Components.vshDataGridViewTextAndButtonColumn>(f, "xCodeDataGridViewTextBoxColumn1");
+                g.CurrentCell = g.CurrentRow.Cells[col.Index];
+                g.BeginEdit(true);
+                Priv.Get<Button>(g.EditingControl, "button1").PerformClick();
+                Assert.Equal("2201", g.CurrentRow.Cells[col.Index].Value);
+                nav.btnSave_Click(null, EventArgs.Empty);
+                nav.btnRefresh_Click(null, EventArgs.Empty);
+                var r = Table(f).Rows.Cast<DataRow>().Single(x => x["xMarjae_Name"].ToString() == "مرجع دو");
+                Assert.Equal("2201", r["xCode"]);
+                Assert.Equal("وجوه امانی", r["xCode_Name"]);
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void EditSurvivesRefresh()
+        {
+            var f = Open(out var main);
+            try
+            {
+                Insert(f, "مرجع سه", "40", "1101");
+                var nav = Nav(f); var g = Grid(f);
+                nav.btnEdit_Click(null, EventArgs.Empty);
+                Assert.True(nav.Editable);
+                Type(g, "xPermissionPercentDataGridViewTextBoxColumn", "45");
+                Type(g, "xCodeDataGridViewTextBoxColumn1", "2201");
+                nav.btnSave_Click(null, EventArgs.Empty);
+                nav.btnRefresh_Click(null, EventArgs.Empty);
+                var r = Table(f).Rows.Cast<DataRow>().Single(x => x["xMarjae_Name"].ToString() == "مرجع سه");
+                Assert.Equal(45, r["xPermissionPercent"]);
+                Assert.Equal("2201", r["xCode"]);
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void DeleteSurvivesRefresh()
+        {
+            var f = Open(out var main);
+            try
+            {
+                Insert(f, "مرجع چهار", "5", "1101");
+                var nav = Nav(f);
+                nav.btnEdit_Click(null, EventArgs.Empty);
+                nav.btnDelete_Click(null, EventArgs.Empty);
+                nav.btnSave_Click(null, EventArgs.Empty);
+                nav.btnRefresh_Click(null, EventArgs.Empty);
+                Assert.DoesNotContain(Table(f).Rows.Cast<DataRow>(), x => x["xMarjae_Name"].ToString() == "مرجع چهار");
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void SaveWithEmptyNameIsRefused()
+        {
+            var f = Open(out var main);
+            try
+            {
+                var nav = Nav(f); var g = Grid(f);
+                int before = Table(f).Rows.Count;
+                nav.btnInsert_Click(null, EventArgs.Empty);
+                Type(g, "xPermissionPercentDataGridViewTextBoxColumn", "15");
+                Type(g, "xCodeDataGridViewTextBoxColumn1", "1101");
+                nav.btnSave_Click(null, EventArgs.Empty);
+                Assert.Equal(Lib.vshNavigator.SaveResult.NotSaved, nav.SaveStatus);
+                Assert.True(nav.Editable);
+                nav.btnRefresh_Click(null, EventArgs.Empty);
+                Assert.Equal(before, Table(f).Rows.Count);
+            }
+            finally { main.Close(); }
+        }
+
+        [Fact]
+        public void UnknownTypedCodeIsRefused()
+        {
+            var f = Open(out var main);
+            try
+            {
+                var nav = Nav(f); var g = Grid(f);
+                nav.btnInsert_Click(null, EventArgs.Empty);
+                Type(g, "xMarjaeNameDataGridViewTextBoxColumn", "مرجع پنج");
+                var code = g.Columns["xCodeDataGridViewTextBoxColumn1"];
+                Type(g, code.Name, "9999");
+                Assert.Equal(code.Index, g.CurrentCell.ColumnIndex);
+                Assert.True(g.IsCurrentCellInEditMode);
+                Assert.Equal(DBNull.Value, Table(f).Rows.Cast<DataRow>().Last()["xCode_"]);
+            }
+            finally { main.Close(); }
+        }
+}
+}
