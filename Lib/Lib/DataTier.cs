@@ -11,7 +11,8 @@ namespace Lib
     /// </summary>
     public static partial class DataTier
     {
-        public static string Connection { get; set; } = "";
+        /// <summary>The company database's connection string: the same value as Datum.Organ.ConnectionStr.</summary>
+        public static string Connection { get { return Datum.Organ.ConnectionStr; } set { Datum.Organ.ConnectionStr = value; } }
 
         /// <summary>Runs a batch on Connection and returns its first result set (empty when it has none).</summary>
         public static DataTable GetTableData(string sql)

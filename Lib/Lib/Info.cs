@@ -8,8 +8,6 @@ namespace Lib
     /// </summary>
     public static partial class Info
     {
-        public enum EditionMode { Demo, Trial, UnLimited, AccountingOnly, ProductPro, Both, Accountant, UpdatableOnly, FristInsure }
-
         public enum Programs { Accounting }
 
         /// <summary>The main program's exe name without ".exe" (its AssemblyName).</summary>
