@@ -131,7 +131,10 @@ namespace Lib
             Restore(database, bakFile, file, crd.ConnectionString, true);
         }
 
-        /// <summary>RESTORE DATABASE with each file of the backup moved to filesBase.mdf / filesBase_log.ldf.</summary>
+        /// <summary>
+        /// RESTORE DATABASE with each file of the backup moved to filesBase.Mdf / filesBase_log.ldf (the setup
+        /// wizard finds detached data files by the pattern "*.Mdf", and file names are case-sensitive here).
+        /// </summary>
         static void Restore(string database, string bakFile, string filesBase, string connectionString, bool replace)
         {
             var files = new DataTable();
@@ -150,7 +153,7 @@ namespace Lib
                     var log = files.Rows[i]["Type"].ToString() == "L";
                     sql += ", MOVE @logical" + i + " TO @physical" + i;
                     cmd.Parameters.AddWithValue("@logical" + i, files.Rows[i]["LogicalName"].ToString());
-                    cmd.Parameters.AddWithValue("@physical" + i, filesBase + (log ? "_log.ldf" : ".mdf"));
+                    cmd.Parameters.AddWithValue("@physical" + i, filesBase + (log ? "_log.ldf" : ".Mdf"));
                 }
                 cmd.CommandText = sql;
                 cmd.Connection = cn;
