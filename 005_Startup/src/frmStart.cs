@@ -158,14 +158,14 @@ namespace Startup
             {
                 case "tpStart":
                     tabControl.SelectedTab = tpKind;
-                    // These are the default-instance service names. Start does not wait for the
-                    // service to reach Running.
-                    scSQLServer.ServiceName = "MSSQLSERVER";
-                    scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
                     // A start failure, such as no permission or no service installed, is ignored.
                     // The connection test on the next page is what reports it.
                     try
                     {
+                        // These are the default-instance service names. Start does not wait for the
+                        // service to reach Running.
+                        scSQLServer.ServiceName = "MSSQLSERVER";
+                        scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
                         if (scSQLServer.Status != ServiceControllerStatus.Running)
                             scSQLServer.Start();
 
@@ -2198,11 +2198,9 @@ namespace Startup
             // 
             // scSQLServer
             // 
-            this.scSQLServer.ServiceName = "MSSQLSERVER";
             // 
             // scSQLServiceManager
             // 
-            this.scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
             // 
             // frmStart
             // 
