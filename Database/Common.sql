@@ -46,7 +46,7 @@ CREATE TABLE dbo."tShortcut" (
 );
 
 -- dbo.spPeriod_Insert: adds a fiscal period and returns its row.
-CREATE FUNCTION dbo."spPeriod_Insert"("xName" varchar, "xStartDate" char, "xEndDate" char, "xIsClosed" integer)
+CREATE FUNCTION dbo."spPeriod_Insert"("xName" varchar, "xStartDate" varchar, "xEndDate" varchar, "xIsClosed" integer)
 RETURNS SETOF dbo."tPeriod" LANGUAGE sql AS $$
     INSERT INTO dbo."tPeriod"("xName", "xStartDate", "xEndDate", "xIsClosed") VALUES ($1, $2, $3, $4) RETURNING *;
 $$;

@@ -411,10 +411,10 @@ namespace Startup
                 companyName = "حسابداري چهارباغ";
 
             var wsh = new WshShellClass();
-            string shortcutAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + companyName + ".lnk";
+            string shortcutAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + companyName.Replace("/", " ") + ".lnk";
             // A '/' in the company name would act as a folder separator. For example,
             // "شركت/فروشگاه" becomes "شركت فروشگاه.lnk".
-            var shortcut = (IWshShortcut)wsh.CreateShortcut(shortcutAddress.Replace("/", " "));
+            var shortcut = (IWshShortcut)wsh.CreateShortcut(shortcutAddress);
             if (File.Exists(Application.StartupPath + "\\" + Info.ExecFileName + ".exe"))
                 shortcut.TargetPath = Application.StartupPath + "\\" + Info.ExecFileName + ".exe";
             else
