@@ -222,5 +222,34 @@ namespace Tests.Startup
                 Assert.Equal("مدير", Regedit.GetDefaultUser(saved));
             }
         }
+
+        [Fact]
+        public void RestoreCurDBPutsAZippedBackupBackOverTheLoggedInDatabase()
+        {
+            var crd = MakeCompanyDb("_TestStartupRestore", "شرکت بازگردانی");
+            var bak = Path.Combine(dataDir, "backup.bak");
+            DataTier.GetTableData("BACKUP DATABASE [" + crd.Database + "] TO DISK = N'" + bak + "'", crd.ConnectionString);
+            var zip = Path.Combine(dataDir, "backup.zip");
+            using (var z = new Ionic.Zip.ZipFile()) { z.AddFile(bak, ""); z.Save(zip); }
+            DataTier.GetTableData("EXEC dbo.spPeriod_Insert @xName = N'دوره مالي 1404', @xStartDate = '1404/01/01', @xEndDate = '1404/12/29', @xIsClosed = 0", crd.ConnectionString);
+            Login.CrdBase = crd;
+
+            frmStart.RestoreCurDB(zip);
+
+            Assert.Equal(1, DataTier.GetTableData("select x_ from tPeriod", crd.ConnectionString).Rows.Count);
+        }
+
+        [Fact]
+        public void AttachAttachesADataFileAndItsLogUnderTheGivenName()
+        {
+            var made = MakeCompanyDb("_TestStartupPair", "شرکت جفت");
+            frmDettach.Detach(made.Database, Master);
+            using (var f = Open())
+            {
+                ToPeriodPage(f);                                // crd: the local server
+                f.Attach(made.Database, Path.Combine(dataDir, made.Database + ".Mdf"), Path.Combine(dataDir, made.Database + "_log.ldf"));
+                Assert.Equal("شرکت جفت", made.CompanyNameFormDB);
+            }
+        }
     }
 }
