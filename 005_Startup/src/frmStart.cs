@@ -158,14 +158,14 @@ namespace Startup
             {
                 case "tpStart":
                     tabControl.SelectedTab = tpKind;
-                    // These are the default-instance service names. Start does not wait for the
-                    // service to reach Running.
-                    scSQLServer.ServiceName = "MSSQLSERVER";
-                    scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
                     // A start failure, such as no permission or no service installed, is ignored.
                     // The connection test on the next page is what reports it.
                     try
                     {
+                        // These are the default-instance service names. Start does not wait for the
+                        // service to reach Running.
+                        scSQLServer.ServiceName = "MSSQLSERVER";
+                        scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
                         if (scSQLServer.Status != ServiceControllerStatus.Running)
                             scSQLServer.Start();
 
@@ -411,10 +411,10 @@ namespace Startup
                 companyName = "حسابداري چهارباغ";
 
             var wsh = new WshShellClass();
-            string shortcutAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + companyName + ".lnk";
+            string shortcutAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + companyName.Replace("/", " ") + ".lnk";
             // A '/' in the company name would act as a folder separator. For example,
             // "شركت/فروشگاه" becomes "شركت فروشگاه.lnk".
-            var shortcut = (IWshShortcut)wsh.CreateShortcut(shortcutAddress.Replace("/", " "));
+            var shortcut = (IWshShortcut)wsh.CreateShortcut(shortcutAddress);
             if (File.Exists(Application.StartupPath + "\\" + Info.ExecFileName + ".exe"))
                 shortcut.TargetPath = Application.StartupPath + "\\" + Info.ExecFileName + ".exe";
             else
@@ -2198,11 +2198,9 @@ namespace Startup
             // 
             // scSQLServer
             // 
-            this.scSQLServer.ServiceName = "MSSQLSERVER";
             // 
             // scSQLServiceManager
             // 
-            this.scSQLServiceManager.ServiceName = "SQLSERVERAGENT";
             // 
             // frmStart
             // 
