@@ -170,7 +170,7 @@ namespace Lib
         public TabControl tabControl;
         public Panel HeaderPanel;
         public TableLayoutPanel TablePanel;
-        public Control fltrView;
+        public vshFilterView fltrView;
         Control show, search, cancel;
         public Control btnShow { get => show; set { show = value; if (value != null) value.Click += (s, e) => btnShowClick(); } }
         public Control btnSearch { get => search; set { search = value; if (value != null) value.Click += (s, e) => ShowFilterPage(); } }
