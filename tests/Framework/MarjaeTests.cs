@@ -11,37 +11,42 @@ namespace Tests.Framework
     /// <summary>002_Duty's frmMarjae as the main program opens it, over a company database made like Startup makes it.</summary>
     public class MarjaeTests : IClassFixture<MarjaeTests.Db>
     {
-        /// <summary>A company database restored from the program's empty database, as the setup wizard does, with two account codes.</summary>
+        /// <summary>
+        /// A company database restored from the program's empty database and saved as the setup wizard saves
+        /// it (the connection under its FullPath, the default login), with two account codes.
+        /// </summary>
         public class Db
         {
-            public const string Name = "_TestFramework$1403";
-            public readonly string Conn = "Data Source=127.0.0.1;Initial Catalog=" + Name + ";User ID=sa;Password=sa";
+            public readonly Lib.Credential Crd = new Lib.Credential { Server = "(local)", Integrity = false, SQLUID = "sa", SQLPWD = "sa", Database = "_TestFramework$1403" };
             public Db()
             {
                 string root = AppDomain.CurrentDomain.BaseDirectory;
                 while (!File.Exists(Path.Combine(root, "Accounting.slnx"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
                 string bak = Path.Combine(root, "bin", "Data", "Empty", "accBak.bak");
-                if (!File.Exists(bak))
-                {
-                    // Until the build writes it: the empty database's backup, made from Database/ in the stand-in's format.
-                    Directory.CreateDirectory(Path.GetDirectoryName(bak));
-                    var sql = new[] { "Common.sql" }.Concat(Directory.GetFiles(Path.Combine(root, "Database"), "*.sql").Select(Path.GetFileName).Where(n => n != "Common.sql").OrderBy(n => n, StringComparer.Ordinal));
-                    File.WriteAllText(bak, "-- database: accBak\n" + string.Concat(sql.Select(n => File.ReadAllText(Path.Combine(root, "Database", n)) + "\n")));
-                }
-                using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa"))
+                using (var cn = new SqlConnection(new Lib.Credential { Server = "(local)", Integrity = false, SQLUID = "sa", SQLPWD = "sa" }.ConnectionString))
                 {
                     cn.Open();
                     var exists = new SqlCommand("SELECT COUNT(*) FROM master.dbo.sysdatabases WHERE name = @n", cn);
-                    exists.Parameters.AddWithValue("@n", Name);
-                    if (Convert.ToInt32(exists.ExecuteScalar()) > 0) new SqlCommand("DROP DATABASE [" + Name + "]", cn).ExecuteNonQuery();
-                    new SqlCommand("RESTORE DATABASE [" + Name + "] FROM DISK = N'" + bak + "'", cn).ExecuteNonQuery();
+                    exists.Parameters.AddWithValue("@n", Crd.Database);
+                    if (Convert.ToInt32(exists.ExecuteScalar()) > 0) new SqlCommand("DROP DATABASE [" + Crd.Database + "]", cn).ExecuteNonQuery();
+                    new SqlCommand("RESTORE DATABASE [" + Crd.Database + "] FROM DISK = N'" + bak + "'", cn).ExecuteNonQuery();
                 }
+                Exec("INSERT INTO tPeriod (xName, xStartDate, xEndDate, xIsClosed) VALUES (@c, '1403/01/01', '1403/12/29', 0)", "دوره مالي 1403", null);
                 Exec("INSERT INTO tCode (xCode, xName) VALUES (@c, @n)", "1101", "صندوق");
                 Exec("INSERT INTO tCode (xCode, xName) VALUES (@c, @n)", "2201", "وجوه امانی");
+                Lib.Regedit.SaveRegistry(Crd);
+                Lib.Regedit.SaveDefault("مدير", "", false, Crd);
             }
             public void Exec(string sql, string c, string n)
             {
-                using (var cn = new SqlConnection(Conn)) { cn.Open(); var cmd = new SqlCommand(sql, cn); cmd.Parameters.AddWithValue("@c", c); cmd.Parameters.AddWithValue("@n", n); cmd.ExecuteNonQuery(); }
+                using (var cn = new SqlConnection(Crd.ConnectionString))
+                {
+                    cn.Open();
+                    var cmd = new SqlCommand(sql, cn);
+                    cmd.Parameters.AddWithValue("@c", c);
+                    if (n != null) cmd.Parameters.AddWithValue("@n", n);
+                    cmd.ExecuteNonQuery();
+                }
             }
         }
 
@@ -50,7 +55,8 @@ namespace Tests.Framework
 
         Duty.frmMarjae Open(out MainProgram.frmMain main)
         {
-            main = MainProgram.Program.Start(new[] { db.Conn });
+            main = MainProgram.Program.Start(new[] { db.Crd.FullPath });   // as the wizard's shortcut starts it
+            Assert.Equal(1, Lib.Util.xCurUser_);
             main.Show();
             return (Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
         }
@@ -66,6 +72,23 @@ namespace Tests.Framework
             g.EditingControl.Text = text;
             g.NotifyCurrentCellDirty(true);
             g.CurrentCell = g.CurrentRow.Cells["xMarjaeNameDataGridViewTextBoxColumn"] == g.CurrentCell ? g.CurrentRow.Cells["xPermissionPercentDataGridViewTextBoxColumn"] : g.CurrentRow.Cells["xMarjaeNameDataGridViewTextBoxColumn"];
+        }
+
+        /// <summary>Runs the action, closing the message box it shows (as the user's OK would); returns the message's text.</summary>
+        static string Answering(Action action)
+        {
+            string text = null;
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(k => k.GetType().Name.Contains("MessageBox"));
+                if (box == null) return;
+                text = string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + Priv.Get<string>(box, "msgbox_text");
+                box.Close();
+            };
+            t.Start();
+            try { action(); } finally { t.Stop(); }
+            return text;
         }
 
         DataRow Insert(Form f, string name, string percent, string code)
@@ -180,7 +203,8 @@ namespace Tests.Framework
                 nav.btnInsert_Click(null, EventArgs.Empty);
                 Type(g, "xPermissionPercentDataGridViewTextBoxColumn", "15");
                 Type(g, "xCodeDataGridViewTextBoxColumn1", "1101");
-                nav.btnSave_Click(null, EventArgs.Empty);
+                var msg = Answering(() => nav.btnSave_Click(null, EventArgs.Empty));
+                Assert.Contains("نام", msg);
                 Assert.Equal(Lib.vshNavigator.SaveResult.NotSaved, nav.SaveStatus);
                 Assert.True(nav.Editable);
                 nav.btnRefresh_Click(null, EventArgs.Empty);
@@ -199,7 +223,8 @@ namespace Tests.Framework
                 nav.btnInsert_Click(null, EventArgs.Empty);
                 Type(g, "xMarjaeNameDataGridViewTextBoxColumn", "مرجع پنج");
                 var code = g.Columns["xCodeDataGridViewTextBoxColumn1"];
-                Type(g, code.Name, "9999");
+                var msg = Answering(() => Type(g, code.Name, "9999"));
+                Assert.Contains("کد وارد شده صحیح نیست.", msg);
                 Assert.Equal(code.Index, g.CurrentCell.ColumnIndex);
                 Assert.True(g.IsCurrentCellInEditMode);
                 Assert.Equal(DBNull.Value, Table(f).Rows.Cast<DataRow>().Last()["xCode_"]);
