@@ -18,6 +18,7 @@ static class Program
         var l = new TcpListener(IPAddress.Loopback, Port);
         l.Start();
         _ = Task.Run(Browser);
+        Kerberos.Init();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{Port} (PostgreSQL {Pg.Host}:{Pg.PgPort})");
         while (true)
         {
@@ -42,6 +43,7 @@ static class Program
                 var r = await u.ReceiveAsync();
                 if (r.Buffer.Length == 0 || r.Buffer[0] is not (2 or 3 or 4)) continue;
                 string inst = r.Buffer[0] == 4 ? Encoding.ASCII.GetString(r.Buffer, 1, r.Buffer.Length - 1).TrimEnd('\0') : "MSSQLSERVER";
+                Kerberos.Add(inst);
                 var s = $"ServerName;{Environment.MachineName};InstanceName;{inst};IsClustered;No;Version;15.0.2000.5;tcp;{Port};;";
                 var b = Encoding.ASCII.GetBytes(s);
                 var resp = new byte[3 + b.Length];
@@ -106,7 +108,12 @@ partial class Session
     public void Error(Exception e)
     {
         if (e is SqlError se) W.Message(true, se.Number, se.Class, se.Message);
-        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.MessageText);
+        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.SqlState switch
+        {
+            "42P01" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "relation \"(?:.*\\.)?(.*)\" does not exist", "Invalid object name '$1'."),
+            "42703" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "column \"?(.*?)\"? does not exist", "Invalid column name '$1'."),
+            _ => pe.MessageText,
+        });
         else { Console.WriteLine(e); W.Message(true, 50000, 16, e.Message); }
     }
 
