@@ -240,7 +240,7 @@ namespace Lib
             if (gridView == null || row < 0 || row >= gridView.Rows.Count) return;
             var col = gridView.Columns.Cast<DataGridViewColumn>().Where(k => k.Visible && !k.ReadOnly).OrderBy(k => k.DisplayIndex).FirstOrDefault();
             if (col == null) return;
-            try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; } catch (InvalidOperationException) { }
+            try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; gridView.Focus(); } catch (InvalidOperationException) { }
         }
         public void btnEdit_Click(object sender, EventArgs e) { if (editable || CanUser.CanUpdate) Editable = !editable; }
         public void btnSave_Click(object sender, EventArgs e) { btnSaveClicked = true; try { Save(); } finally { btnSaveClicked = false; } }
