@@ -91,8 +91,11 @@ namespace Components
 
         bool GoTo(int col, int row)
         {
-            try { CurrentCell = this[col, row]; return true; }
+            try { CurrentCell = this[col, row]; }
             catch (InvalidOperationException) { return false; } // the form cancelled the cell's validation
+            // Mono does not open the editor of an EditOnEnter grid when the cell is moved in code.
+            if (EditMode == DataGridViewEditMode.EditOnEnter && !IsCurrentCellInEditMode) BeginEdit(true);
+            return true;
         }
 
         public void DeSelect()
