@@ -122,10 +122,18 @@ namespace Components
         }
     }
 
-    /// <summary>The date box whose CheckPeriodValidation asks for a date inside the fiscal period as well.</summary>
+    /// <summary>The date box whose CheckPeriodValidation asks for a date inside the current fiscal period as well.</summary>
     public class vshDateTextboxNew : vshDateTextbox
     {
         [DefaultValue(false)] public bool CheckPeriodValidation { get; set; }
+
+        protected override bool Acceptable(string date)
+        {
+            if (!base.Acceptable(date)) return false;
+            if (!CheckPeriodValidation || date == "") return true;
+            string from = Lib.Util.xCurPeriodStartDate, to = Lib.Util.xCurPeriodEndDate;
+            return string.IsNullOrEmpty(from) || string.IsNullOrEmpty(to) || string.CompareOrdinal(date, from) >= 0 && string.CompareOrdinal(date, to) <= 0;
+        }
     }
 
     /// <summary>A label that shows a bound date and time in the Persian calendar, "H:mm yyyy/MM/dd".</summary>
