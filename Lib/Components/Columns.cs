@@ -210,6 +210,7 @@ namespace Components
         {
             if (selectAll) textbox1.SelectAll();
             else textbox1.SelectionStart = textbox1.Text.Length;
+            if (textbox1.Visible && !textbox1.ReadOnly) textbox1.Focus();
         }
         #endregion
     }

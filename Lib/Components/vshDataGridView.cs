@@ -132,6 +132,19 @@ namespace Components
             if (DeSelectAfterLostFocus) ClearSelection();
         }
 
+        /// <summary>Mono starts the edit on a keystroke but gives that key to TextBox editors only: hand it to a text-and-button editor.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (IsCurrentCellInEditMode && EditingControl is TextAndButtonControl tb && !char.IsControl(e.KeyChar) && !tb.textbox1.ReadOnly)
+            {
+                tb.textbox1.SelectedText = e.KeyChar.ToString();
+                tb.textbox1.Focus();
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
+        }
+
         bool validating;
         /// <summary>Mono raises CellValidating again when a handler ends the edit; .NET does not nest it.</summary>
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
