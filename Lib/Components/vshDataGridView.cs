@@ -91,8 +91,11 @@ namespace Components
 
         bool GoTo(int col, int row)
         {
-            try { CurrentCell = this[col, row]; return true; }
+            try { CurrentCell = this[col, row]; }
             catch (InvalidOperationException) { return false; } // the form cancelled the cell's validation
+            // Mono does not open the editor of an EditOnEnter grid when the cell is moved in code.
+            if (EditMode == DataGridViewEditMode.EditOnEnter && !IsCurrentCellInEditMode) BeginEdit(true);
+            return true;
         }
 
         public void DeSelect()
@@ -127,6 +130,19 @@ namespace Components
         {
             base.OnLeave(e);
             if (DeSelectAfterLostFocus) ClearSelection();
+        }
+
+        /// <summary>Mono starts the edit on a keystroke but gives that key to TextBox editors only: hand it to a text-and-button editor.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (IsCurrentCellInEditMode && EditingControl is TextAndButtonControl tb && !char.IsControl(e.KeyChar) && !tb.textbox1.ReadOnly)
+            {
+                tb.textbox1.SelectedText = e.KeyChar.ToString();
+                tb.textbox1.Focus();
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
         }
 
         bool validating;
