@@ -19,7 +19,7 @@ CREATE TABLE IF NOT EXISTS tFactorDetails (x_ serial PRIMARY KEY, xFactor_ int N
 -- common table, to move to Common.sql
 CREATE TABLE IF NOT EXISTS tPeriod (xStartDate char(10), xEndDate char(10));
 -- common table, to move to Common.sql
-CREATE TABLE IF NOT EXISTS _registry (xRegister_Name varchar(100) PRIMARY KEY, xValue varchar(500));
+-- _registry: Common.sql
 -- common table, to move to Common.sql
 CREATE TABLE IF NOT EXISTS tSystemRecord (xName varchar(100) PRIMARY KEY, xValue varchar(500));
 -- common view, to move to Common.sql: an item's remain is its stock entries less what sales invoices took
@@ -27,7 +27,7 @@ CREATE OR REPLACE VIEW vMatterRemain AS
     SELECT xMatter_, xAmount AS xAmountRem FROM tMatterRem
     UNION ALL SELECT d.xMatter_, -d.xAmount FROM tFactorDetails d JOIN tFactor f ON f.x_ = d.xFactor_ WHERE f.xFactorKind = 1 AND d.xMatter_ IS NOT NULL;
 
-INSERT INTO _registry VALUES ('xWebPanelStartPeriodDate', ''), ('xWebPanelStartOrderId', '0') ON CONFLICT DO NOTHING;
+INSERT INTO "_registry" ("xRegister_Name", "xValue") VALUES ('xWebPanelStartPeriodDate', ''), ('xWebPanelStartOrderId', '0');
 INSERT INTO tSystemRecord VALUES ('xWebPanelRegRemInStartPeriod', '0'), ('xWebPanelRegOrderBeforeStartOrderId', '0') ON CONFLICT DO NOTHING;
 
 -- Web products and variations (id = web id) and the items they are linked to (x_).
