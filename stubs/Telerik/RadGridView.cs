@@ -40,7 +40,6 @@ namespace Telerik.WinControls.UI
             grid.CellClick += Grid_CellClick;
             grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             grid.CellBeginEdit += Grid_CellBeginEdit;
-            grid.CellParsing += Grid_CellParsing;
             grid.CellValueChanged += Grid_CellValueChanged;
             grid.CellFormatting += Grid_CellFormatting;
             grid.RowPrePaint += Grid_RowPrePaint;
@@ -195,7 +194,7 @@ namespace Telerik.WinControls.UI
             grid.Columns.Add(new DataGridViewTextBoxColumn { ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable });
             for (int k = 0; k < count; k++)
             {
-                var c = new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Programmatic };
+                var c = new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.Programmatic, CellTemplate = new TextCell() };
                 if (k < masterColumns.Count)
                 {
                     var m = masterColumns[k];
@@ -323,7 +322,7 @@ namespace Telerik.WinControls.UI
             info.GridRow = row;
             var columns = info.Template.Visible.ToList();
             for (int k = 0; k < grid.Columns.Count; k++)
-                row.Cells.Add(k > 0 && k <= columns.Count && columns[k - 1].IsCheck ? (DataGridViewCell)new DataGridViewCheckBoxCell() : new DataGridViewTextBoxCell());
+                row.Cells.Add(k > 0 && k <= columns.Count && columns[k - 1].IsCheck ? (DataGridViewCell)new DataGridViewCheckBoxCell() : new TextCell());
             row.Cells[0].Value = info.HasChildren ? (IsExpanded(info) ? "−" : "+") : "";
             row.Cells[0].Style.Padding = new Padding(info.Level * 10, 0, 0, 0);
             for (int k = 0; k < columns.Count; k++) row.Cells[k + 1].Value = CellValue(info, columns[k]);
@@ -432,20 +431,6 @@ namespace Telerik.WinControls.UI
             e.Cancel = column == null || column.IsCheck || readOnly || column.ReadOnly;
         }
 
-        void Grid_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
-        {
-            var info = grid.Rows[e.RowIndex].Tag as GridViewRowInfo;
-            var column = ColumnAt(info, e.ColumnIndex);
-            if (column == null || column.IsCheck) return;
-            try
-            {
-                e.Value = info.Template.Parse(info.DataBoundItem, column, Convert.ToString(e.Value));
-                e.ParsingApplied = true;
-            }
-            catch (FormatException) { }
-            catch (OverflowException) { }
-        }
-
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (building || e.RowIndex < 0) return;
@@ -461,7 +446,15 @@ namespace Telerik.WinControls.UI
             var column = ColumnAt(info, e.ColumnIndex);
             if (column == null) return;
             var value = row.Cells[e.ColumnIndex].Value;
-            info.Cells[column.Index].Value = value ?? DBNull.Value;
+            try
+            {
+                if (value is string text) value = info.Template.Parse(info.DataBoundItem, column, text);
+                info.Cells[column.Index].Value = value ?? DBNull.Value;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is InvalidCastException || ex is ArgumentException)
+            {
+                RefreshItem(info.DataBoundItem);
+            }
         }
 
         void Grid_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
@@ -506,6 +499,14 @@ namespace Telerik.WinControls.UI
             if (!back.IsEmpty) style.BackColor = back;
             if (font != null) style.Font = font;
         }
+    }
+
+    /// <summary>A text cell that hands the edited text back as it is; the grid converts it to the bound
+    /// property's type.</summary>
+    class TextCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle,
+            TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) => formattedValue;
     }
 
     /// <summary>The grid's table: BeginUpdate/EndUpdate hold the rebuilding of its rows until the end.</summary>
