@@ -111,7 +111,7 @@ namespace Telerik.WinControls.UI
             column.SortOrder = order;
             Sorts.Remove(column);
             if (order != RadSortOrder.None) Sorts.Add(column);
-            Grid?.MarkDirty();
+            Grid?.OnColumnChanged(true);
         }
 
         internal readonly List<GridViewDataColumn> Sorts = new List<GridViewDataColumn>();

@@ -23,7 +23,7 @@ namespace Telerik.WinControls.UI
         List<GridViewDataColumn> masterColumns = new List<GridViewDataColumn>();
         RadGridViewBeginEditMode beginEditMode;
         int initDepth, updateDepth;
-        bool dirty, pending, building, expandAll, readOnly, enableFiltering;
+        bool dirty, pending, building, expandAll, readOnly, enableFiltering, layoutDirty = true;
         static readonly Color AlternateColor = Color.FromArgb(236, 242, 250), FilterColor = Color.FromArgb(255, 252, 220);
 
         public RadGridView()
@@ -143,8 +143,9 @@ namespace Telerik.WinControls.UI
 
         internal void OnColumnChanged(bool layout)
         {
-            if (layout) MarkDirty();
-            else grid.Invalidate();
+            if (!layout) { grid.Invalidate(); return; }
+            layoutDirty = true;
+            MarkDirty();
         }
 
         internal void OnListChanged(GridViewTemplate template, ListChangedEventArgs e)
@@ -162,6 +163,7 @@ namespace Telerik.WinControls.UI
         {
             dirty = false;
             building = true;
+            int first = grid.FirstDisplayedScrollingRowIndex;
             try
             {
                 grid.Rows.Clear();
@@ -169,7 +171,7 @@ namespace Telerik.WinControls.UI
                 joins.Clear();
                 data.Clear();
                 rowLooks.Clear();
-                LayoutColumns();
+                if (layoutDirty) LayoutColumns();
                 var rows = new List<DataGridViewRow>();
                 if (enableFiltering) rows.Add(FilterRow());
                 var items = Items(MasterTemplate);
@@ -178,6 +180,7 @@ namespace Telerik.WinControls.UI
                 grid.Rows.AddRange(rows.ToArray());
                 grid.Columns[0].Width = 24 + 10 * rows.Select(r => (r.Tag as GridViewRowInfo)?.Level ?? 0).DefaultIfEmpty().Max();
                 if (enableFiltering) grid.Rows[0].Frozen = true;
+                if (IsHandleCreated && first > 0 && first < grid.Rows.Count) grid.FirstDisplayedScrollingRowIndex = first;
             }
             finally { building = false; }
         }
@@ -186,6 +189,7 @@ namespace Telerik.WinControls.UI
 
         void LayoutColumns()
         {
+            layoutDirty = false;
             grid.Columns.Clear();
             masterColumns = MasterTemplate.Visible.ToList();
             var levels = AllTemplates(MasterTemplate).Select(t => t.Visible.ToList()).ToList();
