@@ -152,3 +152,5 @@ returns numeric language sql as $$ select coalesce(sum("xAmount"), 0) from "vMat
 create or replace function "fCodeRemain"("xCode_" integer, "xPeriod_" integer, "xDate" varchar default '')
 returns bigint language sql as $$ select coalesce(sum(d."xDebit" - d."xCredit"), 0)::bigint from "tArticleDetails" d
   join "tArticle" a on a.x_ = d."xArticle_" where d."xCode_" = $1 and a."xPeriod_" = $2 and ($3 = '' or a."xDate" <= $3) $$;
+-- system settings (Lib.Registery.SystemRecord)
+CREATE TABLE IF NOT EXISTS tSystemRecord (xName varchar(100) PRIMARY KEY, xValue varchar(500));

@@ -334,7 +334,7 @@ language sql as $$ select f.x_, f."xPrdFactorKind", t."xTitle", f."xNo", f."xDat
   left join "tMatter" m on m.x_ = p."xMatter_" left join "tFactor" r on r.x_ = f."xRefAd_" left join "tDepot" pd on pd.x_ = f."xPrdDepot_"
   left join "tDepot" sd on sd.x_ = f."xDepot_"
   where (coalesce($1, '') = '' or f."xDate" >= $1) and (coalesce($2, '') = '' or f."xDate" <= $2)
-  and (coalesce($3, '') = '' or f."xNo" >= $3::integer) and (coalesce($4, '') = '' or f."xNo" <= $4::integer)
+  and (coalesce($3, '') in ('', '-2') or f."xNo" >= $3::integer) and (coalesce($4, '') in ('', '-2') or f."xNo" <= $4::integer)
   and ($5 <= 0 or f."xProduct_" = $5) and ($6 <= 0 or exists (select 1 from "tProductFactorDetails" d where d."xProductFactor_" = f.x_ and d."xMatter_" = $6))
   and ($7 <= 0 or f."xDepot_" = $7 or exists (select 1 from "tProductFactorDetails" d where d."xProductFactor_" = f.x_ and d."xDepot_" = $7))
   and ($8 <= 0 or f."xPrdDepot_" = $8) and (coalesce($9, 0) = 0 or f."xAmount" >= $9) and (coalesce($10, 0) = 0 or f."xAmount" <= $10)
@@ -379,11 +379,16 @@ create or replace function "spProductCostSharingDetails_Update"("xProductCostSha
   "xPrice" = coalesce($4, 0) where "tProductCostSharingDetails".x_ = $5 $$;
 create or replace function "spProductCostSharingDetails_Delete"(x_ integer) returns void language sql as $$
   delete from "tProductCostSharingDetails" where "tProductCostSharingDetails".x_ = $1 $$;
--- production documents of the period (finished goods in) that a sharing can spread expenses over
-create or replace function "spProductFactorListForCostSharing"("xPeriod_" integer, "xFromDate" varchar default '', "xToDate" varchar default '')
-returns table(x_ integer, "xIsSelected" boolean, "xProductInfo" varchar, "xProductPrice" bigint, "xPriceSum" bigint, "xPriceSumNoCost" bigint, "xAmount" numeric)
-language sql as $$ select f.x_, false, m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xProductPrice", f."xProductPriceSum",
-  f."xProductPriceSum" - coalesce((select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_), 0), f."xAmount"
+-- production documents of the period between the dates that a sharing can spread an expense account (xCode_) over; xPriceHasShared is
+-- what other sharings already put on the document from that account
+create or replace function "spProductFactorListForCostSharing"("xPeriod_" integer, "xFromDate" varchar, "xToDate" varchar, "xCode_" integer default -2,
+  "xProductCostSharing_" integer default -2)
+returns table(x_ integer, "xIsSelected" boolean, "xMatterCode" varchar, "xProductInfo" varchar, "xProductPrice" bigint, "xPriceSum" bigint, "xPriceSumNoCost" bigint,
+  "xAmount" numeric, "xPriceHasShared" bigint, "xPrdLevel_" integer, "xIsFinalProduct" integer)
+language sql as $$ select f.x_, false, m."xMatterCode", m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xProductPrice", f."xProductPriceSum",
+  f."xProductPriceSum" - coalesce((select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_), 0), f."xAmount",
+  (select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_ and o."xCode_" = $4 and o."xProductCostSharing_" <> $5)::bigint,
+  f."xPrdFactorKind", m."xIsFinalProduct"
   from "tProductFactor" f left join "tProduct" p on p.x_ = f."xProduct_" left join "tMatter" m on m.x_ = p."xMatter_"
   where f."xPeriod_" = $1 and (coalesce($2, '') = '' or f."xDate" >= $2) and (coalesce($3, '') = '' or f."xDate" <= $3) order by f."xDate", f.x_ $$;
 -- posts (or reposts) the sharing voucher: each expense account is credited with what it shared, work in progress is debited

@@ -6,7 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using Accounting;
 using Lib;
-using Lib.Datum;
+using static Lib.Datum;
 using Telerik.WinControls.UI;
 using FastReport.Export;
 using FastReport;

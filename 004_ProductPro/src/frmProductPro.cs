@@ -10,11 +10,13 @@ using System.Windows.Forms;
 using Accounting;
 using Components;
 using System.Linq;
-using Lib.Info;
-using Lib.Datum;
+using static Lib.Info;
+using static Lib.Datum;
 using Lib.Permission;
 using System.Reflection.Emit;
 using ProductPro.def;
+using ds = ProductPro.def.ds;
+using DataTier = Lib.DataTier;
 
 namespace ProductPro
 {

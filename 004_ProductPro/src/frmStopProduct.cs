@@ -9,9 +9,7 @@ using System.Diagnostics.Contracts;
 using Accounting;
 using ProductPro.def.ds;
 using ProductPro.def.ds.dsProductTableAdapters;
-using Lib.Datum;
-using Lib.Message;
-using Lib.Utility.Format;
+using static Lib.Datum;
 
 namespace ProductPro
 {

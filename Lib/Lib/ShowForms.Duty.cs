@@ -5,7 +5,7 @@ namespace Lib
 {
     public static partial class ShowForms
     {
-        public enum Which { FirstForm, AnotherForm, BuyBack, First, Current, srvPayA }
+        public enum Which { FirstForm, AnotherForm, BuyBack, First, Current, srvPayA, Select = 1, Show = 2, All = 3 }
         /// <summary>A record key handed to the next form opened ("" when none).</summary>
         public static string xKey_ { get; set; } = "";
         public static void ReSet() => xKey_ = "";

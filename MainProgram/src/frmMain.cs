@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace MainProgram
@@ -25,6 +26,14 @@ namespace MainProgram
             ("وجوهات", "اقساط مانده", () => new Duty.frmOrderPaymentRemain()),
             ("وجوهات", "دریافت اقساط", () => new Duty.frmOrderPaymentReturn()),
             ("وجوهات", "فهرست حساب‌ها", () => new Duty.frmDutyList(-2, -2)),
+            ("تولید", "آنالیز محصول", () => new ProductPro.frmProductPro()),
+            ("تولید", "سند تولید - خروج مواد", () => new ProductPro.frmProductFactorPro { Text = Accounting.DataTier.ProductFactorTypeTable.First(x => x.x_ == 2).xTitle }),
+            ("تولید", "سند تولید - ورود محصول", () => new ProductPro.frmProductFactorPro { Text = Accounting.DataTier.ProductFactorTypeTable.First(x => x.x_ == 1).xTitle }),
+            ("تولید", "جستجوی سند تولید", () => new ProductPro.frmProductFactorSearchPro()),
+            ("تولید", "تنظیم مبلغ فروش بر اساس آنالیز", () => new ProductPro.frmPrdGetSellPrice()),
+            ("تولید", "فهرست تنظیم قیمت بر اساس آنالیز", () => new ProductPro.frmPrdGetSellPriceList()),
+            ("تولید", "تسهیم هزینه سربار تولید", () => new ProductPro.frmProductCostSharing()),
+            ("تولید", "فهرست کالاهای عدم تولید", () => new ProductPro.frmStopProduct()),
         };
 
         public frmMain()
