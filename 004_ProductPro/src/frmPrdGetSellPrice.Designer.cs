@@ -645,8 +645,8 @@ namespace ProductPro
             // 
             // bsProductDetails
             // 
-            this.bsProductDetails.DataMember = "FK_spPrdGetSellPrice_Select_spPrdGetSellPriceDetails_Select";
             this.bsProductDetails.DataSource = this.bsPrdGetSellPrice;
+            this.bsProductDetails.DataMember = "FK_spPrdGetSellPrice_Select_spPrdGetSellPriceDetails_Select";
             // 
             // tbAleki
             // 

@@ -224,8 +224,8 @@ namespace ProductPro
             // 
             // bsspProductCostSharingPrices
             // 
-            this.bsspProductCostSharingPrices.DataMember = "FK_spProductCostSharing_Select_spProductCostSharingPrices_Select";
             this.bsspProductCostSharingPrices.DataSource = this.bsProductCostSharing_Select;
+            this.bsspProductCostSharingPrices.DataMember = "FK_spProductCostSharing_Select_spProductCostSharingPrices_Select";
             // 
             // bsProductCostSharing_Select
             // 
@@ -449,8 +449,8 @@ namespace ProductPro
             // 
             // bsProductCostSharingDetails_Select
             // 
-            this.bsProductCostSharingDetails_Select.DataMember = "FK_spProductCostSharingPrices_Select_spProductCostSharingDetails_Select";
             this.bsProductCostSharingDetails_Select.DataSource = this.bsspProductCostSharingPrices;
+            this.bsProductCostSharingDetails_Select.DataMember = "FK_spProductCostSharingPrices_Select_spProductCostSharingDetails_Select";
             // 
             // dataGridView1
             // 

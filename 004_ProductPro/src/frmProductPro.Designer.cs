@@ -753,13 +753,13 @@ namespace ProductPro
             // 
             // bsProductDetails
             // 
-            this.bsProductDetails.DataMember = "FK_spProductPro_Select_spProductProDetails_Select";
             this.bsProductDetails.DataSource = this.bsProduct;
+            this.bsProductDetails.DataMember = "FK_spProductPro_Select_spProductProDetails_Select";
             // 
             // bsProductExpense
             // 
-            this.bsProductExpense.DataMember = "FK_spProductPro_Select_spProductExpense_Select";
             this.bsProductExpense.DataSource = this.bsProduct;
+            this.bsProductExpense.DataMember = "FK_spProductPro_Select_spProductExpense_Select";
             // 
             // tbAleki
             // 

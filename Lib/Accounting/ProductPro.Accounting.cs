@@ -128,7 +128,7 @@ namespace Accounting
     public class SelectMatter : ListPicker
     {
         public frmMatter.MatterKind MatterKind { get; set; } = frmMatter.MatterKind.All;
-        protected override DataTable Load_() => Db.Table("select * from dbo.spMatter_Combo(0, 0, 0, 0, @k, false, -2)", "@k", (int)MatterKind);
+        protected override DataTable Load_() => Db.Table("exec dbo.spMatter_Combo 0, 0, 0, 0, @k, 0, -2", "@k", (int)MatterKind);
         protected override string Display => "xMatterCode + ' ' + xMatterName";
     }
     /// <summary>A depot picker.</summary>

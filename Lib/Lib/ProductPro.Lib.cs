@@ -2,6 +2,7 @@
 // forms opened by name, and the voucher shown from a document.
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -55,5 +56,36 @@ namespace Lib
         public static void SetTextAndButtonAndLabelColumn(Components.vshDataGridViewTextAndButtonAndLabelColumn col, bool readOnly, string header, int width,
             Components.CMP.CellKeyPress keyPress, int buttonWidth, Components.TextAndButtonAndLabelControl.ButtonClick onButtonClick) =>
             SetTextAndButtonColumn(col, readOnly, header, width, keyPress, buttonWidth, (o, r) => onButtonClick(o, r));
+
+        /// <summary>
+        /// Mono's BindingSource finds the rows of a relation (DataMember over a parent BindingSource) only while the parent has a
+        /// current row: the form's detail sources look for them again whenever their parent's current row changes.
+        /// </summary>
+        public static void FollowRelations(Form form)
+        {
+            var grids = new List<DataGridView>();
+            for (var t = form.GetType(); t != typeof(Form); t = t.BaseType)
+                grids.AddRange(t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)
+                    .Select(fi => fi.GetValue(form)).OfType<DataGridView>());
+            for (var t = form.GetType(); t != typeof(Form); t = t.BaseType)
+                foreach (var fi in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                    if (fi.GetValue(form) is BindingSource child && child.DataSource is BindingSource parent && !string.IsNullOrEmpty(child.DataMember))
+                    {
+                        DataRow bound = null;
+                        EventHandler find = (s, e) =>
+                        {
+                            var rows = (parent.List as DataView)?.Table.ChildRelations[child.DataMember]?.ChildTable;
+                            if (rows == null || !(parent.Current is DataRowView r) || r.Row.RowState == DataRowState.Detached) return;
+                            if ((child.List as DataView)?.Table == rows && bound == r.Row) return;
+                            bound = r.Row;
+                            var m = child.DataMember; child.DataMember = ""; child.DataMember = m;
+                            foreach (var g in grids.Where(g => g.DataSource == child)) { g.DataSource = null; g.DataSource = child; }   // Mono binds a grid's columns once
+                        };
+                        parent.CurrentChanged += find;
+                        parent.ListChanged += (s, e) => { if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged) find(s, e); };
+                        parent.CurrentItemChanged += find;
+                        find(null, null);
+                    }
+        }
     }
 }

@@ -66,6 +66,7 @@ namespace Lib
             if (!DesignMode)
             {
                 if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
+                GUI.FollowRelations(this);
                 LoadData();
                 SetPositionWithKey();
             }

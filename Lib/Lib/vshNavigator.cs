@@ -217,16 +217,19 @@ namespace Lib
         }
         void EndEditSafe() { try { EndEdit(); } catch (Exception) { } }
 
+        bool gettingNew;
         public void btnInsert_Click(object sender, EventArgs e)
         {
-            if (!CanUser.CanInsert) return;
+            if (!CanUser.CanInsert || gettingNew) return;   // a form's GetX(5) calls back here
             var c = new CancelEventArgs();
             BeforeInsert?.Invoke(this, c);
             if (c.Cancel) return;
             if (!editable) { Editable = true; if (!editable) return; }
-            if (ServerMode) GetX(MoveNew);
+            if (ServerMode) { gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; } }
             EndEdit();
-            bindingsrc?.AddNew();
+            (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
+            var added = bindingsrc?.AddNew();
+            if (added != null && bindingsrc.Current != added) bindingsrc.Position = bindingsrc.IndexOf(added);   // Mono stays on the old row
             btnInsertIsClickedNow = true;
             FocusFirstCell();
             SetPositionLable(); SetEnablityButtons();

@@ -15,6 +15,7 @@ namespace ProductPro.Input.ds
         {
             this.Relation("FK_spProductFactorPro_Select_spProductFactorProDetails_Select", spProductFactorPro_Select, spProductFactorProDetails_Select, "xProductFactor_");
             spProductFactorProDetails_Select.AutoKey();
+            spProductFactorProDetails_Select.Columns["xMatterCode"].DefaultValue = "";
             Relations.Add("spFactorListNotRegedInProduct_spProduct_Combo", spFactorListNotRegedInProduct.Columns["x_"], spProduct_Combo.Columns["xRefAd_"], false);
             this.Relation("FK_spProductCostSharing_Select_spProductCostSharingPrices_Select", spProductCostSharing_Select, spProductCostSharingPrices_Select, "xProductCostSharing_");
             var p = spProductCostSharingPrices_Select; var d = spProductCostSharingDetails_Select;

@@ -32,6 +32,7 @@ namespace ProductPro.def.ds
         {
             this.Relation("FK_spProductPro_Select_spProductProDetails_Select", spProductPro_Select, spProductProDetails_Select, "xProduct_");
             spProductProDetails_Select.AutoKey();
+            spProductProDetails_Select.Columns["xMatterCode"].DefaultValue = "";
             Relations.Add("FK_spProductPro_Select_spProductExpense_Select", spProductPro_Select.Columns["x_"], spProductExpense_Select.Columns["xProduct_"], false);
             this.Relation("FK_spPrdGetSellPrice_Select_spPrdGetSellPriceDetails_Select", spPrdGetSellPrice_Select, spPrdGetSellPriceDetails_Select, "xPrdGetSellPrice_");
             spPrdGetSellPriceDetails_Select.AutoKey();

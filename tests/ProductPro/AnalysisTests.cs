@@ -1,0 +1,75 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using System.Data;
+using PP = global::ProductPro;
+
+namespace Tests.ProductPro
+{
+    [Collection("ProductPro")]
+    public class AnalysisTests
+    {
+        public AnalysisTests() { PpDb.Reset(); }
+
+        /// <summary>Picks an item for a new analysis line through the item list (the "+" key) and gives its amount.</summary>
+        internal static void AddLine(PP.frmProductPro f, int matter, decimal amount)
+        {
+            var details = Priv.Get<Lib.vshNavigator>(f, "NvgtrDetails");
+            details.btnInsert_Click(null, null);
+            var grid = Priv.Get<Components.DataGridViewMrg>(f, "mslDatagrid1");
+            grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xMatterCode").Index, Priv.Get<BindingSource>(f, "bsProductDetails").Position];
+            Modal.Answer(() => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d =>
+            {
+                var list = (Accounting.frmMatterList)d;
+                list.grid.CurrentCell = list.grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["x_"].Value == matter).Cells[1];
+                list.DialogResult = DialogResult.OK;
+            });
+            details["xAmount"] = amount;
+            Priv.Get<BindingSource>(f, "bsProductDetails").EndEdit();
+        }
+
+        /// <summary>An analysis of a cake from 2 kg flour and 1 kg sugar with wage and 10% overhead.</summary>
+        internal static PP.frmProductPro NewAnalysis(MainProgram.frmMain main)
+        {
+            var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+            f.Navigator.btnInsert_Click(null, null);
+            f.Navigator["xMatter_"] = 4;
+            f.Navigator["xSalaryPrice"] = 500L;
+            f.Navigator["xHasExpense"] = true;
+            f.Navigator["xExpenseRate"] = 10m;
+            AddLine(f, 2, 2);
+            AddLine(f, 3, 1);
+            f.Navigator.btnSave_Click(null, null);
+            return f;
+        }
+
+        [Fact]
+        public void AnalysisIsSavedWithTotalsRepeatedAndFound()
+        {
+            using (var main = PpDb.Main())
+            {
+                NewAnalysis(main);
+                var p = PpDb.Query("select xNo, xSumFinishedPrice, xExpense, xFinishedPrice from tProduct").Rows[0];
+                Assert.Equal(1, p["xNo"]);
+                Assert.Equal(4000L, p["xSumFinishedPrice"]);             // 2 x 1000 + 1 x 2000
+                Assert.Equal(400L, p["xExpense"]);                       // 10% of the materials
+                Assert.Equal(4900L, p["xFinishedPrice"]);                // materials + wage 500 + overhead
+                Assert.Equal(2, System.Convert.ToInt32(PpDb.Scalar("select count(*) from tProductDetails where xProduct_ = 1")));
+
+                var f = (PP.frmProductPro)main.OwnedForms.Last();
+                Modal.Answer(() => Priv.Call(f, "vshNavigator1_OnRepeat", null, null), Modal.Click(DialogResult.Yes), Modal.Click(DialogResult.OK));
+                Assert.Equal(2, f.Navigator["xNo"]);
+                Assert.Equal(2, System.Convert.ToInt32(PpDb.Scalar("select count(*) from tProductDetails where xProduct_ = 2")));
+
+                Priv.Call(f, "vshNavigator1_OnSearch", null, null);
+                var find = Application.OpenForms.OfType<PP.frmProductFind>().Single();
+                find.tbFilter.Text = "201";
+                find.grid.CurrentCell = find.grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["xNo"].Value == 2).Cells["xMatterName"];
+                var found = (PP.frmProductPro)find.OpenCurrent();
+                Assert.Equal(2, found.Navigator["xNo"]);
+                Assert.Equal(4000L, found.Navigator["xSumFinishedPrice"]);
+                found.Close(); find.Close();
+            }
+        }
+    }
+}
