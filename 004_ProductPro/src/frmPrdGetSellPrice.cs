@@ -478,7 +478,7 @@ namespace ProductPro
                 {
                     // Escape leaves edit mode only when the current detail row has a material;
                     // otherwise the base handling runs.
-                    if (this.NvgtrDetails["xMatter_"] != DBNull.Value)
+                    if ((object)this.NvgtrDetails["xMatter_"] != DBNull.Value)
                     {
                         ControlArray[0].Focus();
                         this.Navigator.Editable = false;

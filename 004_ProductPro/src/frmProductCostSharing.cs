@@ -409,7 +409,7 @@ namespace ProductPro
 
             if (e.ColumnIndex == btnSelectFactor.Index)
             {
-                if (Navigator["x_"] == DBNull.Value) return;
+                if ((object)Navigator["x_"] == DBNull.Value) return;
                 var TFDRow = (bsspProductCostSharingPrices.Current as DataRowView).Row;
                 int DefaultCode_ = 0;
                 int.TryParse(NvgtrDetails["xCode_"].ToString() ,out DefaultCode_);
@@ -439,7 +439,7 @@ namespace ProductPro
                     if (bsProductCostSharingDetails_Select.Cast<DataRowView>().Any(x => x["xProductFactor_"].ToString() == dr.x_.ToString()))
                         dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow)bsProductCostSharingDetails_Select.Cast<DataRowView>().First(x => x["xProductFactor_"].ToString() == dr.x_.ToString()).Row;
                     else
-                        if (bsProductCostSharingDetails_Select.Count > 0 && vshNavigator2["xProductFactor_"] == DBNull.Value) dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow) (bsProductCostSharingDetails_Select.Current as DataRowView).Row; else
+                        if (bsProductCostSharingDetails_Select.Count > 0 && (object)vshNavigator2["xProductFactor_"] == DBNull.Value) dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow) (bsProductCostSharingDetails_Select.Current as DataRowView).Row; else
                             dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow) ((DataRowView)bsProductCostSharingDetails_Select.AddNew()).Row;
                     dr1.xProductInfo = dr.xProductInfo;
                     dr1.xProductPrice = dr.xProductPrice;
@@ -487,7 +487,7 @@ namespace ProductPro
 
         private void dataGridView1_RowHeaderMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (vshNavigator2["xProductFactor_"] != DBNull.Value)
+            if ((object)vshNavigator2["xProductFactor_"] != DBNull.Value)
             {
                 string xFactor_ = vshNavigator2["xProductFactor_"].ToString();
                 // The system setting decides which product document form opens.
@@ -499,7 +499,7 @@ namespace ProductPro
 
         private void btnRegFactorForAllCode_Click(object sender, EventArgs e)
         {
-            if (Navigator["x_"] == DBNull.Value) return;
+            if ((object)Navigator["x_"] == DBNull.Value) return;
             bsProductCostSharing_Select.EndEdit();
             frmPrdFactorListNotReged frm = new frmPrdFactorListNotReged(dsProductCostSharing_Select1, tbDate1.Date, tbDate2.Date, int.Parse(NvgtrDetails["xCode_"].ToString()), (int)Navigator["x_"]);
             if (frm.ShowDialog() != DialogResult.OK)
@@ -531,7 +531,7 @@ namespace ProductPro
                     if (bsProductCostSharingDetails_Select.Cast<DataRowView>().Any(x => x["xProductFactor_"].ToString() == dr.x_.ToString()))
                         dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow)bsProductCostSharingDetails_Select.Cast<DataRowView>().First(x => x["xProductFactor_"].ToString() == dr.x_.ToString()).Row;
                         else
-                    if (bsProductCostSharingDetails_Select.Count > 0 && vshNavigator2["xProductFactor_"] == DBNull.Value) dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow)(bsProductCostSharingDetails_Select.Current as DataRowView).Row; else
+                    if (bsProductCostSharingDetails_Select.Count > 0 && (object)vshNavigator2["xProductFactor_"] == DBNull.Value) dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow)(bsProductCostSharingDetails_Select.Current as DataRowView).Row; else
                             dr1 = (dsProductFactor.spProductCostSharingDetails_SelectRow)((DataRowView)bsProductCostSharingDetails_Select.AddNew()).Row;
                     dr1.xProductInfo = dr.xProductInfo;
                     dr1.xProductPrice = dr.xProductPrice;

@@ -17,7 +17,7 @@ namespace ProductPro
 
         void ShowArticle(object sender, EventArgs e)
         {
-            if (Navigator["xArticle_"] == DBNull.Value)
+            if ((object)Navigator["xArticle_"] == DBNull.Value)
                 return;
             Lib.ShowForms.ShowArticle((int)Navigator["xArticle_"], -1);
 

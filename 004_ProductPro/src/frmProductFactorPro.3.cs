@@ -28,7 +28,7 @@ namespace ProductPro
                 if (r["xMatter_"] == DBNull.Value || r["xDepot_"] == DBNull.Value) continue;
                 int doc = Navigator["x_"] is int x ? x : -1;
                 decimal without = Convert.ToDecimal(Lib.DataTier.GetTableData("select dbo.fMatterRemain(" + r["xMatter_"] + ", " + r["xDepot_"] + ", " + Util.xCurPeriod_ + ", '')"
-                    + " + isnull((select sum(d.xAmount + d.xWasteAmount) from tProductFactorDetails d join tProductFactor f on f.x_ = d.xProductFactor_ where f.xPrdFactorKind = 2 and f.x_ = "
+                    + " + coalesce((select sum(d.xAmount + d.xWasteAmount) from tProductFactorDetails d join tProductFactor f on f.x_ = d.xProductFactor_ where f.xPrdFactorKind = 2 and f.x_ = "
                     + doc + " and d.xMatter_ = " + r["xMatter_"] + " and d.xDepot_ = " + r["xDepot_"] + "), 0)", CommandType.Text).Rows[0][0]);
                 decimal need = 0, t;
                 if (_Kind == ProductFactorKind.OutProduct)
@@ -47,7 +47,7 @@ namespace ProductPro
             foreach (DataRow r in bsFactorDetails.List.Cast<DataRowView>().Select(x => x.Row).ToList())
             {
                 if (r["xMatter_"] == DBNull.Value || (long.TryParse(r["xPrice"].ToString(), out long p) && p != 0)) continue;
-                r["xPrice"] = Lib.DataTier.GetTableData("select isnull(dbo.fMatterAVGPrice(" + r["xMatter_"] + ", '" + Navigator["xDate"] + "', " + Util.xCurPeriod_ + "), 0)", CommandType.Text).Rows[0][0];
+                r["xPrice"] = Lib.DataTier.GetTableData("select coalesce(dbo.fMatterAVGPrice(" + r["xMatter_"] + ", '" + Navigator["xDate"] + "', " + Util.xCurPeriod_ + "), 0)", CommandType.Text).Rows[0][0];
             }
             bsFactorDetails.EndEdit();
         }
@@ -69,7 +69,7 @@ namespace ProductPro
             var m = Lib.DataTier.GetTableData("select xMatterCode, xMatterName, xUnit_Name from tMatter where x_ = " + xMatter_, CommandType.Text).Rows[0];
             line["xMatter_"] = xMatter_;
             line["xMatterCode"] = m["xMatterCode"]; line["xMatterName"] = m["xMatterName"]; line["xUnit_Name"] = m["xUnit_Name"];
-            if (line["xDepot_"] == DBNull.Value && Navigator["xDepot_"] != DBNull.Value)
+            if ((object)line["xDepot_"] == DBNull.Value && (object)Navigator["xDepot_"] != DBNull.Value)
             {
                 var d = dsProductFactor1.spDepot_Combo.FirstOrDefault(x => x.x_ == (int)Navigator["xDepot_"]);
                 line["xDepot_"] = Navigator["xDepot_"];

@@ -1110,7 +1110,7 @@ namespace ProductPro
             if (this.mslDatagrid1.CurrentCell.ColumnIndex == this.xMatterCode.Index)
                 if (Navigator.Editable && this.bsProductDetails.Current != null)
                 {
-                    int selectedMatter = int.Parse((NvgtrDetails["xMatter_"] == DBNull.Value) ? "-1" : ((object)NvgtrDetails["xMatter_"]).ToString());
+                    int selectedMatter = int.Parse(((object)NvgtrDetails["xMatter_"] == DBNull.Value) ? "-1" : ((object)NvgtrDetails["xMatter_"]).ToString());
                     frmMatterList fm = new frmMatterList(selectedMatter);
                     fm.LoadedInFactor = true;
                     fm.OpenToInsertMatter = true;

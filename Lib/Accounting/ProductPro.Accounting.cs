@@ -89,7 +89,13 @@ namespace Accounting
             set { SetValue(value); if (loaded) Show(value); }
         }
         void Show(object v) { try { if (v is int) combo.SelectedValue = v; else combo.SelectedIndex = -1; } catch (Exception) { } }
-        void SetValue(object v) { if (Equals(v, value)) return; value = v; SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
+        void SetValue(object v)
+        {
+            if (Equals(v, value)) return;
+            value = v;
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+            foreach (Binding b in DataBindings) if (b.PropertyName == "SelectedValue" && b.BindingManagerBase?.Current != null) b.WriteValue();
+        }
         public event EventHandler SelectedValueChanged;
         /// <summary>Loads the list once (from the database unless a list was given).</summary>
         public void Fill()

@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using PP = global::ProductPro;
+
+namespace Tests.ProductPro
+{
+    [Collection("ProductPro")]
+    public class ProductionTests
+    {
+        /// <summary>The cake analysis: 2 kg flour and 1 kg sugar a cake, wage 500, overhead 10%.</summary>
+        public ProductionTests()
+        {
+            PpDb.Reset();
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate, xAmount, xSalaryPrice, xHasExpense, xExpenseRate, xExpense, xSumFinishedPrice, xFinishedPrice)
+                          values (4, 1, '1403/02/01', 1, 500, cast(1 as bit), 10, 400, 4000, 4900);
+                        insert into tProductDetails (xProduct_, xMatter_, xDepot_, xAmount, xPriceType, xFinishedPrice, xFinishedPriceSum) values (1, 2, 1, 2, 0, 1000, 2000), (1, 3, 1, 1, 0, 2000, 2000)");
+        }
+
+        /// <summary>A new production document of the kind of the menu item, for 10 cakes from depot 1 into depot 2.</summary>
+        internal static PP.frmProductFactorPro NewDocument(MainProgram.frmMain main, string menu, bool loadMaterials)
+        {
+            var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", menu);
+            f.Navigator.btnInsert_Click(null, null);
+            f.Navigator["xDate"] = "1403/03/01";
+            Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;
+            Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 2;
+            Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+            f.Navigator["xAmount"] = 10m;
+            if (loadMaterials) Priv.Call(f, "toolStripButton1_Click", null, EventArgs.Empty);
+            f.Navigator.btnSave_Click(null, null);
+            return f;
+        }
+
+        [Fact]
+        public void OutDocumentLoadsItsMaterialsAndPostsItsVoucherAndInDocumentTakesTheProductIn()
+        {
+            using (var main = PpDb.Main())
+            {
+                var fOut = NewDocument(main, "سند تولید - خروج مواد", true);
+                var doc = PpDb.Query("select x_, xPrdFactorKind, xNo, xSum, xArticle_ from tProductFactor").Rows[0];
+                Assert.Equal(2, doc["xPrdFactorKind"]);
+                Assert.Equal(40000L, doc["xSum"]);                                    // 20 kg x 1000 + 10 kg x 2000
+                Assert.Equal(new[] { 20m, 10m }, PpDb.Query("select xAmount from tProductFactorDetails order by xMatter_").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+                Assert.Equal(80m, PpDb.Scalar("select dbo.fMatterRemain(2, 1, 1, '')"));   // 100 bought, 20 used
+
+                Accounting.frmArticle2 voucher = null;
+                Modal.Answer(() => Priv.Call(fOut, "ShowArticle", null, EventArgs.Empty), d => { voucher = (Accounting.frmArticle2)d; d.Close(); });
+                var lines = (DataTable)voucher.grid.DataSource;
+                Assert.Equal(lines.Rows.Cast<DataRow>().Sum(r => (long)r["xDebit"]), lines.Rows.Cast<DataRow>().Sum(r => (long)r["xCredit"]));
+                Assert.Equal(40000L, lines.Select("xCode = '1102'")[0]["xDebit"]);   // work in progress from materials stock
+                Assert.Equal(40000L, lines.Select("xCode = '1101'")[0]["xCredit"]);
+
+                NewDocument(main, "سند تولید - ورود محصول", true);
+                Assert.Equal(10m, PpDb.Scalar("select dbo.fMatterRemain(4, 2, 1, '')"));   // the cakes in the product depot
+                Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tArticle where xKind = 21")));
+
+                Lib.Registery.UserRecord[Lib.Registery.UR.Buy1] = Lib.Registery.UserRecord[Lib.Registery.UR.Sell1] = "0";   // the user's row colours (none)
+                var search = (PP.frmProductFactorSearchPro)main.OpenByMenu("تولید", "جستجوی سند تولید");
+                Priv.Get<Components.vshDateTextbox>(search, "tbDate1").Date = "1403/03/01";
+                Priv.Get<Components.vshDateTextbox>(search, "tbDate2").Date = "1403/03/01";
+                Priv.Get<TextBox>(search, "tbNo").Text = "1";
+                Priv.Call(search, "btnShow_Click", null, EventArgs.Empty);
+                var found = Priv.Get<PP.Input.ds.dsProductFactor>(search, "dsFactor").spProductFactor_Search;
+                Assert.Equal(new[] { 1, 2 }, found.Select(r => r.xPrdFactorKind.Value).OrderBy(k => k));
+            }
+        }
+    }
+}
