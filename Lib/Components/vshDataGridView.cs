@@ -91,8 +91,11 @@ namespace Components
 
         bool GoTo(int col, int row)
         {
-            try { CurrentCell = this[col, row]; return true; }
+            try { CurrentCell = this[col, row]; }
             catch (InvalidOperationException) { return false; } // the form cancelled the cell's validation
+            // Mono does not open the editor of an EditOnEnter grid when the cell is moved in code.
+            if (EditMode == DataGridViewEditMode.EditOnEnter && !IsCurrentCellInEditMode) BeginEdit(true);
+            return true;
         }
 
         public void DeSelect()
@@ -129,6 +132,29 @@ namespace Components
             if (DeSelectAfterLostFocus) ClearSelection();
         }
 
+        /// <summary>Mono starts the edit on a keystroke but gives that key to TextBox editors only: hand it to a text-and-button editor.</summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (IsCurrentCellInEditMode && EditingControl is TextAndButtonControl tb && !char.IsControl(e.KeyChar) && !tb.textbox1.ReadOnly)
+            {
+                tb.textbox1.SelectedText = e.KeyChar.ToString();
+                tb.textbox1.Focus();
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
+        }
+
+        bool validating;
+        /// <summary>Mono raises CellValidating again when a handler ends the edit; .NET does not nest it.</summary>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            if (validating) return;
+            validating = true;
+            try { base.OnCellValidating(e); }
+            finally { validating = false; }
+        }
+
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             base.OnCellBeginEdit(e);
@@ -155,7 +181,7 @@ namespace Components
                 e.Handled = !digit;
         }
 
-        // Price columns show their amounts with thousands separators and read them back without.
+        // Price columns show their amounts with thousands separators (their cells read them back, PriceCell).
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn
@@ -165,17 +191,6 @@ namespace Components
                 e.FormattingApplied = true;
             }
             base.OnCellFormatting(e);
-        }
-
-        protected override void OnCellParsing(DataGridViewCellParsingEventArgs e)
-        {
-            base.OnCellParsing(e);
-            decimal d;
-            if (e.ParsingApplied || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex] is vshDataGridViewPriceTextBoxColumn)
-                || !(e.Value is string) || ((string)e.Value).Trim() == "" || !Num.TryParse((string)e.Value, out d)) return;
-            Type t = Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
-            e.Value = t == typeof(string) ? d.ToString(Num.Inv) : t.IsPrimitive || t == typeof(decimal) ? Convert.ChangeType(d, t) : (object)d;
-            e.ParsingApplied = true;
         }
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
@@ -214,22 +229,25 @@ namespace Components
             }
         }
 
+        List<DataGridViewMergeColumn> merged;
+
+        /// <summary>The column groups; a list set here makes the headers two lines high.</summary>
         [DefaultValue(null)]
-        public List<DataGridViewMergeColumn> MergedColomns { get; set; }
-
-        bool Merging { get { return MergedColomns != null && MergedColomns.Count > 0; } }
-
-        protected override void OnPaint(PaintEventArgs e)
+        public List<DataGridViewMergeColumn> MergedColomns
         {
-            int h = 2 * (Font.Height + 6);
-            if (Merging && ColumnHeadersHeight < h)
+            get { return merged; }
+            set
             {
+                merged = value;
+                int h = 2 * (Font.Height + 6);
+                if (value == null || ColumnHeadersHeight >= h) return;
                 if (ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize)
                     ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 ColumnHeadersHeight = h;
             }
-            base.OnPaint(e);
         }
+
+        bool Merging { get { return merged != null && merged.Count > 0; } }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {

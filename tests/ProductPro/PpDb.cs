@@ -31,8 +31,7 @@ namespace Tests.ProductPro
             for (int i = 0; i < 20; i++) try { Exec("select 1"); } catch (SqlException) { }   // the stand-in's pooled connections to the dropped database end
             Lib.Util.xCurPeriod_ = 1; Lib.Util.xCurUser_ = 1; Lib.Util.xCurrentStorage_ = 1;
             Lib.Util.xCurPeriodStartDate = "1403/01/01"; Lib.Util.xCurPeriodEndDate = "1403/12/29"; Lib.Util.xCurDate = "1403/05/10";
-            Exec(@"insert into tUser (xName) values (N'مدیر');
-                insert into tDepot (xDepotNo, xDepot_Name) values (1, N'انبار مواد'), (2, N'انبار محصول');
+            Exec(@"insert into tDepot (xDepotNo, xDepot_Name) values (1, N'انبار مواد'), (2, N'انبار محصول');
                 insert into tMatter (xMatterCode, xMatterName, xUnit_Name, xIsHeader) values ('1', N'گروه مواد', '', cast(1 as bit));
                 insert into tMatter (xMatterCode, xBarCode, xMatterName, xUnit_Name, xParent_, xMatterKind_, xIsFinalProduct, xSellPrice1) values
                   ('101', '', N'آرد', N'کیلو', 1, 1, 0, 0), ('102', '999102', N'شکر', N'کیلو', 1, 1, 0, 0), ('201', '', N'کیک', N'عدد', 1, 2, 1, 9000);
