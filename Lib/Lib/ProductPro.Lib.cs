@@ -37,18 +37,6 @@ namespace Lib
     {
         /// <summary>Shows a voucher (the second argument, the voucher's row, is not used by the plain viewer).</summary>
         public static void ShowArticle(int xArticle_, int row) => ShowArticle(xArticle_);
-        /// <summary>Shows a form of the program beside the others.</summary>
-        public static void OpenForm(Form frm, string name, string text) { frm.Name = name; frm.Text = text; frm.Show(); }
-        /// <summary>The form of the given class name (in any loaded part) made for a record key, or with no argument.</summary>
-        public static Form GetForm(string formName, string key)
-        {
-            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException) { return new Type[0]; } })
-                .FirstOrDefault(t => t.Name == formName && typeof(Form).IsAssignableFrom(t));
-            if (type == null) throw new ArgumentException(formName);
-            return type.GetConstructor(new[] { typeof(string) }) != null ? (Form)Activator.CreateInstance(type, key) : (Form)Activator.CreateInstance(type);
-        }
-        /// <summary>Opens the form of the given class name for a record key beside the others.</summary>
-        public static Form ShowFormInDockPanel(string formName, string key) { var f = GetForm(formName, key); f.Show(); return f; }
     }
 
     public static partial class GUI

@@ -5,10 +5,6 @@ namespace Lib
 {
     public static partial class ShowForms
     {
-        public enum Which { FirstForm, AnotherForm, BuyBack, First, Current, srvPayA, Select = 1, Show = 2, All = 3 }
-        /// <summary>A record key handed to the next form opened ("" when none).</summary>
-        public static string xKey_ { get; set; } = "";
-        public static void ReSet() => xKey_ = "";
         /// <summary>Shows an accounting voucher.</summary>
         public static void ShowArticle(int xArticle_) { using (var f = new Accounting.frmArticle2(xArticle_.ToString())) f.ShowDialog(); }
         /// <summary>Shows an invoice through the invoice form the program registers (a part with invoices).</summary>
