@@ -58,7 +58,7 @@ namespace Tests.Controls
             try
             {
                 main.Show();
-                var f = (Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
+                var f = (global::Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
                 var nav = Priv.Get<Lib.vshNavigator>(f, "vshNavigator1");
                 var g = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
                 nav.btnInsert_Click(null, EventArgs.Empty);

@@ -53,16 +53,16 @@ namespace Tests.Framework
         readonly Db db;
         public MarjaeTests(Db db) { this.db = db; }
 
-        Duty.frmMarjae Open(out MainProgram.frmMain main)
+        global::Duty.frmMarjae Open(out MainProgram.frmMain main)
         {
             main = MainProgram.Program.Start(new[] { db.Crd.FullPath });   // as the wizard's shortcut starts it
             Assert.Equal(1, Lib.Util.xCurUser_);
             main.Show();
-            return (Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
+            return (global::Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
         }
         static Lib.vshNavigator Nav(Form f) => Priv.Get<Lib.vshNavigator>(f, "vshNavigator1");
         static DataGridView Grid(Form f) => Priv.Get<DataGridView>(f, "dataGridView1");
-        static DataTable Table(Form f) => Priv.Get<Duty.def.ds.dsMarjae>(f, "dsMarjae1").spMarjae_Select;
+        static DataTable Table(Form f) => Priv.Get<global::Duty.def.ds.dsMarjae>(f, "dsMarjae1").spMarjae_Select;
 
         /// <summary>Types text into a cell of the current row and leaves the cell, as Tab would.</summary>
         static void Type(DataGridView g, string column, string text)
