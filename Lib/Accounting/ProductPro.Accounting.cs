@@ -160,7 +160,7 @@ namespace Accounting
         void Fill()
         {
             if (groups != null || DesignMode) return;
-            groups = Db.Table("select x_, xMatterCode, xMatterName from tMatter where xIsHeader = 1 order by xMatterCode");
+            groups = Db.Table("select x_, xMatterCode, xMatterName from tMatter where xIsHeader = cast(1 as bit) order by xMatterCode");
             foreach (DataRow r in groups.Rows) list.Items.Add(r["xMatterCode"] + " " + r["xMatterName"]);
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }

@@ -57,6 +57,10 @@ namespace Lib
                     .Select(fi => fi.GetValue(form)).OfType<DataGridView>());
             for (var t = form.GetType(); t != typeof(Form); t = t.BaseType)
                 foreach (var fi in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    // and Mono's AddNew leaves the source on its old row, where .NET moves to the new one
+                    if (fi.GetValue(form) is BindingSource any)
+                        any.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex < any.Count && any[e.NewIndex] is DataRowView v && v.IsNew && any.Position != e.NewIndex) any.Position = e.NewIndex; };
                     if (fi.GetValue(form) is BindingSource child && child.DataSource is BindingSource parent && !string.IsNullOrEmpty(child.DataMember))
                     {
                         DataRow bound = null;
@@ -74,6 +78,7 @@ namespace Lib
                         parent.CurrentItemChanged += find;
                         find(null, null);
                     }
+                }
         }
     }
 }

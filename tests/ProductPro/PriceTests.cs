@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using PP = global::ProductPro;
+
+namespace Tests.ProductPro
+{
+    [Collection("ProductPro")]
+    public class PriceTests
+    {
+        public PriceTests()
+        {
+            PpDb.Reset();
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate, xAmount, xSalaryPrice, xHasExpense, xExpenseRate, xExpense, xSumFinishedPrice, xFinishedPrice)
+                          values (4, 1, '1403/02/01', 1, 500, cast(1 as bit), 10, 400, 4000, 4900);
+                        insert into tProductDetails (xProduct_, xMatter_, xDepot_, xAmount, xPriceType, xFinishedPrice, xFinishedPriceSum) values (1, 2, 1, 2, 0, 1000, 2000), (1, 3, 1, 1, 0, 2000, 2000)");
+        }
+
+        [Fact]
+        public void SellPriceIsComputedFromTheAnalysisAndListed()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
+                f.Navigator.btnInsert_Click(null, null);
+                var product = Priv.Get<PP.SelectProduct>(f, "cmxProductCode");
+                product.SelectedValue = 1;
+                Priv.Call(f, "cmxMatterCode_Validating", product, new CancelEventArgs());     // leaving the product box loads its materials
+                f.Navigator["xExpenseRate"] = 10m;
+                f.Navigator["xIncPriceRate1"] = 20m;
+                f.Navigator["xIncPriceRate2"] = 0m;
+                f.Navigator.btnSave_Click(null, null);
+
+                var s = PpDb.Query("select xProduct_, xSumPrice, xSellPrice from tPrdGetSellPrice").Rows[0];
+                Assert.Equal(4000m, s["xSumPrice"]);          // 2 kg x 1000 + 1 kg x 2000 at their last buy
+                Assert.Equal(9000L, s["xSellPrice"]);         // the product's sell price 1 to start with
+                Assert.Equal(2, Convert.ToInt32(PpDb.Scalar("select count(*) from tPrdGetSellPriceDetails")));
+                var header = Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPrice_Select[0];
+                Assert.Equal(4400m, header.xSumPriceWithExpense);   // with 10% overhead
+                Assert.Equal(5280m, header.xSellPrice1);            // increased by 20%
+
+                var list = (PP.frmPrdGetSellPriceList)main.OpenByMenu("تولید", "فهرست تنظیم قیمت بر اساس آنالیز");
+                var row = Priv.Get<PP.def.ds.dsProduct>(list, "dsProduct1").spPrdGetSellPriceList.Single();
+                Assert.Equal("201", row.xMatterCode);
+                Assert.Equal(4400m, row.xSumPriceWithExpense);
+            }
+        }
+
+        [Fact]
+        public void GroupItemsAreMarkedStopped()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmStopProduct)main.OpenByMenu("تولید", "فهرست کالاهای عدم تولید");
+                Priv.Get<Accounting.SelectMatterGoups>(f, "selectMatterGoups1").xOrders = "1";
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                f.Navigator.btnEdit_Click(null, null);
+                foreach (var r in Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct").spStopProduct_Select) r.xStopProduct = true;
+                f.Navigator.btnSave_Click(null, null);
+                Assert.Equal(3, Convert.ToInt32(PpDb.Scalar("select count(*) from tMatter where xStopProduct = cast(1 as bit)")));
+            }
+        }
+    }
+}
