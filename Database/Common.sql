@@ -223,4 +223,4 @@ create or replace function "fCodeRemain"("xCode_" integer, "xPeriod_" integer, "
 returns bigint language sql as $$ select coalesce(sum(d."xDebit" - d."xCredit"), 0)::bigint from "tArticleDetails" d
   join "tArticle" a on a.x_ = d."xArticle_" where d."xCode_" = $1 and a."xPeriod_" = $2 and ($3 = '' or a."xDate" <= $3) $$;
 -- system settings (Lib.Registery.SystemRecord)
-CREATE TABLE IF NOT EXISTS tSystemRecord (xName varchar(100) PRIMARY KEY, xValue varchar(500));
+create table if not exists "tSystemRecord" ("xName" varchar(100) primary key, "xValue" varchar(500));

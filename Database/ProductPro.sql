@@ -371,14 +371,19 @@ language sql as $$ select d.x_, d."xProductCostSharing_", d."xCode_", d."xProduc
   left join "tMatter" m on m.x_ = p."xMatter_" left join "tArticle" a on a.x_ = f."xArticle_"
   left join lateral (select sum(o."xPrice") c from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_) o on true
   where d."xProductCostSharing_" = $2 order by d.x_ $$;
+-- (a shared amount changes its document's finished price at once)
 create or replace function "spProductCostSharingDetails_Insert"("xProductCostSharing_" integer, "xCode_" integer, "xProductFactor_" integer, "xPrice" bigint)
-returns table(x_ integer) language sql as $$ insert into "tProductCostSharingDetails" ("xProductCostSharing_", "xCode_", "xProductFactor_", "xPrice")
-  values ($1, $2, $3, coalesce($4, 0)) returning x_ $$;
+returns table(x_ integer) language plpgsql as $$ declare n integer; begin
+  insert into "tProductCostSharingDetails" ("xProductCostSharing_", "xCode_", "xProductFactor_", "xPrice") values ($1, $2, $3, coalesce($4, 0)) returning "tProductCostSharingDetails".x_ into n;
+  perform "spProductFactorCalcFinishedPrice"($3); return query select n; end $$;
 create or replace function "spProductCostSharingDetails_Update"("xProductCostSharing_" integer, "xCode_" integer, "xProductFactor_" integer, "xPrice" bigint,
-  x_ integer) returns void language sql as $$ update "tProductCostSharingDetails" set "xProductCostSharing_" = $1, "xCode_" = $2, "xProductFactor_" = $3,
-  "xPrice" = coalesce($4, 0) where "tProductCostSharingDetails".x_ = $5 $$;
-create or replace function "spProductCostSharingDetails_Delete"(x_ integer) returns void language sql as $$
-  delete from "tProductCostSharingDetails" where "tProductCostSharingDetails".x_ = $1 $$;
+  x_ integer) returns void language plpgsql as $$ declare old integer; begin
+  select d."xProductFactor_" into old from "tProductCostSharingDetails" d where d.x_ = $5;
+  update "tProductCostSharingDetails" d set "xProductCostSharing_" = $1, "xCode_" = $2, "xProductFactor_" = $3, "xPrice" = coalesce($4, 0) where d.x_ = $5;
+  perform "spProductFactorCalcFinishedPrice"(old); perform "spProductFactorCalcFinishedPrice"($3); end $$;
+create or replace function "spProductCostSharingDetails_Delete"(x_ integer) returns void language plpgsql as $$ declare old integer; begin
+  delete from "tProductCostSharingDetails" d where d.x_ = $1 returning d."xProductFactor_" into old;
+  perform "spProductFactorCalcFinishedPrice"(old); end $$;
 -- production documents of the period between the dates that a sharing can spread an expense account (xCode_) over; xPriceHasShared is
 -- what other sharings already put on the document from that account
 create or replace function "spProductFactorListForCostSharing"("xPeriod_" integer, "xFromDate" varchar, "xToDate" varchar, "xCode_" integer default -2,

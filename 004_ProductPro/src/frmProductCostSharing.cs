@@ -86,7 +86,7 @@ namespace ProductPro
                     SetSumDetails();
                 }
             });
-            bsProductCostSharingDetails_Select.Sort = "x_";
+            if (bsProductCostSharingDetails_Select.List is DataView) bsProductCostSharingDetails_Select.Sort = "x_";   // Mono has no view to sort until a header is loaded
             if (Lib.Util.xIsClosedPeriod) Navigator.EnableEdit = Navigator.EnableEdit && !Lib.Util.xIsClosedPeriod;
             xProductInfoDataGridViewTextBoxColumn.Enability = Components.TextAndButtonAndLabelControl.EnableMode.OnlyButton;
             Lib.GUI.SetTextAndButtonAndLabelColumn(xProductInfoDataGridViewTextBoxColumn, false, "مشخصات محصول", 300, Components.CMP.CellKeyPress.NextColumn, 25, new Components.TextAndButtonAndLabelControl.ButtonClick((object o, int r) =>
