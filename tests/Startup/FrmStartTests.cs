@@ -97,7 +97,7 @@ namespace Tests.Startup
             {
                 t.Tick += (s, e) =>
                 {
-                    foreach (var box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(o => o.GetType().Name == "MessageBoxForm" && !o.InvokeRequired).ToList())
                     {
                         var text = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
                         messages.Add(text == null ? box.Text : (string)text.GetValue(box));
