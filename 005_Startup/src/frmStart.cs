@@ -392,7 +392,7 @@ namespace Startup
             if (processName.ToUpper().Contains("STARTUP"))
             {
                 var startInfo = new ProcessStartInfo();
-                startInfo.FileName = Application.StartupPath + "\\" + Info.ExecFileName + ".exe";
+                startInfo.FileName = Path.Combine(Application.StartupPath, Info.ExecFileName + ".exe");
                 Process.Start(startInfo);
             }
             Close();
