@@ -11,9 +11,8 @@ using Accounting;
 using System.Data.SqlClient;
 using Duty.Input.ds;
 using Duty.Input.ds.dsPayTableAdapters;
-using FlatTabControl;
-using Lib.Datum;
-using Lib.GeneralMenu;
+using static Lib.Datum;
+using static Lib.GeneralMenu;
 
 
 
@@ -90,7 +89,7 @@ namespace Duty
                 // Marks the navigator as filling its position while the count, position and
                 // buttons are reset from the query row.
                 this.Navigator.DurringFillPosition = true;
-                dr = DataTier.GetTableData(_SQLCommandxRetrieveData, CommandType.Text).Rows[0];
+                dr = Lib.DataTier.GetTableData(_SQLCommandxRetrieveData, CommandType.Text).Rows[0];
                 this.Navigator.Count = int.Parse(dr["xCount"].ToString());
                 this.Navigator.Position = int.Parse(dr["xPos"].ToString());
                 this.Navigator.SetPositionLable();
@@ -310,7 +309,7 @@ namespace Duty
         string GetNewNo()
         {
             string xCommand_ = "SELECT dbo.fGetOrderNewNo(" + Lib.Util.xCurPeriod_ + ");";
-            DataRow dr = DataTier.GetTableData(xCommand_, CommandType.Text).Rows[0];
+            DataRow dr = Lib.DataTier.GetTableData(xCommand_, CommandType.Text).Rows[0];
             return dr[0].ToString();
         }
 
@@ -533,7 +532,7 @@ namespace Duty
         }
         public void frmOrderRemainShowDialog(object sender, EventArgs e)
         {
-            frmOrderRemain frm = new frmOrderRemain(this._Type);
+            frmOrderRemain frm = new frmOrderRemain(this._Type) { CallForSelectOrder = true };
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
         }
@@ -554,7 +553,7 @@ namespace Duty
         {
             if (!this.vshNavigator1.Editable) return;
 
-            frmOrderRemain frm = new frmOrderRemain(_Type);
+            frmOrderRemain frm = new frmOrderRemain(_Type) { CallForSelectOrder = true };
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
             dsPay.spOrder_ComboRow r = this.dsSahmeinPay1.spOrder_Combo.First(x => x.xOrder_ == frm.xOrder_);
@@ -585,6 +584,7 @@ namespace Duty
         {
             this.spMarjae_ComboTableAdapter.Fill(this.dsSahmeinPay1.spMarjae_Combo);
             this.spCurrency_ComboTableAdapter.Fill(this.dsSahmeinPay1.spCurrency_Combo, false, false);
+            this.spOrder_ComboTableAdapter.Fill(this.dsSahmeinPay1.spOrder_Combo, this._Type);
 
             this.secUser_ComboTableAdapter.Fill(this.dsSahmeinPay1.SecUser_Combo, 0, 0);
             return true;
