@@ -3,32 +3,9 @@
 -- that give the price and stock to push to the shop. PostgreSQL in schema dbo (stubs/SqlServer/README.md).
 SET search_path = dbo, public;
 
--- common table, to move to Common.sql
-CREATE TABLE IF NOT EXISTS tMatter (x_ serial PRIMARY KEY, xMatterName varchar(300), xIsHeader boolean NOT NULL DEFAULT false,
-    xParent_ int, xBarcode varchar(100), xSellPrice numeric(18,4) NOT NULL DEFAULT 0, xOffPrice numeric(18,4) NOT NULL DEFAULT 0, xUser_ int);
--- common table, to move to Common.sql: stock entries of items (opening remain and other moves)
-CREATE TABLE IF NOT EXISTS tMatterRem (x_ serial PRIMARY KEY, xMatter_ int NOT NULL, xAmount numeric(18,4) NOT NULL, xDate char(10), xDescription varchar(200));
--- common table, to move to Common.sql
-CREATE TABLE IF NOT EXISTS tPerson (x_ serial PRIMARY KEY, xName varchar(200), xPhone varchar(50), xAddress varchar(500),
-    xPostCode varchar(20), xEmail varchar(200), xKind int);
--- common table, to move to Common.sql: invoices (xFactorKind 1 = sale) and their lines
-CREATE TABLE IF NOT EXISTS tFactor (x_ serial PRIMARY KEY, xFactorKind int NOT NULL DEFAULT 1, xDate char(10), xPerson_ int,
-    xTotal numeric(18,4), xTax numeric(18,4), xDescription varchar(500), xUser_ int);
-CREATE TABLE IF NOT EXISTS tFactorDetails (x_ serial PRIMARY KEY, xFactor_ int NOT NULL, xMatter_ int, xAmount numeric(18,4),
-    xPrice numeric(18,4), xTax numeric(18,4), xDescription varchar(300));
--- common table, to move to Common.sql
-CREATE TABLE IF NOT EXISTS tPeriod (xStartDate char(10), xEndDate char(10));
--- common table, to move to Common.sql
--- _registry: Common.sql
--- common table, to move to Common.sql
-CREATE TABLE IF NOT EXISTS tSystemRecord (xName varchar(100) PRIMARY KEY, xValue varchar(500));
--- common view, to move to Common.sql: an item's remain is its stock entries less what sales invoices took
-CREATE OR REPLACE VIEW vMatterRemain AS
-    SELECT xMatter_, xAmount AS xAmountRem FROM tMatterRem
-    UNION ALL SELECT d.xMatter_, -d.xAmount FROM tFactorDetails d JOIN tFactor f ON f.x_ = d.xFactor_ WHERE f.xFactorKind = 1 AND d.xMatter_ IS NOT NULL;
-
+-- Items, stock entries, persons, invoices, periods, system records and vMatterRemain: Common.sql.
 INSERT INTO "_registry" ("xRegister_Name", "xValue") VALUES ('xWebPanelStartPeriodDate', ''), ('xWebPanelStartOrderId', '0');
-INSERT INTO tSystemRecord VALUES ('xWebPanelRegRemInStartPeriod', '0'), ('xWebPanelRegOrderBeforeStartOrderId', '0') ON CONFLICT DO NOTHING;
+INSERT INTO "tSystemRecord" VALUES ('xWebPanelRegRemInStartPeriod', '0'), ('xWebPanelRegOrderBeforeStartOrderId', '0') ON CONFLICT DO NOTHING;
 
 -- Web products and variations (id = web id) and the items they are linked to (x_).
 CREATE TABLE wMatter (id int PRIMARY KEY, x_ int, xName varchar(300), xRegularPrice numeric(18,4), xSalePrice numeric(18,4),
@@ -72,7 +49,7 @@ BEGIN
 END $$;
 
 CREATE OR REPLACE FUNCTION fGetSystemRecord(xName varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
-    SELECT s.xValue FROM tSystemRecord s WHERE s.xName = fGetSystemRecord.xName $$;
+    SELECT s."xValue" FROM "tSystemRecord" s WHERE s."xName" = fGetSystemRecord.xName $$;
 
 -- Categories: one web category (insert or refresh), then every category not yet linked becomes an item
 -- group (a header item) under its parent's group.
@@ -86,10 +63,10 @@ CREATE OR REPLACE FUNCTION wMatterGroupToTMatterHeader() RETURNS void LANGUAGE p
 DECLARE g record;
 BEGIN
     FOR g IN SELECT * FROM wMatterGroup WHERE x_ IS NULL ORDER BY id LOOP
-        INSERT INTO tMatter (xMatterName, xIsHeader) VALUES (g.xName, true);
+        INSERT INTO "tMatter" ("xMatterName", "xIsHeader") VALUES (g.xName, true);
         UPDATE wMatterGroup SET x_ = lastval() WHERE id = g.id;
     END LOOP;
-    UPDATE tMatter m SET xMatterName = g.xName, xParent_ = p.x_ FROM wMatterGroup g LEFT JOIN wMatterGroup p ON p.id = g.xParent WHERE m.x_ = g.x_;
+    UPDATE "tMatter" m SET "xMatterName" = g.xName, "xParent_" = p.x_ FROM wMatterGroup g LEFT JOIN wMatterGroup p ON p.id = g.xParent WHERE m.x_ = g.x_;
 END $$;
 
 -- One web product or variation as the shop gave it (insert or refresh; the link and local flags stay).
@@ -128,17 +105,17 @@ BEGIN
             xParentId = EXCLUDED.xParentId, xSku = EXCLUDED.xSku, xNotPurchasable = EXCLUDED.xNotPurchasable, xCategoryId = EXCLUDED.xCategoryId,
             xDateCreated = EXCLUDED.xDateCreated, xNotFoundInWeb = false;
     END IF;
-    SELECT xStartDate INTO xStart FROM tPeriod LIMIT 1;
+    SELECT "xStartDate" INTO xStart FROM "tPeriod" ORDER BY x_ LIMIT 1;
     FOR w IN SELECT m.* FROM wMatter m
              WHERE m.x_ IS NULL AND m.id > 0 AND (wMatterToTMatter.id < 0 OR m.id = wMatterToTMatter.id OR m.xParentId = wMatterToTMatter.id)
                AND NOT EXISTS (SELECT 1 FROM wMatter v WHERE v.xParentId = m.id AND v.id <> m.id)
              ORDER BY m.id LOOP
-        INSERT INTO tMatter (xMatterName, xIsHeader, xParent_, xBarcode, xSellPrice, xOffPrice, xUser_)
+        INSERT INTO "tMatter" ("xMatterName", "xIsHeader", "xParent_", "xBarCode", "xSellPrice1", "xOffPrice", "xUser_")
         VALUES (w.xName, false, (SELECT g.x_ FROM wMatterGroup g WHERE g.id = w.xCategoryId), w.xSku, coalesce(w.xRegularPrice, 0), coalesce(w.xSalePrice, 0), wMatterToTMatter.xUser_)
         RETURNING x_ INTO xNew;
         UPDATE wMatter SET x_ = xNew WHERE wMatter.id = w.id;
         IF withRegRemInStartPeriod <> 0 AND coalesce(w.xStockQuantity, 0) <> 0 THEN
-            INSERT INTO tMatterRem (xMatter_, xAmount, xDate, xDescription) VALUES (xNew, w.xStockQuantity, xStart, 'web');
+            INSERT INTO "tMatterRem" ("xMatter_", "xAmount", "xDate", "xDescription") VALUES (xNew, w.xStockQuantity, xStart, 'web');
         END IF;
     END LOOP;
 END $$;
@@ -157,13 +134,13 @@ LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 BEGIN
     INSERT INTO wMatter (id, x_, xName, xRegDate)
-    SELECT -m.x_, m.x_, m.xMatterName, now() FROM tMatter m
-    WHERE NOT m.xIsHeader AND (wMatter_Select.xMatter_ <= 0 OR m.x_ = wMatter_Select.xMatter_) AND NOT EXISTS (SELECT 1 FROM wMatter w WHERE w.x_ = m.x_);
+    SELECT -m.x_, m.x_, m."xMatterName", now() FROM "tMatter" m
+    WHERE NOT m."xIsHeader" AND (wMatter_Select.xMatter_ <= 0 OR m.x_ = wMatter_Select.xMatter_) AND NOT EXISTS (SELECT 1 FROM wMatter w WHERE w.x_ = m.x_);
     RETURN QUERY
-    SELECT m.x_, w.id, m.xMatterName::varchar, CASE WHEN w.id < 0 THEN -1 ELSE 1 END, m.xSellPrice, m.xOffPrice,
-        coalesce((SELECT sum(r.xAmountRem) FROM vMatterRemain r WHERE r.xMatter_ = m.x_), 0)
-    FROM tMatter m JOIN wMatter w ON w.x_ = m.x_
-    WHERE NOT m.xIsHeader AND (wMatter_Select.xMatter_ <= 0 OR m.x_ = wMatter_Select.xMatter_);
+    SELECT m.x_, w.id, m."xMatterName"::varchar, CASE WHEN w.id < 0 THEN -1 ELSE 1 END, m."xSellPrice1"::numeric, m."xOffPrice"::numeric,
+        coalesce((SELECT sum(r."xAmountRem") FROM "vMatterRemain" r WHERE r."xMatter_" = m.x_), 0)
+    FROM "tMatter" m JOIN wMatter w ON w.x_ = m.x_
+    WHERE NOT m."xIsHeader" AND (wMatter_Select.xMatter_ <= 0 OR m.x_ = wMatter_Select.xMatter_);
 END $$;
 
 -- Linked web products whose price or stock on the shop differs from the item's (all of them with Manual),
@@ -174,9 +151,9 @@ RETURNS TABLE ("id" int, "xIsParent" boolean, "xManageStock" boolean, "xUsePriva
 LANGUAGE sql AS $$
     SELECT * FROM (
         SELECT w.id, coalesce(w.xParentId, w.id) = w.id, coalesce(w.xManageStock, false), w.xUsePrivateInv, w.xShowRem, w.xPrivateInv,
-            greatest(coalesce((SELECT sum(r.xAmountRem) FROM vMatterRemain r WHERE r.xMatter_ = w.x_), 0), 0) AS xRemain,
-            coalesce(w.xParentId, w.id), w.xSyncSysPrice, m.xSellPrice AS xWebSellPrice, m.xOffPrice AS xWebOFFPrice
-        FROM wMatter w JOIN tMatter m ON m.x_ = w.x_
+            greatest(coalesce((SELECT sum(r."xAmountRem") FROM "vMatterRemain" r WHERE r."xMatter_" = w.x_), 0), 0) AS xRemain,
+            coalesce(w.xParentId, w.id), w.xSyncSysPrice, m."xSellPrice1"::numeric AS xWebSellPrice, m."xOffPrice"::numeric AS xWebOFFPrice
+        FROM wMatter w JOIN "tMatter" m ON m.x_ = w.x_
         WHERE w.id > 0 AND NOT w.xNotFoundInWeb AND (ida <= 0 OR w.id = ida)) s
     WHERE Manual
        OR (UpdatePrice AND NOT s.xsyncsysprice AND (SELECT coalesce(w.xRegularPrice, -1) <> s.xwebsellprice OR coalesce(w.xSalePrice, 0) <> s.xweboffprice FROM wMatter w WHERE w.id = s.id))
@@ -197,10 +174,10 @@ CREATE OR REPLACE FUNCTION wSynchCustomer() RETURNS void LANGUAGE plpgsql AS $$
 DECLARE c record;
 BEGIN
     FOR c IN SELECT * FROM wCustomer WHERE x_ IS NULL ORDER BY id LOOP
-        INSERT INTO tPerson (xName, xPhone, xAddress, xPostCode, xEmail, xKind) VALUES (trim(c.xName), c.xPhone, c.xAddress, c.xPostCode, c.xEmail, 1);
+        INSERT INTO "tPerson" ("xName", "xMobile", "xAddress", "xPostCode", "xEmail", "xKind") VALUES (trim(c.xName), c.xPhone, c.xAddress, c.xPostCode, c.xEmail, false);
         UPDATE wCustomer SET x_ = lastval() WHERE wCustomer.id = c.id;
     END LOOP;
-    UPDATE tPerson p SET xName = trim(c.xName), xPhone = c.xPhone, xAddress = c.xAddress, xPostCode = c.xPostCode, xEmail = c.xEmail FROM wCustomer c WHERE p.x_ = c.x_;
+    UPDATE "tPerson" p SET "xName" = trim(c.xName), "xMobile" = c.xPhone, "xAddress" = c.xAddress, "xPostCode" = c.xPostCode, "xEmail" = c.xEmail FROM wCustomer c WHERE p.x_ = c.x_;
 END $$;
 
 -- Orders: the staged page (wFactorTMP and its lines) is stored in wFactor/wFactorDetails; every order
@@ -209,7 +186,7 @@ END $$;
 -- variation) and the shipping fee.
 CREATE OR REPLACE FUNCTION wFactorTotFactor(id int DEFAULT -2) RETURNS void LANGUAGE plpgsql AS $$
 #variable_conflict use_column
-DECLARE o record; xCust int; xInv int;
+DECLARE o record; xCust int; xInv int; xPer int := (SELECT max(x_) FROM "tPeriod");
 BEGIN
     INSERT INTO wFactor SELECT DISTINCT ON (t.id) t.* FROM wFactorTMP t
     ON CONFLICT (id) DO UPDATE SET xStatus = EXCLUDED.xStatus, xIsChanged = true;
@@ -222,10 +199,10 @@ BEGIN
             PERFORM wCustomer_Insert(xCust, NULL, o.xName, o.xPhone, o.xAddress, o.xPostCode, o.xCity, o.xState, o.xCompany, NULL, NULL);
         END IF;
         PERFORM wSynchCustomer();
-        INSERT INTO tFactor (xFactorKind, xDate, xPerson_, xTotal, xTax, xDescription)
-        VALUES (1, o.xDate, (SELECT c.x_ FROM wCustomer c WHERE c.id = xCust), o.xTotal, o.xTotalTax, 'Web order ' || o.id);
+        INSERT INTO "tFactor" ("xPeriod_", "xNo", "xFactorType_", "xDate", "xPerson_", "xTotal", "xTax", "xDescription")
+        VALUES (xPer, (SELECT coalesce(max(f."xNo"), 0) + 1 FROM "tFactor" f WHERE f."xPeriod_" = xPer AND f."xFactorType_" = 2), 2, o.xDate, (SELECT c.x_ FROM wCustomer c WHERE c.id = xCust), o.xTotal, o.xTotalTax, 'Web order ' || o.id);
         xInv := lastval();
-        INSERT INTO tFactorDetails (xFactor_, xMatter_, xAmount, xPrice, xTax, xDescription)
+        INSERT INTO "tFactorDetails" ("xFactor_", "xMatter_", "xAmount", "xPrice", "xTax", "xDescription")
         SELECT xInv, (SELECT w.x_ FROM wMatter w WHERE w.id = d.xProductId), d.xQuantity, d.xPrice, d.xTotalTax, d.xName
         FROM wFactorDetails d WHERE d.xOrderId = o.id AND (d.xKind = 'item' OR d.xPrice <> 0) ORDER BY d.id;
         UPDATE wFactorDetails d SET xFactor_ = xInv, xMatter_ = (SELECT w.x_ FROM wMatter w WHERE w.id = d.xProductId) WHERE d.xOrderId = o.id;

@@ -41,7 +41,7 @@ namespace Tests.WebSynch
             Assert.Equal(2L, Convert.ToInt64(env.Scalar("select count(*) from tPerson")));
             Assert.Equal(2L, Convert.ToInt64(env.Scalar("select count(*) from tFactorDetails d join tFactor f on f.x_ = d.xFactor_ where f.xDescription = 'Web order 201' and d.xMatter_ is not null")));
 
-            env.Query("update tMatter set xSellPrice = 25000 where x_ = (select x_ from wMatter where id = 101)");
+            env.Query("update tMatter set xSellPrice1 = 25000 where x_ = (select x_ from wMatter where id = 101)");
             env.Query("insert into tMatterRem (xMatter_, xAmount) select x_, 9 from wMatter where id = 101");
             Assert.True(Until(() => (string)env.Shop.Find("products", 101)["regular_price"] == "2500" && (int)env.Shop.Find("products", 101)["stock_quantity"] == 7, 30), "price and stock pushed");
         }

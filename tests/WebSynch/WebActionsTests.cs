@@ -65,7 +65,7 @@ namespace Tests.WebSynch
         [Fact]
         public void Upload_a_new_item()
         {
-            int x = Convert.ToInt32(f.Scalar("insert into tMatter (xMatterName, xSellPrice) values ('Eraser', 700) select max(x_) from tMatter"));
+            int x = Convert.ToInt32(f.Scalar("insert into tMatter (xMatterName, xSellPrice1) values ('Eraser', 700) select max(x_) from tMatter"));
             f.W.UploadNewMatter(x);
             var id = Convert.ToInt32(f.Scalar("select id from wMatter where x_ = " + x));
             Assert.True(id > 0);

@@ -29,7 +29,7 @@ namespace Tests.WebSynch
             }
             var sql = "CREATE SCHEMA IF NOT EXISTS dbo; SET search_path = dbo, public;\n" + string.Join("\n", Directory.GetFiles(Path.Combine(Root, "Database"), "*.sql")
                 .OrderBy(f => Path.GetFileName(f) == "Common.sql" ? "" : Path.GetFileName(f)).Select(File.ReadAllText));
-            Psql(db, sql + "\nINSERT INTO dbo.tPeriod VALUES ('1403/01/01', '1403/12/30');");
+            Psql(db, sql + "\nINSERT INTO dbo.\"tPeriod\" (\"xName\", \"xStartDate\", \"xEndDate\") VALUES ('1403', '1403/01/01', '1403/12/30');");
             Shop.Load(File.ReadAllText(Path.Combine(Root, "stubs/WooCommerceNET/Shop/sample.json")));
             Shop.Start("http://127.0.0.1:" + port + "/");
             Link = "http://127.0.0.1:" + port + "/wp-json/wc/v3";
