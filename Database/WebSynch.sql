@@ -38,16 +38,6 @@ CREATE TABLE wFactorDetailsMetaTmp (xLineId int, xMetaId int, xKey varchar(500),
 CREATE TABLE wPaymentMethode (id varchar(100) PRIMARY KEY, xTitle varchar(200));
 CREATE TABLE wProductImages (xProductId int PRIMARY KEY, xImageData text, xImageUrl varchar(1000), xFileName varchar(255), xLastUpdated timestamp DEFAULT now());
 
--- Persian (Jalali) date 'yyyy/MM/dd' to a Gregorian datetime (33-year cycle arithmetic).
-CREATE OR REPLACE FUNCTION _ToGregorian(xDate varchar) RETURNS timestamp LANGUAGE plpgsql IMMUTABLE AS $$
-DECLARE y int; m int; d int; days int;
-BEGIN
-    IF coalesce(trim(xDate), '') = '' THEN RETURN NULL; END IF;
-    y := split_part(xDate, '/', 1)::int + 1595; m := split_part(xDate, '/', 2)::int; d := split_part(xDate, '/', 3)::int;
-    days := -355668 + 365 * y + (y / 33) * 8 + ((y % 33) + 3) / 4 + d + CASE WHEN m < 7 THEN (m - 1) * 31 ELSE (m - 7) * 30 + 186 END;
-    RETURN (date '2000-01-01' + (days - 730485))::timestamp;
-END $$;
-
 CREATE OR REPLACE FUNCTION fGetSystemRecord(xName varchar) RETURNS varchar LANGUAGE sql STABLE AS $$
     SELECT s."xValue" FROM "tSystemRecord" s WHERE s."xName" = fGetSystemRecord.xName $$;
 

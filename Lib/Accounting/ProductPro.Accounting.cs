@@ -184,24 +184,6 @@ namespace Accounting
         }
     }
 
-    /// <summary>Chooses a row of a list (the columns given, with their captions); SelectedRow is the chosen row.</summary>
-    public class frmDialog : frmBase
-    {
-        public readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, ReadOnly = true, AutoGenerateColumns = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect };
-        readonly BindingSource source;
-        public DataRowView SelectedRow => grid.CurrentRow?.DataBoundItem as DataRowView;
-        public frmDialog(BindingSource src, Dictionary<string, string> columns, string keyColumn, string title) : this(src, columns, keyColumn, title, null, null) { }
-        public frmDialog(BindingSource src, Dictionary<string, string> columns, string keyColumn, string title, Action refresh, string formTag)
-        {
-            Text = title; Size = new Size(450, 400); CheckSecurity = false; RightToLeft = RightToLeft.Yes; source = src;
-            foreach (var c in columns) grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = c.Key, HeaderText = c.Value, AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
-            grid.DataSource = new BindingSource { DataSource = src.List };
-            var ok = new Button { Text = "تایید", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Controls.Add(grid); Controls.Add(ok); AcceptButton = ok;
-            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) { DialogResult = DialogResult.OK; Close(); } };
-        }
-    }
-
     /// <summary>Ticks accounts; SelectedCodes is the ticked accounts' keys joined by ';'.</summary>
     public class frmSelectCodes : frmGridDialog
     {
