@@ -1,5 +1,4 @@
-// Members of namespace Lib that the ProductPro forms call: the system settings kept in the company database,
-// forms opened by name, and the voucher shown from a document.
+// Members of namespace Lib that the ProductPro forms call (their system settings: Registery.TaxPayers.cs): forms opened by name, and the voucher shown from a document.
 using System;
 using System.Data;
 using System.Collections.Generic;
@@ -8,31 +7,6 @@ using System.Windows.Forms;
 
 namespace Lib
 {
-    public static partial class Registery
-    {
-        /// <summary>System settings (company database, table tSystemRecord).</summary>
-        public enum SR
-        {
-            ProductPricer_Is_Enabled, ProductPro_ShowWaste, ProductPro_UseDepot, ProductPro_ExpenseRate, UseCenterinPrdFactor, UseWasteInRegedProduct,
-            UseSourceDepotInRegedProduct, RegInvenchtory, Has_AddPro_Right, EditDateYear, ShowOldProduct_,
-            تنظیم_مبلغ_فروش_بر_اساس_آنالیز_پیش_فرض_نرخ_هزینه, تنظیم_مبلغ_فروش_بر_اساس_آنالیز_پیش_فرض_مبلغ_فروش_1,
-            تنظیم_مبلغ_فروش_بر_اساس_آنالیز_پیش_فرض_مبلغ_فروش_2, اسناد_فاکتور_فروش_میزان_تخفیف_پیش_فرض_در_اسناد_فروش
-        }
-        public class DbRecord<TKey>
-        {
-            /// <summary>The value kept under the key ("" when none).</summary>
-            public string this[TKey key]
-            {
-                get
-                {
-                    var t = Lib.DataTier.GetTableData("select xValue from tSystemRecord where xName = '" + key.ToString().Replace("'", "''") + "'", CommandType.Text);
-                    return t.Rows.Count == 0 ? "" : t.Rows[0][0].ToString();
-                }
-            }
-        }
-        public static readonly DbRecord<SR> SystemRecord = new DbRecord<SR>();
-    }
-
     public static partial class ShowForms
     {
         /// <summary>Shows a voucher (the second argument, the voucher's row, is not used by the plain viewer).</summary>

@@ -34,6 +34,7 @@ namespace MainProgram
             ("تولید", "فهرست تنظیم قیمت بر اساس آنالیز", () => new ProductPro.frmPrdGetSellPriceList()),
             ("تولید", "تسهیم هزینه سربار تولید", () => new ProductPro.frmProductCostSharing()),
             ("تولید", "فهرست کالاهای عدم تولید", () => new ProductPro.frmStopProduct()),
+            ("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان", () => new TaxPayers.frmSendFactorInTaxPayers()),
         };
 
         public frmMain()

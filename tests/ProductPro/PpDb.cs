@@ -35,8 +35,8 @@ namespace Tests.ProductPro
                 insert into tMatter (xMatterCode, xMatterName, xUnit_Name, xIsHeader) values ('1', N'گروه مواد', '', cast(1 as bit));
                 insert into tMatter (xMatterCode, xBarCode, xMatterName, xUnit_Name, xParent_, xMatterKind_, xIsFinalProduct, xSellPrice1) values
                   ('101', '', N'آرد', N'کیلو', 1, 1, 0, 0), ('102', '999102', N'شکر', N'کیلو', 1, 1, 0, 0), ('201', '', N'کیک', N'عدد', 1, 2, 1, 9000);
-                insert into tFactor (xPeriod_, xNo, xDate, xDescription, xKind) values (1, 1, '1403/01/10', N'خرید', 1);
-                insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xCount, xPrice) values (1, 2, 1, 100, 1000), (1, 3, 1, 50, 2000);
+                insert into tFactor (xPeriod_, xNo, xDate, xDescription, xFactorType_) values (1, 1, '1403/01/10', N'خرید', 1);
+                insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (1, 2, 1, 100, 1000), (1, 3, 1, 50, 2000);
                 insert into tCode (xCode, xName) values ('1101', N'موجودی مواد'), ('1102', N'کالای در جریان ساخت'), ('1103', N'موجودی محصول'), ('1104', N'سربار تولید'),
                   ('8101', N'هزینه برق'), ('1001', N'صندوق');
                 update tProductLinker set xCode_ = x_;
