@@ -18,6 +18,7 @@ static class Program
         var l = new TcpListener(IPAddress.Loopback, Port);
         l.Start();
         _ = Task.Run(Browser);
+        Kerberos.Init();
         Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{Port} (PostgreSQL {Pg.Host}:{Pg.PgPort})");
         while (true)
         {
@@ -42,6 +43,7 @@ static class Program
                 var r = await u.ReceiveAsync();
                 if (r.Buffer.Length == 0 || r.Buffer[0] is not (2 or 3 or 4)) continue;
                 string inst = r.Buffer[0] == 4 ? Encoding.ASCII.GetString(r.Buffer, 1, r.Buffer.Length - 1).TrimEnd('\0') : "MSSQLSERVER";
+                Kerberos.Add(inst);
                 var s = $"ServerName;{Environment.MachineName};InstanceName;{inst};IsClustered;No;Version;15.0.2000.5;tcp;{Port};;";
                 var b = Encoding.ASCII.GetBytes(s);
                 var resp = new byte[3 + b.Length];
@@ -65,8 +67,9 @@ partial class Session
     readonly TcpClient client; Stream s;
     int packetSize = 4096, version = 0x74000004;
     public TdsWriter W;
-    public string Db = "master";
+    public string Db = "master", loginDb;
     public NpgsqlConnection Conn;
+    public bool HoldConn;
     public bool InProc;
 
     public Session(TcpClient c) { client = c; }
@@ -76,11 +79,16 @@ partial class Session
         s = client.GetStream();
         while (true)
         {
-            var (type, data) = await Tds.ReadMessage(s);
+            var (type, data, reset) = await Tds.ReadMessage(s);
             if (data == null) break;
             W = new TdsWriter { Version = version };
             try
             {
+                if (reset && loginDb != null)
+                {   // a pooled connection handed out again: back to the login's state
+                    if (tranDepth > 0) { tranDepth = 0; PgExec("ROLLBACK"); }
+                    if (!Db.Equals(loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb);
+                }
                 switch (type)
                 {
                     case 0x12: Prelogin(); break;
@@ -98,15 +106,21 @@ partial class Session
                 Error(e);
                 W.Done(0xFD, 0x02, 0, 0);
             }
+            Release(false);
             await Tds.WriteMessage(s, 0x04, W.ToArray(), packetSize);
         }
-        Conn?.Dispose();
+        Release(true);
     }
 
     public void Error(Exception e)
     {
         if (e is SqlError se) W.Message(true, se.Number, se.Class, se.Message);
-        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.MessageText);
+        else if (e is PostgresException pe) W.Message(true, PgNumber(pe), 16, pe.SqlState switch
+        {
+            "42P01" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "relation \"(?:.*\\.)?(.*)\" does not exist", "Invalid object name '$1'."),
+            "42703" => System.Text.RegularExpressions.Regex.Replace(pe.MessageText, "column \"?(.*?)\"? does not exist", "Invalid column name '$1'."),
+            _ => pe.MessageText,
+        });
         else { Console.WriteLine(e); W.Message(true, 50000, 16, e.Message); }
     }
 
@@ -143,6 +157,7 @@ partial class Session
         if (attach != "") db = Admin.AttachOnLogin(this, db, attach);
         if (db == "") db = "master";
         Use(db);
+        loginDb = Db;
         W.EnvChange(1, Db, "master");
         W.EnvChangeBytes(7, Tds.Collation, Array.Empty<byte>());
         W.EnvChange(2, "us_english", "");
@@ -157,24 +172,28 @@ partial class Session
     {
         var real = Pg.FindDatabase(db) ?? throw new SqlError(
             $"Cannot open database \"{db}\" requested by the login. The login failed.", 4060, 11);
-        Conn?.Dispose();
+        Release(true);
         Db = real;
-        Conn = Pg.Open(real);
-        tranDepth = 0;
     }
 
+    /// <summary>The PostgreSQL connection of the current database, taken from the pool when needed.
+    /// Outside a transaction it goes back to the pool after each request.</summary>
     public NpgsqlConnection Pgc
     {
         get
         {
-            if (Conn.State != System.Data.ConnectionState.Open)
-            {
-                Conn.Dispose();
-                if (Pg.FindDatabase(Db) == null) throw new SqlError($"Database '{Db}' does not exist.", 911);
-                Conn = Pg.Open(Db); tranDepth = 0;
-            }
-            return Conn;
+            if (Conn != null && Conn.State != System.Data.ConnectionState.Open) Release(true);
+            return Conn ??= Pg.Open(Db);
         }
+    }
+
+    void Release(bool all)
+    {
+        if (Conn == null || (!all && (tranDepth > 0 || HoldConn))) return;
+        HoldConn = false;
+        if (Conn.State != System.Data.ConnectionState.Open) tranDepth = 0;
+        if (tranDepth > 0) { try { PgExec("ROLLBACK"); } catch { } tranDepth = 0; }
+        Conn.Dispose(); Conn = null;
     }
 
     // ---- transactions ----
