@@ -63,9 +63,9 @@ namespace Tests.TaxPayers
             Exec(@"insert into tPerson (xName, xNationalCode, xEconomicCode, xPostCode) values (N'خریدار نمونه', '0012345678', '10107654321', '1234567890');
                    insert into tMatter (xMatterName, xTaxCode, xTaxUnit) values (N'کالای یک', '2710000138624', '164'), (N'کالای بی شناسه', null, null);
                    insert into tArticle (xPeriod_, xNo, xDate, xDescription) values (1, 1, '1403/01/05', N'فروش');
-                   insert into tFactor (xPeriod_, xNo, xDate, xKind, xPerson_, xCash, xArticle_) values (1, 1, '1403/01/05', 2, 1, 1000000, 1),
+                   insert into tFactor (xPeriod_, xNo, xDate, xFactorType_, xPerson_, xCash, xArticle_) values (1, 1, '1403/01/05', 2, 1, 1000000, 1),
                        (1, 2, '1403/01/06', 2, null, 0, null), (1, 3, '1403/01/07', 2, 1, 0, null), (1, 4, '1403/01/07', 1, 1, 0, null);
-                   insert into tFactorDetails (xFactor_, xMatter_, xCount, xPrice, xDiscount, xTaxPercent) values (1, 1, 2, 500000, 10000, 10),
+                   insert into tFactorDetails (xFactor_, xMatter_, xAmount, xPrice, xDiscountPrice, xTaxPercent) values (1, 1, 2, 500000, 10000, 10),
                        (1, 1, 1, 300000, 0, 10), (2, 1, 3, 100000, 0, 10), (3, 2, 1, 50000, 0, 10), (4, 1, 1, 1000, 0, 0);
                    insert into tSystemRecord (xName, xValue) values ('General_Page_KandoMasters', 'A1B2C3'), ('Company_Executive', 'sample-private-key-1'), ('Backuping_Period', '0')");
         }
