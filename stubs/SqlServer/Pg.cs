@@ -31,7 +31,10 @@ static class Pg
             {
                 using var chk = new NpgsqlCommand("select coalesce((select obj_description(oid, 'pg_namespace') from pg_namespace where nspname = 'tsql'), '')", c);
                 if ((string)chk.ExecuteScalar() != "v" + HelperVersion)
+                {
                     using (var cmd = new NpgsqlCommand(Helpers.Replace("$V", "v" + HelperVersion).Replace("$D", DataDir), c)) cmd.ExecuteNonQuery();
+                    c.ReloadTypes();   // the helpers may have just created citext: a type the pool did not know
+                }
                 ready.Add(c.Database);
             }
         return c;
