@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Lib;
-using Lib.Datum;
+using static Lib.Datum;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 

@@ -1,5 +1,4 @@
 using Accounting;
-using Accounting.Datum.ds;
 using Components;
 using ProductPro.Output.ds;
 using ProductPro.Output.ds.dsProductDetailsInventoryTableAdapters;

@@ -10,8 +10,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Accounting;
-using Accounting.Factor.ds;
-using Lib.Datum;
+using static Lib.Datum;
 
 namespace ProductPro
 {

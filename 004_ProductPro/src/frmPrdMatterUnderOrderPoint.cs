@@ -58,7 +58,7 @@ namespace ProductPro
                 // an empty table must not reach this call.
                 return dsPrdMatterUnderOrderPointWithAnaliz1
                 .spPrdMatterUnderOrderPointWithAnaliz
-                .Where(x => x.xPrd_ == "-1").CopyToDataTable();
+                .Where(x => x.xPrd_.ToString() == "-1").CopyToDataTable();
             };
         }
 

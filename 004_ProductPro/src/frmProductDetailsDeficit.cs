@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Lib.Permission;
-using Lib.Datum;
+using static Lib.Datum;
 using System.Data;
 using System.Data.SqlClient;
-using Lib.Display;
 using Lib;
 using tl = ProductPro.Properties.Resources;
 using Components;
-using Lib.GeneralMenu;
+using static Lib.GeneralMenu;
 
 namespace ProductPro
 {

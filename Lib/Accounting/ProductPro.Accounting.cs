@@ -157,6 +157,10 @@ namespace Accounting
             get { Fill(); return string.Join(";", list.CheckedIndices.Cast<int>().Select(i => groups.Rows[i]["x_"].ToString())); }
             set { if (DesignMode) return; Fill(); for (int i = 0; i < groups.Rows.Count; i++) list.SetItemChecked(i, (value ?? "").Split(';').Contains(groups.Rows[i]["x_"].ToString())); }
         }
+        /// <summary>The ticked groups' codes, joined by "،".</summary>
+        public string xCodesText { get { Fill(); return string.Join("،", list.CheckedIndices.Cast<int>().Select(i => groups.Rows[i]["xMatterCode"].ToString())); } }
+        /// <summary>The ticked groups, one "code name" a line.</summary>
+        public string xCodeWithText { get { Fill(); return string.Join(" \r\n", list.CheckedItems.Cast<object>()); } }
         void Fill()
         {
             if (groups != null || DesignMode) return;

@@ -40,6 +40,9 @@ namespace Lib
             CancelButton = cancel;
         }
         public frmDialog(BindingSource source, Dictionary<string, string> columns, string keyColumn, string title) : this(source, columns, keyColumn, title, null, null) { }
+        /// <summary>The same, with the columns' relative widths.</summary>
+        public frmDialog(BindingSource source, Dictionary<string, string> columns, string keyColumn, string title, Action refresh, string formName, int[] widths)
+            : this(source, columns, keyColumn, title, refresh, formName) { for (int i = 0; i < widths.Length && i < Grid.Columns.Count; i++) Grid.Columns[i].FillWeight = widths[i]; }
 
         /// <summary>Chooses the current row, if there is one.</summary>
         public void Choose()

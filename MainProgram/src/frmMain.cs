@@ -34,6 +34,10 @@ namespace MainProgram
             ("تولید", "فهرست تنظیم قیمت بر اساس آنالیز", () => new ProductPro.frmPrdGetSellPriceList()),
             ("تولید", "تسهیم هزینه سربار تولید", () => new ProductPro.frmProductCostSharing()),
             ("تولید", "فهرست کالاهای عدم تولید", () => new ProductPro.frmStopProduct()),
+            ("تولید", "وضعیت قیمت محصول بر اساس آنالیز", () => new ProductPro.frmPrdLastProductPrices()),
+            ("تولید", "برآورد تولید مورد نیاز و کسری مواد", () => new ProductPro.frmPrdMatterRemUnderOrderPointPro()),
+            ("تولید", "کسری مواد بر اساس نقطه سفارش کالا", () => new ProductPro.frmPrdMatterUnderOrderPoint()),
+            ("تولید", "کسری برنامه تولید", () => new ProductPro.frmProductDetailsDeficit()),
             ("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان", () => new TaxPayers.frmSendFactorInTaxPayers()),
         };
 

@@ -11,5 +11,6 @@ namespace ProductPro.Properties
         internal static Bitmap btnDelete_Image => Blank;
         internal static Bitmap PrdFactorList => Blank;
         internal static Bitmap _3875693 => Blank;
+        internal static Bitmap analiz2 => Blank;
     }
 }
