@@ -272,8 +272,8 @@ namespace ProductPro
             // 
             // bsProductDeficitProducts_Select
             // 
-            this.bsProductDeficitProducts_Select.DataMember = "spProductDeficit_Select_sptProductDeficitProducts_Select";
             this.bsProductDeficitProducts_Select.DataSource = this.bsProductDeficit_Select;
+            this.bsProductDeficitProducts_Select.DataMember = "spProductDeficit_Select_sptProductDeficitProducts_Select";
             // 
             // cmxPrdDepot
             // 
@@ -463,8 +463,8 @@ namespace ProductPro
             // 
             // bsProductDeficitDetails_Select
             // 
-            this.bsProductDeficitDetails_Select.DataMember = "FK_spProductDeficit_Select_spProductDeficitDetails_Select";
             this.bsProductDeficitDetails_Select.DataSource = this.bsProductDeficit_Select;
+            this.bsProductDeficitDetails_Select.DataMember = "FK_spProductDeficit_Select_spProductDeficitDetails_Select";
             // 
             // vshDataGridView1
             // 

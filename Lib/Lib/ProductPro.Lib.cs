@@ -35,6 +35,13 @@ namespace Lib
                     // and Mono's AddNew leaves the source on its old row, where .NET moves to the new one
                     if (fi.GetValue(form) is BindingSource any)
                         any.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && e.NewIndex < any.Count && any[e.NewIndex] is DataRowView v && v.IsNew && any.Position != e.NewIndex) any.Position = e.NewIndex; };
+                    // and Mono's grid shows a row added through AddNew twice once it is committed: its rows are built again from the list
+                    if (fi.GetValue(form) is BindingSource listed)
+                        listed.ListChanged += (s, e) =>
+                        {
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded
+                                && grids.Any(g => g.DataSource == listed && g.Rows.Count > listed.Count + (g.AllowUserToAddRows ? 1 : 0))) listed.ResetBindings(false);
+                        };
                     if (fi.GetValue(form) is BindingSource child && child.DataSource is BindingSource parent && !string.IsNullOrEmpty(child.DataMember))
                     {
                         DataRow bound = null;
@@ -44,12 +51,24 @@ namespace Lib
                             if (rows == null || !(parent.Current is DataRowView r) || r.Row.RowState == DataRowState.Detached) return;
                             if ((child.List as DataView)?.Table == rows && bound == r.Row) return;
                             bound = r.Row;
+                            // Mono binds a grid's columns once; a grid left bound while the source passes over the parent's list keeps its row there
+                            var bound_ = grids.Where(g => g.DataSource == child).ToList();
+                            foreach (var g in bound_) g.DataSource = null;
                             var m = child.DataMember; child.DataMember = ""; child.DataMember = m;
-                            foreach (var g in grids.Where(g => g.DataSource == child)) { g.DataSource = null; g.DataSource = child; }   // Mono binds a grid's columns once
+                            foreach (var g in bound_) g.DataSource = child;
                         };
                         parent.CurrentChanged += find;
                         parent.ListChanged += (s, e) => { if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged) find(s, e); };
                         parent.CurrentItemChanged += find;
+                        // nor does it see rows filled into the child table under the same parent row
+                        var relation = (parent.List as DataView)?.Table.ChildRelations[child.DataMember];
+                        if (relation != null)
+                            relation.ChildTable.RowChanged += (s, e) =>
+                            {
+                                var cur = (parent.Current as DataRowView)?.Row;
+                                if ((e.Action == DataRowAction.Add || e.Action == DataRowAction.ChangeCurrentAndOriginal) && cur != null && cur.RowState != DataRowState.Detached
+                                    && child.Count < cur.GetChildRows(relation).Length) { bound = null; find(s, e); }
+                            };
                         find(null, null);
                     }
                 }

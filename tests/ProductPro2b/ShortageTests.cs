@@ -43,5 +43,46 @@ namespace Tests.ProductPro2b
                 Assert.Equal(2, Priv.Get<BindingSource>(f, "bindingSource1").Count);
             }
         }
+
+        [Fact]
+        public void OrderPointShortageListsTheProductsUnderTheirPointWithTheirMaterials()
+        {
+            PpDb.Exec("update tMatter set xOrderPoint = 10 where x_ = 4; update tMatter set xOrderPoint = 150 where x_ = 2");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdMatterUnderOrderPoint)main.OpenByMenu("تولید", "کسری مواد بر اساس نقطه سفارش کالا");
+                Priv.Get<CheckBox>(f, "chbOnlyIsUnder").Checked = true;
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsPrdMatterUnderOrderPointWithAnaliz1").spPrdMatterUnderOrderPointWithAnaliz;
+                var cake = t.Single(r => r.xPrd_ == -1);
+                Assert.Equal(("201", 10m, 0m, true, 50m), (cake.xMatterCode, cake.xOrderPoint.Value, cake.xRemain.Value, cake.xHasLowRem.Value, cake.xProductCount.Value));
+                var flour = t.Single(r => r.xPrd_ == cake.xdPrd_ && r.xMatterCode == "101");   // beneath the cake: flour under its point of 150
+                Assert.Equal((150m, 100m, true), (flour.xOrderPoint.Value, flour.xRemain.Value, flour.xHasLowRem.Value));
+                Assert.Equal("1403/01/10", flour.xRDate);
+                Assert.Equal(2, t.Count(r => r.xPrd_ == cake.xdPrd_));
+            }
+        }
+
+        [Fact]
+        public void DeficitSheetCalculatesAndShowsItsLines()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                Priv.Call(f, "DataGridView1_Enter", grid, EventArgs.Empty);                         // entering the empty product grid starts its first line
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xMatterCodeDataGridViewTextBoxColumn").Index, 0];
+                Modal.Answer(() => Priv.Call(f, "DataGridView1_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d => ((Lib.frmDialog)d).Choose());
+                Priv.Get<Lib.vshNavigator>(f, "nvgtrPrds")["xCount"] = 60m;
+                Priv.Call(f, "CalcDeficit", null, EventArgs.Empty);
+                var result = Priv.Get<PP.Output.ds.dsProductDetailsDeficit>(f, "dsProductDetailsDeficit1").spProductDeficitDetails_Select;
+                Assert.Equal(new[] { ("101", 120m, 100m, 20m), ("102", 60m, 50m, 10m) },      // 60 cakes take 120 kg flour and 60 kg sugar
+                    result.OrderBy(r => r.xMatterCode).Select(r => (r.xMatterCode, r.xConsume.Value, r.xAmountRemain.Value, r.xDeficit.Value)));
+                Assert.Equal(2, Priv.Get<Components.vshDataGridView>(f, "vshDataGridView1").Rows.Count);
+                Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tProductDeficitProducts where xProduct_ = 1 and xCount = 60")));
+            }
+        }
     }
 }
