@@ -14,7 +14,7 @@ namespace Tests.ProductPro
     {
         public const string Name = "_TestProductPro";
         static string Root => Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", ".."));
-        static void Psql(string db, string args)
+        internal static void Psql(string db, string args)
         {
             var p = Process.Start(new ProcessStartInfo("psql", "-h 127.0.0.1 -U postgres -v ON_ERROR_STOP=1 -q -d " + db + " " + args)
             { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true, EnvironmentVariables = { ["PGPASSWORD"] = "postgres" } });

@@ -84,5 +84,43 @@ namespace Tests.ProductPro2b
                 Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tProductDeficitProducts where xProduct_ = 1 and xCount = 60")));
             }
         }
+
+        [Fact]
+        public void ProductionNeedTakesLastPeriodsSalesAndListsTheMaterialsToOrder()
+        {
+            var company = Db + "_" + Environment.TickCount % 100000;                        // a new name: the stand-in prepares a database once by its name
+            PpDb.Reset(company + "$1402");                                                   // last period: 24 cakes sold (invoice type 6)
+            PpDb.Exec(@"insert into tFactor (xPeriod_, xNo, xDate, xFactorType_) values (1, 1, '1402/06/01', 6);
+                        insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (2, 4, 2, 24, 9000)");
+            PpDb.Reset(company + "$1403"); Cake();
+            PpDb.Exec(@"insert into tPerson (xName) values (N'پیمانکار آرد'); update tFactor set xPerson_ = 1;
+                        update tMatter set xOrderPoint = 60 where x_ = 4;
+                        insert into tFactor (xPeriod_, xNo, xDate, xFactorType_) values (1, 2, '1403/05/01', 13);    -- an open order of 5 cakes
+                        insert into tFactorDetails (xFactor_, xMatter_, xAmount) values (2, 4, 5)");
+            Lib.Login.CrdBase = new Lib.Credential { Server = "127.0.0.1", Integrity = false, SQLUID = "sa", SQLPWD = "sa", Database = company + "$1403" };
+            Lib.Period.Periods = new DataTable();
+            try
+            {
+                using (var main = PpDb.Main())
+                {
+                    var f = (PP.frmPrdMatterRemUnderOrderPointPro)main.OpenByMenu("تولید", "برآورد تولید مورد نیاز و کسری مواد");
+                    Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/05/10";
+                    Priv.Get<Accounting.SelectMatterGoups>(f, "vshComboBoxPro1").xOrders = "1";
+                    f.btnShowClick();
+                    var ds = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory");
+                    var cake = ds.spPrdMatterRemUnderOrderPointPro.Single();
+                    Assert.Equal((24m, 216000L, 2m, true), (cake.xSumAmount.Value, cake.xSumSellPrice.Value, cake.xAvgAmount.Value, cake.xIsBest.Value));
+                    Assert.Equal((60m, 5m, 0m, 65m, 50m), (cake.xOrderPoint.Value, cake.xOrderRem.Value, cake.xRemain.Value, cake.xNeededCount.Value, cake.xProductCount.Value));
+                    Assert.Equal(new[] { ("101", 130m, 100m, 30m), ("102", 65m, 50m, 15m) },   // 65 cakes to make take 130 kg flour and 65 kg sugar
+                        ds.spPrdMatterRemUnderOrderPointProDetails.Select(r => (r.xMatterCode, r.xProductionNeed.Value, r.xRemain.Value, r.xMustOrder.Value)));
+                    Assert.Equal(("1403/01/10", "پیمانکار آرد"), (ds.spPrdMatterRemUnderOrderPointProDetails[0].xODate, ds.spPrdMatterRemUnderOrderPointProDetails[0].xOFullName));
+                }
+            }
+            finally
+            {
+                Lib.Login.CrdBase = null; Lib.Period.Periods = new DataTable();
+                foreach (var y in new[] { "$1402", "$1403" }) PpDb.Psql("postgres", "-c \"drop database if exists \\\"" + company + y + "\\\" with (force)\"");
+            }
+        }
     }
 }
