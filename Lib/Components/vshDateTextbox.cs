@@ -120,6 +120,14 @@ namespace Components
             base.OnGotFocus(e);
             (tbYear.ReadOnly ? tbMonth : tbYear).Focus();
         }
+
+        protected override void WndProc(ref Message m)
+        {
+            // Mono can make a neighbouring box this box's active control while it takes the focus (WM_SETFOCUS) and then fails
+            // to activate that box here; the focus is where the handlers put it
+            try { base.WndProc(ref m); }
+            catch (ArgumentException) when (m.Msg == 0x7 && ActiveControl != null && !Contains(ActiveControl)) { }
+        }
     }
 
     /// <summary>The date box whose CheckPeriodValidation asks for a date inside the current fiscal period as well.</summary>

@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Tests.ProductPro;
+using PP = global::ProductPro;
+
+namespace Tests.ProductPro2b
+{
+    [Collection("ProductPro")]
+    public class CostSharingTests
+    {
+        /// <summary>Two finished-goods documents of 10 cakes (materials 40000 and 20000); the electricity account 8101 has 3000 to share.</summary>
+        public CostSharingTests()
+        {
+            PpDb.Reset(ShortageTests.Db); ShortageTests.Cake();
+            PpDb.Exec(@"insert into tProductFactor (xPeriod_, xPrdFactorKind, xNo, xDate, xProduct_, xAmount, xPrdDepot_, xSum, xProductPriceSum, xProductPrice)
+                          values (1, 1, 1, '1403/03/01', 1, 10, 2, 40000, 40000, 4000), (1, 1, 2, '1403/03/05', 1, 10, 2, 20000, 20000, 2000);
+                        insert into tProductFactorDetails (xProductFactor_, xMatter_, xDepot_, xAmount, xPrice, xSum) values (1, 2, 1, 20, 1000, 20000), (1, 3, 1, 10, 2000, 20000),
+                          (2, 2, 1, 20, 1000, 20000)");
+        }
+
+        [Fact]
+        public void AnExpenseBalanceIsSharedOverTwoProductionDocumentsAndTheirFinishedPricesChange()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                f.Navigator.btnInsert_Click(null, null);
+                Modal.Answer(() => Priv.Call(f, "btnNewCode_Click", null, EventArgs.Empty), d =>
+                {
+                    var codes = (DataTable)((Accounting.frmSelectCodes)d).grid.DataSource;
+                    codes.Select("xCode = '8101'")[0]["xIsSelected"] = true;
+                    d.DialogResult = DialogResult.OK;
+                });
+                var accounts = Priv.Get<BindingSource>(f, "bsspProductCostSharingPrices");
+                Assert.Equal(1, accounts.Count);
+                Assert.Equal(3000L, Convert.ToInt64(((DataRowView)accounts.Current)["xSharedPrice"]));
+
+                int select = Priv.Get<DataGridViewColumn>(f, "btnSelectFactor").Index, share = Priv.Get<DataGridViewColumn>(f, "btnSharePrice").Index;
+                Modal.Answer(() => Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(select, 0)), d =>
+                {
+                    foreach (var r in Priv.Get<PP.Input.ds.dsProductFactor>(f, "dsProductCostSharing_Select1").spProductFactorListForCostSharing) r.xIsSelected = true;
+                    Priv.Call(d, "btnOk_Click", null, EventArgs.Empty);
+                });
+                Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(share, 0));
+                f.Navigator.btnSave_Click(null, null);
+
+                Assert.Equal(new[] { 2000L, 1000L }, PpDb.Query("select xPrice from tProductCostSharingDetails order by xProductFactor_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
+                Assert.Equal(new[] { 42000L, 21000L }, PpDb.Query("select xProductPriceSum from tProductFactor order by x_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
+                Assert.Equal(new[] { 4200L, 2100L }, PpDb.Query("select xProductPrice from tProductFactor order by x_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
+            }
+        }
+    }
+}
