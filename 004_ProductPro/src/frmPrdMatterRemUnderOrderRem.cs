@@ -196,11 +196,11 @@ namespace ProductPro
 
             // The order list is loaded only when some factor flow starts from a sales-order type;
             // otherwise the picker stays empty and true is still returned.
-            if (DataTier.FactorTypeFlowTable.Any(x => DataTier.FactorTypeTable.Any(y => y.xType_ == (int)FactorType.SefareshFourushDaryaftKala && y.x_ == x.xFactorTypeSOU_)))
+            if (Accounting.DataTier.FactorTypeFlowTable.Any(x => Accounting.DataTier.FactorTypeTable.Any(y => y.xType_ == (int)FactorType.SefareshFourushDaryaftKala && y.x_ == x.xFactorTypeSOU_)))
             {
                 // Takes the destination type of the first matching flow; the picker keeps it and
                 // the list query receives it negated.
-                int result = DataTier.FactorTypeFlowTable.First(x => DataTier.FactorTypeTable.Where(y => y.xType_ == (int)FactorType.SefareshFourushDaryaftKala).Select(a => a.x_).Contains(x.xFactorTypeSOU_)).xFactorTypeDES_;
+                int result = Accounting.DataTier.FactorTypeFlowTable.First(x => Accounting.DataTier.FactorTypeTable.Where(y => y.xType_ == (int)FactorType.SefareshFourushDaryaftKala).Select(a => a.x_).Contains(x.xFactorTypeSOU_)).xFactorTypeDES_;
                 vshComboBoxPro1.xPrdFactorType = result;
                 // -2 is passed as the first argument, as in the report query.
                 spFactorListNotRegedInProductTableAdapter.Fill(dsProductDetailsInventory.spFactorListNotRegedInProduct, -2,
