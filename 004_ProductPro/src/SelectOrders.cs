@@ -5,17 +5,10 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using Accounting;
-using Accounting.Classes.Settings.Presentations;
-using Accounting.frmBank;
-using Accounting.Hesab;
-using Accounting.Properties;
-using Accounting.Tools;
-using Accounting.Warehouse;
+using static Accounting.Hesab;
 using Components;
 using Lib;
-using Lib.Enums;
-using Lib.Registery;
-using Lib.ExcelTools;
+using static Lib.Registery;
 using ProductPro.Output;
 using ProductPro.Output.ds;
 
@@ -32,7 +25,7 @@ namespace ProductPro
         private dsProductDetailsInventory dsSelectDepot1;
         private BindingSource bsDepot;
         private Accounting.Hesab.ds.dsSelectDepotTableAdapters.spDepot_ComboTableAdapter spDepot_ComboTableAdapter;
-        private dsProductDetailsInventoryTableAdapters.spFactorListNotRegedInProductTableAdapter spFactorListNotRegedInProductTableAdapter;
+        private Output.ds.dsProductDetailsInventoryTableAdapters.spFactorListNotRegedInProductTableAdapter spFactorListNotRegedInProductTableAdapter;
 
         bool xWithNull = false;
         public int xPrdFactorType { get; set; }

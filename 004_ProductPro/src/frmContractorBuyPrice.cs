@@ -443,7 +443,7 @@ namespace ProductPro
         {
             bsMaster.EndEdit();
             // Entering an empty grid in edit mode inserts the first item row.
-            if (navigator.Editable)
+            if (Navigator.Editable)
                 if (bsDetails.Count == 0)
                 {
                     nvgtrDetails.btnInsert_Click(sender, e);

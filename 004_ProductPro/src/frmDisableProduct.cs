@@ -7,10 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Lib;
-using ProductPro.def.pub;
 using System.Data.SqlClient;
-using ProductPro.def.secondary;
-using ProductPro.def.Lookup;
 using Telerik.WinControls.UI;
 namespace ProductPro
 {

@@ -36,6 +36,7 @@ namespace ProductPro
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             Lib.Permission.CanUser canUser1 = new Lib.Permission.CanUser();
             this.dgvRequest = new Components.vshDataGridView();
+            this.xIsSelectedDataGridViewCheckBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn { DataPropertyName = "xIsSelected", HeaderText = "انتخاب", Name = "xIsSelected" };
             this.xReged = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.xFullName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.xMatterCodeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -92,6 +93,7 @@ namespace ProductPro
             this.dgvRequest.BackgroundColor = System.Drawing.SystemColors.Control;
             this.dgvRequest.ColumnHeadersHeight = 30;
             this.dgvRequest.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.xIsSelectedDataGridViewCheckBoxColumn,
             this.xReged,
             this.xFullName,
             this.xMatterCodeDataGridViewTextBoxColumn,

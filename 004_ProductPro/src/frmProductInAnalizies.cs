@@ -8,7 +8,6 @@ using Lib;
 using Lib.Permission;
 using System.Linq;
 using System.Data.SqlClient;
-using Lib.Log;
 using System.Runtime.CompilerServices;
 
 namespace ProductPro

@@ -73,7 +73,7 @@ namespace Accounting
             combo.SelectedValue = value is int ? value : DBNull.Value;
         }
     }
-    public class SelectCodeNew : SelectCode
+    public partial class SelectCodeNew : SelectCode
     {
         public enum ListKind { All, Bank, Cash, Person }
         public bool AllowLeftEmpty { get; set; }
@@ -84,7 +84,7 @@ namespace Accounting
         public bool ShowDialogOnEnter { get; set; }
     }
 
-    public static class Hesab
+    public static partial class Hesab
     {
         /// <summary>Shows a balance with its side (بد: debit, بس: credit).</summary>
         public class ShowRemain : Label

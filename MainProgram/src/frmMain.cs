@@ -34,6 +34,11 @@ namespace MainProgram
             ("تولید", "فهرست تنظیم قیمت بر اساس آنالیز", () => new ProductPro.frmPrdGetSellPriceList()),
             ("تولید", "تسهیم هزینه سربار تولید", () => new ProductPro.frmProductCostSharing()),
             ("تولید", "فهرست کالاهای عدم تولید", () => new ProductPro.frmStopProduct()),
+            ("تولید", "استعلام قیمت از پیمانکار", () => new ProductPro.frmContractorBuyPrice()),
+            ("تولید", "غیرفعال کردن آنالیز", () => new ProductPro.frmDisableProduct()),
+            ("تولید", "فهرست فاکتورهای ثبت نشده", () => FactorListNotReged(1)),
+            ("تولید", "برآورد زمان تولید", () => new ProductPro.frmPrdEstimationProductionWate()),
+            ("تولید", "فهرست آنالیزهای مصرف کننده کالا", () => new ProductPro.frmProductInAnalizies()),
             ("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان", () => new TaxPayers.frmSendFactorInTaxPayers()),
         };
 
@@ -52,6 +57,14 @@ namespace MainProgram
             menu.Items.Add(exit);
             Controls.Add(menu);
             MainMenuStrip = menu;
+        }
+
+        /// <summary>The dialog of receipts not registered in production documents of a kind, over the list its callers load.</summary>
+        static Form FactorListNotReged(int kind)
+        {
+            var ds = new ProductPro.Input.ds.dsProductFactor();
+            new ProductPro.Input.ds.dsProductFactorTableAdapters.spFactorListNotRegedInProductTableAdapter().Fill(ds.spFactorListNotRegedInProduct, -2, kind, false, true, -1);
+            return new ProductPro.frmFactorListNotReged(ds, kind, -2, "فهرست فاکتورهاي ثبت نشده", -1);
         }
 
         /// <summary>Makes the form and shows it, owned by the main window.</summary>

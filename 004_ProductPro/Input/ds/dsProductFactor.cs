@@ -149,7 +149,7 @@ namespace ProductPro.Input.ds
         public class spFactorListNotRegedInProductDataTable : TypedTable<spFactorListNotRegedInProductRow>
         {
             public spFactorListNotRegedInProductDataTable() : base("spFactorListNotRegedInProduct") { }
-            public DataColumn xReceiptAndCodeInfoColumn => Col();
+            public DataColumn xReceiptAndCodeInfoColumn => Col(); public DataColumn x_Column => Col();
         }
         public class spFactorListNotRegedInProductRow : TypedRow
         {
@@ -161,6 +161,14 @@ namespace ProductPro.Input.ds
             public int? xDepot_ { get => Get<int?>(); set => Set(value); }
             public string xDate { get => Get<string>(); set => Set(value); }
             public string xReceiptAndCodeInfo { get => Get<string>(); set => Set(value); }
+            public int? xFactor_ { get => Get<int?>(); set => Set(value); }
+            public string xMatterCode { get => Get<string>(); set => Set(value); }
+            public string xMatterName { get => Get<string>(); set => Set(value); }
+            public string xUnit_Name { get => Get<string>(); set => Set(value); }
+            public string xDepot_Name { get => Get<string>(); set => Set(value); }
+            public decimal? xAmountRem { get => Get<decimal?>(); set => Set(value); }
+            public bool xReged { get => Get<bool?>() ?? false; set => Set(value); }
+            public bool xIsSelected { get => Get<bool?>() ?? false; set => Set(value); }
         }
         public class spProduct_SelectDataTable : TypedTable<spProduct_SelectRow> { public spProduct_SelectDataTable() : base("spProduct_Select") { } }
         public class spProduct_SelectRow : TypedRow

@@ -28,7 +28,8 @@ namespace ProductPro.def.ds
         public dsProduct() : base("dsProduct", new spProductPro_SelectDataTable(), new spProductProDetails_SelectDataTable(), new spProductExpense_SelectDataTable(),
             new spMatter_ComboDataTable(), new spDepot_ComboDataTable(), new tPriceTypeDataTable(), new tAmountTypeDataTable(), new SecUser_ComboDataTable(),
             new spProduct_ComboDataTable(), new spProductFactorSynchWithProductDataTable(), new spPrdGetSellPrice_SelectDataTable(),
-            new spPrdGetSellPriceDetails_SelectDataTable(), new spPrdGetSellPrice_InsertDetailsDataTable(), new spPrdGetSellPriceListDataTable(), new spStopProduct_SelectDataTable())
+            new spPrdGetSellPriceDetails_SelectDataTable(), new spPrdGetSellPrice_InsertDetailsDataTable(), new spPrdGetSellPriceListDataTable(), new spStopProduct_SelectDataTable(),
+            new spContractorBuyPrice_SelectDataTable(), new spContractorBuyPriceDetails_SelectDataTable(), new spPrdDisableProductDataTable())
         {
             this.Relation("FK_spProductPro_Select_spProductProDetails_Select", spProductPro_Select, spProductProDetails_Select, "xProduct_");
             spProductProDetails_Select.AutoKey();
@@ -36,6 +37,9 @@ namespace ProductPro.def.ds
             Relations.Add("FK_spProductPro_Select_spProductExpense_Select", spProductPro_Select.Columns["x_"], spProductExpense_Select.Columns["xProduct_"], false);
             this.Relation("FK_spPrdGetSellPrice_Select_spPrdGetSellPriceDetails_Select", spPrdGetSellPrice_Select, spPrdGetSellPriceDetails_Select, "xPrdGetSellPrice_");
             spPrdGetSellPriceDetails_Select.AutoKey();
+            this.Relation("FK_spContractorBuyPrice_Select_spContractorBuyPriceDetails_Select", spContractorBuyPrice_Select, spContractorBuyPriceDetails_Select, "xContractorBuyPrice_");
+            spContractorBuyPriceDetails_Select.AutoKey();
+            spContractorBuyPriceDetails_Select.Columns["xMatterCode"].DefaultValue = "";
         }
         public spProductPro_SelectDataTable spProductPro_Select => Table<spProductPro_SelectDataTable>();
         public spProductProDetails_SelectDataTable spProductProDetails_Select => Table<spProductProDetails_SelectDataTable>();
@@ -52,6 +56,9 @@ namespace ProductPro.def.ds
         public spPrdGetSellPrice_InsertDetailsDataTable spPrdGetSellPrice_InsertDetails => Table<spPrdGetSellPrice_InsertDetailsDataTable>();
         public spPrdGetSellPriceListDataTable spPrdGetSellPriceList => Table<spPrdGetSellPriceListDataTable>();
         public spStopProduct_SelectDataTable spStopProduct_Select => Table<spStopProduct_SelectDataTable>();
+        public spContractorBuyPrice_SelectDataTable spContractorBuyPrice_Select => Table<spContractorBuyPrice_SelectDataTable>();
+        public spContractorBuyPriceDetails_SelectDataTable spContractorBuyPriceDetails_Select => Table<spContractorBuyPriceDetails_SelectDataTable>();
+        public spPrdDisableProductDataTable spPrdDisableProduct => Table<spPrdDisableProductDataTable>();
 
         public class spProductPro_SelectDataTable : TypedTable<spProductPro_SelectRow>
         {
@@ -298,6 +305,47 @@ namespace ProductPro.def.ds
             public string xMatterName { get => Get<string>(); set => Set(value); }
             public bool? xStopProduct { get => Get<bool?>(); set => Set(value); }
         }
+        public class spContractorBuyPrice_SelectDataTable : TypedTable<spContractorBuyPrice_SelectRow>
+        {
+            public spContractorBuyPrice_SelectDataTable() : base("spContractorBuyPrice_Select") { }
+            public DataColumn xDateColumn => Col();
+        }
+        public class spContractorBuyPrice_SelectRow : TypedRow
+        {
+            public spContractorBuyPrice_SelectRow(DataRowBuilder b) : base(b) { }
+            public int x_ { get => Get<int>(); set => Set(value); }
+            public string xDate { get => Get<string>(); set => Set(value); }
+            public int? xContractor_ { get => Get<int?>(); set => Set(value); }
+        }
+        public class spContractorBuyPriceDetails_SelectDataTable : TypedTable<spContractorBuyPriceDetails_SelectRow>
+        { public spContractorBuyPriceDetails_SelectDataTable() : base("spContractorBuyPriceDetails_Select") { } }
+        public class spContractorBuyPriceDetails_SelectRow : TypedRow
+        {
+            public spContractorBuyPriceDetails_SelectRow(DataRowBuilder b) : base(b) { }
+            public int x_ { get => Get<int>(); set => Set(value); }
+            public int? xContractorBuyPrice_ { get => Get<int?>(); set => Set(value); }
+            public int? xMatter_ { get => Get<int?>(); set => Set(value); }
+            public string xMatterCode { get => Get<string>(); set => Set(value); }
+            public string xMatterName { get => Get<string>(); set => Set(value); }
+            public string xUnit_Name { get => Get<string>(); set => Set(value); }
+            public long? xBuyPrice { get => Get<long?>(); set => Set(value); }
+        }
+        public class spPrdDisableProductDataTable : TypedTable<spPrdDisableProductRow> { public spPrdDisableProductDataTable() : base("spPrdDisableProduct") { } }
+        public class spPrdDisableProductRow : TypedRow
+        {
+            public spPrdDisableProductRow(DataRowBuilder b) : base(b) { }
+            public int x_ { get => Get<int>(); set => Set(value); }
+            public int xProduct_ { get => Get<int>(); set => Set(value); }
+            public int xPPrd_ { get => Get<int>(); set => Set(value); }
+            public int xPrd_ { get => Get<int>(); set => Set(value); }
+            public int? xPrdLevel_ { get => Get<int?>(); set => Set(value); }
+            public int? xMatter_ { get => Get<int?>(); set => Set(value); }
+            public string xMatterCode { get => Get<string>(); set => Set(value); }
+            public string xMatterName { get => Get<string>(); set => Set(value); }
+            public string xUnit_Name { get => Get<string>(); set => Set(value); }
+            public decimal? xRatio { get => Get<decimal?>(); set => Set(value); }
+            public bool xIsDisable { get => Get<bool?>() ?? false; set => Set(value); }
+        }
     }
 }
 namespace ProductPro.def.ds.dsProductTableAdapters
@@ -415,5 +463,39 @@ namespace ProductPro.def.ds.dsProductTableAdapters
         public spStopProduct_SelectTableAdapter() : base("dbo.spStopProduct_Select", Prm.S("xOrders"))
         { Adapter.UpdateCommand = Cmd("dbo.spStopProduct_Update", Prm.B("xStopProduct"), Prm.I("x_")); }
         public int Fill(T.spStopProduct_SelectDataTable t, string xOrders) => FillBy(t, xOrders);
+    }
+    public class spContractorBuyPrice_SelectTableAdapter : TableAdapter<T.spContractorBuyPrice_SelectDataTable>
+    {
+        public spContractorBuyPrice_SelectTableAdapter() : base("dbo.spContractorBuyPrice_Select", Prm.I("x_"))
+        {
+            Adapter.InsertCommand = Cmd("dbo.spContractorBuyPrice_Insert", Prm.Of(false, "S:xDate", "I:xContractor_"));
+            Adapter.UpdateCommand = Cmd("dbo.spContractorBuyPrice_Update", Prm.Of(true, "S:xDate", "I:xContractor_"));
+            Adapter.DeleteCommand = Cmd("dbo.spContractorBuyPrice_Delete", Prm.I("x_"));
+        }
+        public int Fill(T.spContractorBuyPrice_SelectDataTable t, int x_) => FillBy(t, x_);
+    }
+    public class spContractorBuyPriceDetails_SelectTableAdapter : TableAdapter<T.spContractorBuyPriceDetails_SelectDataTable>
+    {
+        static readonly string[] cols = { "I:xContractorBuyPrice_", "I:xMatter_", "L:xBuyPrice" };
+        public spContractorBuyPriceDetails_SelectTableAdapter() : base("dbo.spContractorBuyPriceDetails_Select", Prm.I("x_"))
+        {
+            Adapter.InsertCommand = Cmd("dbo.spContractorBuyPriceDetails_Insert", Prm.Of(false, cols));
+            Adapter.UpdateCommand = Cmd("dbo.spContractorBuyPriceDetails_Update", Prm.Of(true, cols));
+            Adapter.DeleteCommand = Cmd("dbo.spContractorBuyPriceDetails_Delete", Prm.I("x_"));
+        }
+        public int Fill(T.spContractorBuyPriceDetails_SelectDataTable t, int x_) => FillBy(t, x_);
+    }
+    public class spPrdDisableProductTableAdapter : TableAdapter<T.spPrdDisableProductDataTable>
+    {
+        public spPrdDisableProductTableAdapter() : base("dbo.spPrdDisableProduct", Prm.S("xOrders")) { }
+        public int Fill(T.spPrdDisableProductDataTable t, string xOrders) => FillBy(t, xOrders);
+        /// <summary>Sets the "disabled" flag of an analysis.</summary>
+        public int Update(long x_, bool xIsDisable)
+        {
+            var c = Cmd("dbo.spPrdDisableProduct_Update", new SqlParameter("@x_", SqlDbType.BigInt) { Value = x_ }, new SqlParameter("@xIsDisable", SqlDbType.Bit) { Value = xIsDisable });
+            c.Connection = Connection;
+            c.Connection.Open();
+            try { return c.ExecuteNonQuery(); } finally { c.Connection.Close(); }
+        }
     }
 }
