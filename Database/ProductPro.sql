@@ -412,6 +412,8 @@ end $$;
 -- ProductPro part 2: J1-J7, J13
 -- (xProductionWate of an analysis: its production time; xIsParallel of an analysis line: the line's item is made in parallel with its
 -- own prerequisites)
+-- T-SQL's isnull of a bit with 0 or 1, as frmContractorBuyPrice's item lookup compares it (isnull(xIsHeader, 0) = 0): the bit as 0/1
+create or replace function isnull(boolean, integer) returns integer language sql immutable as $$ select coalesce($1::integer, $2) $$;
 -- not-registered receipts of the previous period, carried over by frmFactorListNotReged (x_ negated; the columns of its list, in order)
 create table "tFactorListNotRegedInProduct" (x_ integer, "xFullName" varchar(300), "xFactorInfo" varchar(300), "xAmount" numeric(18,3),
   "xDepot_" integer, "xDate" varchar(10), "xReceiptAndCodeInfo" varchar(600), "xFactor_" integer, "xMatterCode" varchar(50), "xMatterName" varchar(300),

@@ -69,8 +69,8 @@ namespace ProductPro
             // 
             // bsDetails
             // 
-            this.bsDetails.DataMember = "FK_spContractorBuyPrice_Select_spContractorBuyPriceDetails_Select";
             this.bsDetails.DataSource = this.bsMaster;
+            this.bsDetails.DataMember = "FK_spContractorBuyPrice_Select_spContractorBuyPriceDetails_Select";
             // 
             // bsMaster
             // 
