@@ -126,11 +126,11 @@ namespace ProductPro
                 DataGridViewCell cl = dgvRequest[xIsSelectedDataGridViewCheckBoxColumn.Index, dgvRequest.CurrentRow.Index];
 
                 // The cell's Tag holds the toggle state, and a null Tag counts as not selected.
-                // Each call flips the state and sets the "*" marker, the orange row colour and the
+                // Each call flips the state and sets the cell, the orange row colour and the
                 // bound xIsSelected value.
                 bool Selected = (bool)(cl.Tag ?? false);
                 cl.Tag = !Selected;
-                cl.Value = (Selected ? "" : "*");
+                cl.Value = !Selected;
                 Color backc = Selected ? default(Color) : System.Drawing.Color.Orange;
                 dgvRequest.Rows[dgvRequest.CurrentRow.Index].DefaultCellStyle.BackColor = backc;
                 base.Navigator["xIsSelected"] = !Selected;

@@ -137,7 +137,7 @@ namespace ProductPro
         /// <summary>
         /// When asked, this flips the current row's mark and then recomputes the totals. The cell
         /// Tag holds the toggle state and starts as false when null. The grid shows the state as
-        /// "*" plus an orange back color, and it is written to the xIsSelected field as well.
+        /// a ticked cell plus an orange back color, and it is written to the xIsSelected field as well.
         /// </summary>
         private void SetSelectedSum(bool ChangeCurRowSelected)
         {
@@ -149,7 +149,7 @@ namespace ProductPro
                 DataGridViewCell cell = dgvRequest[xIsSelected.Index, dgvRequest.CurrentRow.Index];
                 bool curSelected = (bool)(cell.Tag ?? false);
                 cell.Tag = !curSelected;
-                cell.Value = curSelected ? "" : "*" ;
+                cell.Value = !curSelected;
                 var color = curSelected ? Color.Empty  : Color.Orange ;
                 dgvRequest.Rows[dgvRequest.CurrentRow.Index].DefaultCellStyle.BackColor = color;
                Navigator["xIsSelected"] = !curSelected;

@@ -134,11 +134,10 @@ namespace ProductPro
                     return;
                 var cbcell = dgvRequest[xIsSelectedDataGridViewCheckBoxColumn.Index, dgvRequest.CurrentRow.Index];
                 // The cell Tag, not the bound value, holds the toggle state, and a null Tag counts
-                // as unselected. The cell shows "*" while the row is selected and an empty string
-                // otherwise.
+                // as unselected. The cell shows the new state.
                 bool CurSelected = (bool)(cbcell.Tag ?? false);
                 cbcell.Tag = !CurSelected;
-                cbcell.Value = CurSelected ? "" : "*";
+                cbcell.Value = !CurSelected;
 
                 // An empty Color makes the row fall back to the grid's default and alternating
                 // back colors.
