@@ -199,6 +199,28 @@ namespace Components
             FitHeight();
         }
 
+        // Mono maps the columns to the data only when the data source is set, not when the list's columns change
+        // (a table whose columns come from its first fill): the grid's columns then show no values. So the
+        // columns are mapped again when the bound list reports a column added, removed or changed.
+        IBindingList boundList;
+        bool rebinding;
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            if (rebinding) return;
+            if (boundList != null) boundList.ListChanged -= BoundList_ListChanged;
+            boundList = DataSource as IBindingList;
+            if (boundList != null) boundList.ListChanged += BoundList_ListChanged;
+        }
+        void BoundList_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (rebinding || (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorDeleted
+                && e.ListChangedType != ListChangedType.PropertyDescriptorChanged)) return;
+            rebinding = true;
+            try { object d = DataSource; DataSource = null; DataSource = d; }
+            finally { rebinding = false; }
+        }
+
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
         {
             base.OnRowsRemoved(e);

@@ -53,7 +53,6 @@ namespace Lib
         {
             toolTip1 = new ToolTip(baseComponents);
             cmnPrint = new ContextMenuStrip(baseComponents);
-            cmnPrint.Items.Add("چاپ", null, (s, e) => navigator?.btnPrint_Click(s, e));
             KeyPreview = true;
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
@@ -82,8 +81,20 @@ namespace Lib
             {
                 FillAction();
                 foreach (var o in pdats) o.RefreshTable();
+                SelectCurrentItems(this);
             }
             finally { IsLoadingData = false; }
+        }
+        /// <summary>Mono's ListBox drops its selection when its list grows after the position was set: the current item is selected again.</summary>
+        static void SelectCurrentItems(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ListBox l && l.DataSource != null && l.SelectedIndex < 0 && l.BindingContext != null
+                    && l.BindingContext[l.DataSource] is CurrencyManager cm && cm.Position >= 0 && cm.Position < l.Items.Count)
+                    l.SelectedIndex = cm.Position;
+                SelectCurrentItems(c);
+            }
         }
 
         /// <summary>Loads what the form needs besides its Organs (lookup tables, TableAdapters).</summary>
@@ -122,8 +133,36 @@ namespace Lib
             foreach (var c in ControlArray.Where(c => c.Name.IndexOf("Price", StringComparison.OrdinalIgnoreCase) >= 0)) c.Visible = false;
         }
 
+        /// <summary>
+        /// Loads the report that the navigator's print handlers fill: the chosen file, else the form's own
+        /// (Util.FReportPath + the form's class name + ".frx"); with neither, FReport is left empty.
+        /// </summary>
+        public virtual void LoadReport(string fileName)
+        {
+            FReport = null;
+            if (string.IsNullOrEmpty(fileName)) fileName = Util.FReportPath + GetType().Name + ".frx";
+            if (!System.IO.File.Exists(fileName)) return;
+            FReport = new FastReport.Report();
+            FReport.Load(fileName);
+        }
         /// <summary>Shows FReport after the navigator's print handlers have prepared it.</summary>
         public virtual void ShowReport() => FReport?.Show();
+        /// <summary>
+        /// With CanSelectReport, the print button opens cmnPrint: the report files of Util.FReportPath by
+        /// title, the form's own first; the one clicked is printed.
+        /// </summary>
+        public void ShowReportMenu(Control at, System.Drawing.Point location)
+        {
+            cmnPrint.Items.Clear();
+            string own = GetType().Name + ".frx";
+            var files = System.IO.Directory.Exists(Util.FReportPath) ? System.IO.Directory.GetFiles(Util.FReportPath, "*.frx") : new string[0];
+            foreach (string f in files.OrderBy(k => System.IO.Path.GetFileName(k) != own).ThenBy(k => k))
+            {
+                string title = (string)System.Xml.Linq.XDocument.Load(f).Root.Attribute("Title");
+                cmnPrint.Items.Add(string.IsNullOrEmpty(title) ? System.IO.Path.GetFileNameWithoutExtension(f) : title, null, (s, e) => navigator?.PrintReport(f)).Tag = f;
+            }
+            if (cmnPrint.Items.Count > 0) cmnPrint.Show(at, location);
+        }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

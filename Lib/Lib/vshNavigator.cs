@@ -247,6 +247,13 @@ namespace Lib
         public void btnRefresh_Click(object sender, EventArgs e) => Refresh_();
         public void btnPrint_Click(object sender, EventArgs e)
         {
+            if (BaseForm != null && BaseForm.CanSelectReport) BaseForm.ShowReportMenu(this, new System.Drawing.Point(btnPrint.Bounds.Left, btnPrint.Bounds.Bottom));
+            else PrintReport(null);
+        }
+        /// <summary>Loads the report (the given file, else the form's own), lets OnViewReport fill it or cancel, then shows it.</summary>
+        public void PrintReport(string fileName)
+        {
+            BaseForm?.LoadReport(fileName);
             var c = new CancelEventArgs();
             OnViewReport?.Invoke(this, c);
             if (!c.Cancel) BaseForm?.ShowReport();

@@ -18,13 +18,21 @@ namespace Tests.Duty
             string err = p.StandardError.ReadToEnd(); p.StandardOutput.ReadToEnd(); p.WaitForExit();
             if (p.ExitCode != 0) throw new Exception(err);
         }
-        public static void Reset()
+        public static void Reset(string name = Name)
         {
-            Psql("postgres", "-c \"drop database if exists \\\"" + Name + "\\\" with (force)\" -c \"create database \\\"" + Name + "\\\"\"");
+            // dropped through the stand-in, so that it forgets its connections to and its catalog of the old database
+            using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa;Pooling=false"))
+            {
+                cn.Open();
+                var exists = new SqlCommand("SELECT COUNT(*) FROM sysdatabases WHERE name = @n", cn);
+                exists.Parameters.AddWithValue("@n", name);
+                if (Convert.ToInt32(exists.ExecuteScalar()) > 0) new SqlCommand("DROP DATABASE [" + name + "]", cn).ExecuteNonQuery();
+            }
+            Psql("postgres", "-c \"create database \\\"" + name + "\\\"\"");
             var all = Path.GetTempFileName();
             File.WriteAllText(all, File.ReadAllText(Path.Combine(Root, "Database", "Common.sql")) + "\n" + File.ReadAllText(Path.Combine(Root, "Database", "Duty.sql")));
-            Psql(Name, "-f \"" + all + "\"");
-            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + Name + ";User ID=sa;Password=sa;Pooling=false";
+            Psql(name, "-f \"" + all + "\"");
+            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + name + ";User ID=sa;Password=sa;Pooling=false";
             Exec(@"insert into tCode (xCode, xName) values ('1001', N'صندوق'), ('1002', N'بانک'), ('2001', N'نماز'), ('3001', N'مشتری'), ('2010', N'سهمین'), ('4001', N'مرجع'), ('4002', N'مصرف مجاز');
                    update tOrderType set xAccountCode_ = 3, xOrderCode_ = 4, xPayCode_ = 3 where x_ = 1;
                    update tOrderType set xAccountCode_ = 5, xOrderCode_ = 4, xPayCode_ = 5 where x_ in (10, 11);
