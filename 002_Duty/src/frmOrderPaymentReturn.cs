@@ -178,9 +178,8 @@ namespace Duty
             FReport.SetParameterValue("xOrderName", entity.xOrderName);
             FReport.SetParameterValue("xVisitorName", entity.xVisitorName);
 
-            // The year box holds a two-digit year, so 1300 is added: year text "02" gives 1302.
-            // Every date part must parse as an int.
-            FReport.SetParameterValue("xGhamari", CalendarLib.showdatechengeghamari(1300 + int.Parse(tbDate.tbYear.Text), int.Parse(tbDate.tbMonth.Text), int.Parse(tbDate.tbDay.Text), int.Parse(Registery.UserRecord[Registery.UR.Ghamari])));
+            // The year box holds the full year. Every date part must parse as an int.
+            FReport.SetParameterValue("xGhamari", CalendarLib.showdatechengeghamari(int.Parse(tbDate.tbYear.Text), int.Parse(tbDate.tbMonth.Text), int.Parse(tbDate.tbDay.Text), int.Parse(Registery.UserRecord[Registery.UR.Ghamari])));
             FReport.SetParameterValue("xPriceLetter", Util.Num2Farsi(tbPaymentPrice.Price));
             FReport.SetParameterValue("x_", navigator["x_"]);
             FReport.SetParameterValue("xCurrencyName", entity.xVisitorName);

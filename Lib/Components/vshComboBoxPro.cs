@@ -181,7 +181,8 @@ namespace Components
         }
 
         [Browsable(false)] public int SelectedIndex { get { return comboBox1.SelectedIndex; } set { comboBox1.SelectedIndex = value; } }
-        [Bindable(true), Browsable(false)] public object SelectedValue { get { return comboBox1.SelectedValue; } set { comboBox1.SelectedValue = value; } }
+        // null selects nothing (Mono's ListControl throws on null where .NET finds no item)
+        [Bindable(true), Browsable(false)] public object SelectedValue { get { return comboBox1.SelectedValue; } set { if (value == null) comboBox1.SelectedIndex = -1; else comboBox1.SelectedValue = value; } }
 
         protected override void OnGotFocus(EventArgs e)
         {

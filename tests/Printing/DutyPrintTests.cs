@@ -71,5 +71,64 @@ namespace Tests.Printing
                 Assert.Null(Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty)));
             }
         }
+    
+        [Theory]
+        [InlineData("rptSahmeinChart.frx", "OR")]        // sums per period of the chart
+        [InlineData("rptSahmeinList.frx", "spSahmeinList")]   // the A5 list
+        [InlineData("frmSahmeinList.frx", "OR")]         // the form's own: the rows on screen
+        public void SahmeinListPrintsTheReportPickedFromThePrintMenu(string file, string data)
+        {
+            using (var f = new global::Duty.frmSahmeinList())
+            {
+                f.Show();
+                Priv.Get<ComboBox>(f, "cmxCurr").SelectedIndex = 0;
+                Priv.Call(f, "btnShow_Click", null, null);
+                Nav(f).btnPrint_Click(null, EventArgs.Empty);
+                var menu = Priv.Get<ContextMenuStrip>(f, "cmnPrint");
+                Assert.Equal("frmSahmeinList.frx", System.IO.Path.GetFileName((string)menu.Items[0].Tag));   // the form's own first
+                var p = Preview.Of(() => menu.Items.Cast<ToolStripItem>().Single(i => System.IO.Path.GetFileName((string)i.Tag) == file).PerformClick());
+                menu.Close();
+                var rows = p[data];
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(990000L, rows.Rows[0]["xFinalPrice"]);
+                if (file == "frmSahmeinList.frx") Assert.Same(Priv.Get<global::Duty.Output.ds.dsSahmeinList>(f, "dsSahmeinList1").spSahmeinList, rows);
+                Assert.Equal(Priv.Get<TextBox>(f, "tbFromNo").Text, p.Param("xPaperNo1"));
+                Assert.Equal(Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date, p.Param("xDate2"));
+            }
+        }
+
+        [Fact]
+        public void InstalmentReceiptPrintsTheOrderWithTheAmountInWords()
+        {
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'), (1, 2, 220000, '1403/03/01')");
+            DutyDb.Exec("exec dbo.spOrderPaymentReturn_Insert @xDate='1403/02/02', @xPeriod_=1, @xUser_=1, @xBankCode_=2, @xCode_=4, @xPrice=150000, @xOrder_=1, @xPaperNo='1002'");
+            Lib.Registery.UserRecord[Lib.Registery.UR.Ghamari] = "0";   // the user's hijri date adjustment
+            using (var f = new global::Duty.frmOrderPaymentReturn())
+            {
+                f.Show();
+                var p = Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty));
+                Assert.Equal("رسید دریافت اقساط سفارش", p.Title);
+                Assert.Equal("علی", p.Param("xOrderName"));
+                Assert.Equal("حسن", p.Param("xVisitorName"));
+                Assert.Equal(Lib.Util.Num2Farsi("150000"), p.Param("xPriceLetter"));
+                Assert.Equal("1445/10/13", p.Param("xGhamari"));   // 1403/02/02, 21 April 2024
+                var order = p["tOrder"].Rows.Cast<DataRow>().Single();
+                Assert.Equal(1, order["x_"]);
+            }
+        }
+
+        [Fact]
+        public void SahmeinPayPrintsThePayWithItsDetails()
+        {
+            using (var f = new global::Duty.frmSahmeinPay(2))
+            {
+                f.Show();
+                var p = Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty));
+                Assert.Equal(2, p["P"].Rows.Cast<DataRow>().Single()["x_"]);
+                Assert.Equal(500000L, Convert.ToInt64(p["PD"].Rows.Cast<DataRow>().Single()["xPrice"]));
+                Assert.Equal("مرجع یک", p.Param("xMarjaeName"));
+                Assert.Equal(Priv.Get<Control>(f, "cmxMarjae").Text, p.Param("xMarjaeName"));
+            }
+        }
     }
 }
