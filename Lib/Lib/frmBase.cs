@@ -135,7 +135,8 @@ namespace Lib
 
         /// <summary>
         /// Loads the report that the navigator's print handlers fill: the chosen file, else the form's own
-        /// (Util.FReportPath + the form's class name + ".frx"); with neither, FReport is left empty.
+        /// (Util.FReportPath + the form's class name + ".frx"), with the rows the navigator shows registered
+        /// under their table's name; with neither file, FReport is left empty.
         /// </summary>
         public virtual void LoadReport(string fileName)
         {
@@ -144,6 +145,7 @@ namespace Lib
             if (!System.IO.File.Exists(fileName)) return;
             FReport = new FastReport.Report();
             FReport.Load(fileName);
+            if (navigator?.Bindingsrc?.List is DataView v) FReport.RegisterData(v.ToTable(), v.Table.TableName);
         }
         /// <summary>Shows FReport after the navigator's print handlers have prepared it.</summary>
         public virtual void ShowReport() => FReport?.Show();
