@@ -21,13 +21,13 @@ namespace Tests.ProductPro
             string err = p.StandardError.ReadToEnd(); p.StandardOutput.ReadToEnd(); p.WaitForExit();
             if (p.ExitCode != 0) throw new Exception(err);
         }
-        public static void Reset()
+        public static void Reset(string name = Name)
         {
-            Psql("postgres", "-c \"drop database if exists \\\"" + Name + "\\\" with (force)\" -c \"create database \\\"" + Name + "\\\"\"");
+            Psql("postgres", "-c \"drop database if exists \\\"" + name + "\\\" with (force)\" -c \"create database \\\"" + name + "\\\"\"");
             var all = Path.GetTempFileName();
             File.WriteAllText(all, string.Join("\n", new[] { "Common", "Duty", "ProductPro" }.Select(f => File.ReadAllText(Path.Combine(Root, "Database", f + ".sql")))));
-            Psql(Name, "-f \"" + all + "\"");
-            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + Name + ";User ID=sa;Password=sa;Pooling=false";
+            Psql(name, "-f \"" + all + "\"");
+            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + name + ";User ID=sa;Password=sa;Pooling=false";
             for (int i = 0; i < 20; i++) try { Exec("select 1"); } catch (SqlException) { }   // the stand-in's pooled connections to the dropped database end
             Lib.Util.xCurPeriod_ = 1; Lib.Util.xCurUser_ = 1; Lib.Util.xCurrentStorage_ = 1;
             Lib.Util.xCurPeriodStartDate = "1403/01/01"; Lib.Util.xCurPeriodEndDate = "1403/12/29"; Lib.Util.xCurDate = "1403/05/10";

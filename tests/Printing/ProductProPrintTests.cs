@@ -1,0 +1,52 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Tests.ProductPro;
+using Xunit;
+using PP = global::ProductPro;
+
+namespace Tests.Printing
+{
+    /// <summary>ProductPro's print jobs through each form's navigator print button, read from the report preview.</summary>
+    [Collection("ProductPro")]
+    public class ProductProPrintTests
+    {
+        public ProductProPrintTests()
+        {
+            PpDb.Reset("_TestPrintingPP");
+            Lib.Util.AppPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));   // the program's folder, with Reports
+        }
+        static Lib.vshNavigator Nav(Form f) => Priv.Get<Lib.vshNavigator>(f, "vshNavigator1");
+
+        [Fact]
+        public void FactorSearchPrintsTheDocumentsFound()
+        {
+            PpDb.Exec(@"insert into tProductFactor (xPeriod_, xPrdFactorKind, xNo, xDate, xProduct_, xAmount, xPrdDepot_, xDepot_) values
+                (1, 2, 1, '1403/03/01', 1, 10, 2, 1), (1, 1, 2, '1403/03/02', 1, 10, 2, 1)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductFactorSearchPro)main.OpenByMenu("تولید", "جستجوی سند تولید");
+                Priv.Get<Components.vshDateTextbox>(f, "tbDate1").Date = "1403/03/01";
+                Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/03/01";
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                var p = Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty));
+                Assert.Equal("جستجوی سند تولید", p.Title);
+                Assert.Equal(1, p["spProductFactor_Search"].Rows.Cast<DataRow>().Single()["xNo"]);
+            }
+        }
+
+        [Fact]
+        public void CostSharingPrintsTheSharingOnScreenByItsKey()
+        {
+            PpDb.Exec("insert into tProductCostSharing (xPeriod_, xDate, xFromDate, xToDate, xComments) values (1, '1403/03/31', '1403/03/01', '1403/03/31', N'خرداد')");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                var p = Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty));
+                Assert.Equal("1", p.Param("x_"));
+                Assert.Equal("خرداد", p["spProductCostSharing_Select"].Rows.Cast<DataRow>().Single()["xComments"]);
+            }
+        }
+    }
+}
