@@ -33,6 +33,8 @@ namespace Tests.Duty
             File.WriteAllText(all, File.ReadAllText(Path.Combine(Root, "Database", "Common.sql")) + "\n" + File.ReadAllText(Path.Combine(Root, "Database", "Duty.sql")));
             Psql(name, "-f \"" + all + "\"");
             Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + name + ";User ID=sa;Password=sa;Pooling=false";
+            Lib.Util.xCurPeriod_ = 1; Lib.Util.xCurPeriodStartDate = Lib.Util.xUserStartDate = "1403/01/01";   // the session of the seeded year
+            Lib.Util.xCurPeriodEndDate = Lib.Util.xUserEndDate = Lib.Util.xCurDate = "1403/12/29";
             Exec(@"insert into tCode (xCode, xName) values ('1001', N'صندوق'), ('1002', N'بانک'), ('2001', N'نماز'), ('3001', N'مشتری'), ('2010', N'سهمین'), ('4001', N'مرجع'), ('4002', N'مصرف مجاز');
                    update tOrderType set xAccountCode_ = 3, xOrderCode_ = 4, xPayCode_ = 3 where x_ = 1;
                    update tOrderType set xAccountCode_ = 5, xOrderCode_ = 4, xPayCode_ = 5 where x_ in (10, 11);

@@ -14,8 +14,6 @@ namespace Tests.Printing
         public DutyPrintTests()
         {
             DutyDb.Reset("_TestPrinting"); Seed.Orders();
-            Lib.Util.xCurPeriod_ = 1; Lib.Util.xCurPeriodStartDate = Lib.Util.xUserStartDate = "1403/01/01";   // the seeded orders' year
-            Lib.Util.xCurPeriodEndDate = Lib.Util.xUserEndDate = Lib.Util.xCurDate = "1403/12/29";
             Lib.Util.AppPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "bin"));   // the program's folder, with Reports
         }
         static Lib.vshNavigator Nav(Form f) => Priv.Get<Lib.vshNavigator>(f, "vshNavigator1");
