@@ -27,6 +27,18 @@ namespace Components
         [DefaultValue(false)] public bool WithEmptyRow { get; set; }
         [DefaultValue(false)] public bool WithItemsShortCut { get; set; }
 
+        /// <summary>A member may be written "table.column" over a DataSet DataSource, as the designers write it: the combo then lists that table.</summary>
+        [DefaultValue("")] public new string DisplayMember { get { return base.DisplayMember; } set { base.DisplayMember = Member(value); } }
+        [DefaultValue("")] public new string ValueMember { get { return base.ValueMember; } set { base.ValueMember = Member(value); } }
+        string Member(string m)
+        {
+            int dot = m == null ? -1 : m.LastIndexOf('.');
+            if (dot < 0) return m;
+            var d = DataSource as System.Data.DataSet;
+            if (d != null && d.Tables.Contains(m.Substring(0, dot))) DataSource = d.Tables[m.Substring(0, dot)];
+            return DataSource == null || DataSource is System.Data.DataSet ? m : m.Substring(dot + 1);
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
@@ -181,7 +193,7 @@ namespace Components
         }
 
         [Browsable(false)] public int SelectedIndex { get { return comboBox1.SelectedIndex; } set { comboBox1.SelectedIndex = value; } }
-        [Bindable(true), Browsable(false)] public object SelectedValue { get { return comboBox1.SelectedValue; } set { comboBox1.SelectedValue = value; } }
+        [Bindable(true), Browsable(false)] public object SelectedValue { get { return comboBox1.SelectedValue; } set { if (value == null) comboBox1.SelectedIndex = -1; else comboBox1.SelectedValue = value; } }
 
         protected override void OnGotFocus(EventArgs e)
         {

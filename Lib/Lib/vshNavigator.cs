@@ -217,14 +217,15 @@ namespace Lib
         }
         void EndEditSafe() { try { EndEdit(); } catch (Exception) { } }
 
+        bool inserting;
         public void btnInsert_Click(object sender, EventArgs e)
         {
-            if (!CanUser.CanInsert) return;
+            if (inserting || !CanUser.CanInsert) return;   // a form's GetX(MoveNew) may call back here
             var c = new CancelEventArgs();
             BeforeInsert?.Invoke(this, c);
             if (c.Cancel) return;
             if (!editable) { Editable = true; if (!editable) return; }
-            if (ServerMode) GetX(MoveNew);
+            if (ServerMode) { inserting = true; try { GetX(MoveNew); } finally { inserting = false; } }
             EndEdit();
             var added = bindingsrc?.AddNew();
             btnInsertIsClickedNow = true;

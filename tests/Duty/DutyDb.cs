@@ -20,19 +20,35 @@ namespace Tests.Duty
         }
         public static void Reset()
         {
-            Psql("postgres", "-c \"drop database if exists \\\"" + Name + "\\\" with (force)\" -c \"create database \\\"" + Name + "\\\"\"");
+            using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa;Pooling=false"))
+            {   // through the stand-in, so that it forgets its connections to the old database
+                cn.Open(); new SqlCommand("IF DB_ID('" + Name + "') IS NOT NULL DROP DATABASE [" + Name + "]", cn).ExecuteNonQuery();
+            }
+            Psql("postgres", "-c \"create database \\\"" + Name + "\\\"\"");
             var all = Path.GetTempFileName();
             File.WriteAllText(all, File.ReadAllText(Path.Combine(Root, "Database", "Common.sql")) + "\n" + File.ReadAllText(Path.Combine(Root, "Database", "Duty.sql")));
             Psql(Name, "-f \"" + all + "\"");
-            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + Name + ";User ID=sa;Password=sa;Pooling=false";
+            Lib.Datum.Organ.ConnectionStr = Crd.ConnectionString;
             Exec(@"insert into tCode (xCode, xName) values ('1001', N'صندوق'), ('1002', N'بانک'), ('2001', N'نماز'), ('3001', N'مشتری'), ('2010', N'سهمین'), ('4001', N'مرجع'), ('4002', N'مصرف مجاز');
                    update tOrderType set xAccountCode_ = 3, xOrderCode_ = 4, xPayCode_ = 3 where x_ = 1;
                    update tOrderType set xAccountCode_ = 5, xOrderCode_ = 4, xPayCode_ = 5 where x_ in (10, 11);
                    update tDutyLinker set xCode_ = 7;
                    insert into tCurrency (xCurrencyName) values (N'ریال');
                    insert into tMarjae (xMarjae_Name, xCode_, xPermissionPercent) values (N'مرجع یک', 6, 20);
-                   insert into tPaperBook (xName, xFromNo, xToNo) values (N'دفتر', 1000, 1999)");
+                   insert into tPaperBook (xName, xFromNo, xToNo) values (N'دفتر', 1000, 1999);
+                   exec dbo.spPeriod_Insert N'1403', '1403/01/01', '1403/12/29', 0;
+                   insert into _registry (xUser_, xRegister_Name, xValue) values (0, 'xPeriod_', '1'), (0, 'xUserStartDate', '1403/01/01'), (0, 'xUserEndDate', '1403/12/29')");
+            // the main program as the wizard's shortcut starts it
+            Lib.Regedit.SaveRegistry(Crd);
+            Accounting.DataTier.RefreshCodeTable();
+            Main?.Dispose();
+            Main = MainProgram.Program.Start(new[] { Crd.FullPath });
+            Main.Show();
         }
+        public static readonly Lib.Credential Crd = new Lib.Credential { Server = "127.0.0.1", Integrity = false, SQLUID = "sa", SQLPWD = "sa", Database = Name };
+        public static MainProgram.frmMain Main;
+        /// <summary>Opens a form from the main window's menu "وجوهات".</summary>
+        public static T Open<T>(string item) where T : System.Windows.Forms.Form => (T)Main.OpenByMenu("وجوهات", item);
         public static DataTable Query(string sql)
         {
             var t = new DataTable();
