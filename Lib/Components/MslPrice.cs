@@ -29,6 +29,13 @@ namespace Components
             set { Text = Num.Group(value); }
         }
 
+        /// <summary>Leaving the box writes the amount into its row before the form's Leave handlers end the row's edit (.NET's EndCurrentEdit takes it; Mono's does not).</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!ReadOnly) foreach (Binding b in DataBindings) b.WriteValue();
+            base.OnLeave(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             char c = e.KeyChar;

@@ -30,6 +30,14 @@ namespace Components
         /// <summary>A member may be written "table.column" over a DataSet DataSource, as the designers write it: the combo then lists that table.</summary>
         [DefaultValue("")] public new string DisplayMember { get { return base.DisplayMember; } set { base.DisplayMember = Member(value); } }
         [DefaultValue("")] public new string ValueMember { get { return base.ValueMember; } set { base.ValueMember = Member(value); } }
+        /// <summary>A value of another type than the list's (the text "3" for the key 3) selects the item it converts to, as .NET's list search does (Mono's compares unconverted).</summary>
+        [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new object SelectedValue { get { return base.SelectedValue; } set { base.SelectedValue = As(value); } }
+        object As(object v)
+        {
+            var item = v == null || v is DBNull || Items.Count == 0 || string.IsNullOrEmpty(ValueMember) ? null : FilterItemOnProperty(Items[0], ValueMember);
+            try { return item == null || item.GetType() == v.GetType() ? v : Convert.ChangeType(v, item.GetType()); } catch (Exception) { return v; }
+        }
         string Member(string m)
         {
             int dot = m == null ? -1 : m.LastIndexOf('.');

@@ -60,6 +60,13 @@ namespace Lib
             Text = "frmBase";
         }
         protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
+        /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
+        public new bool Validate()
+        {
+            for (var c = ActiveControl; c != null; c = (c as ContainerControl)?.ActiveControl)
+                foreach (Binding b in c.DataBindings) b.WriteValue();
+            return true;
+        }
 
         protected override void OnLoad(EventArgs e)
         {

@@ -201,7 +201,8 @@ namespace Lib
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
         }
 
-        public void EndEdit() { gridView?.EndEdit(); bindingsrc?.EndEdit(); }
+        /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).</summary>
+        public void EndEdit() { gridView?.EndEdit(); if (editable) BaseForm?.Validate(); bindingsrc?.EndEdit(); }
 
         // ---- buttons ----
         public void btnFirst_Click(object sender, EventArgs e) => Move(MoveFirst);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace Tests.Duty
 {
@@ -49,6 +50,27 @@ namespace Tests.Duty
         public static MainProgram.frmMain Main;
         /// <summary>Opens a form from the main window's menu "وجوهات".</summary>
         public static T Open<T>(string item) where T : System.Windows.Forms.Form => (T)Main.OpenByMenu("وجوهات", item);
+        /// <summary>Runs action; when a window that answers match opens meanwhile (a modal dialog), act works in it as the user would, then it is closed.</summary>
+        public static void Dialog(Func<System.Windows.Forms.Form, bool> match, Action<System.Windows.Forms.Form> act, Action action)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(k => k.Visible && match(k));
+                if (d == null) return;
+                t.Stop(); act(d);
+                if (d.Visible) d.Close();
+            };
+            t.Start();
+            try { action(); } finally { t.Stop(); }
+        }
+        /// <summary>Runs action, closing the message box it shows; returns the message's text.</summary>
+        public static string Message(Action action)
+        {
+            string text = null;
+            Dialog(k => k.GetType().Name.Contains("MessageBox"), b => text = Priv.Get<string>(b, "msgbox_text"), action);
+            return text;
+        }
         public static DataTable Query(string sql)
         {
             var t = new DataTable();

@@ -9,11 +9,12 @@ namespace Tests.Duty
     [Collection("Duty")]
     public class PaymentTests
     {
-        public PaymentTests() { DutyDb.Reset(); Seed.Orders(); }
+        public PaymentTests() => DutyDb.Reset();
 
         [Fact]
         public void PaymentSplitOfAnOrderIsSavedWithItsVoucher()
         {
+            Seed.Orders();
             using (var f = new global::Duty.frmOrder(2, 10))
             {
                 f.Show();
@@ -32,9 +33,75 @@ namespace Tests.Duty
             Assert.Equal(490000L, System.Convert.ToInt64(DutyDb.Scalar("select sum(d.xDebit) from tArticleDetails d join tOrder o on o.xArticle_ = d.xArticle_ where o.x_ = 2 and d.xCode_ = 2")));
         }
 
+        /// <summary>A new prayer order of 10 prayers at 5000 from the menu's order form; its payment dialog opens (act works in it) and, confirmed, the order is saved.</summary>
+        static void PayNewOrder(System.Action<global::Duty.frmRegOrderPayment> act)
+        {
+            var f = DutyDb.Open<global::Duty.frmOrder>("سفارش");
+            var r = (global::Duty.Input.ds.dsOrder.spOrder_SelectRow)((DataRowView)f.Navigator.Bindingsrc.Current).Row;
+            r.xOrderName = "زهرا"; r.xCount = 10; r.xPrice = 5000;
+            DutyDb.Dialog(d => d is global::Duty.frmRegOrderPayment, d => act((global::Duty.frmRegOrderPayment)d), () => f.btnPayment.PerformClick());
+        }
+        static T Ctl<T>(Form f, string name) where T : Control { var c = Priv.Get<T>(f, name); c.Focus(); return c; }
+        static void Key(Control c, Keys k) => Priv.Call(c, "OnKeyDown", new KeyEventArgs(k));
+
+        [Fact]
+        public void CashAndDiscountPaymentFillsTheRemainderAndNeedsItsAccount()
+        {
+            string filled = null, refused = null;
+            PayNewOrder(p =>
+            {
+                Ctl<Components.MslPrice>(p, "tbDisCount").Text = "2000";
+                Key(Ctl<Components.MslPrice>(p, "tbCash"), Keys.Space);      // Space fills the remainder
+                filled = Priv.Get<Components.MslPrice>(p, "tbCash").Price;
+                refused = DutyDb.Message(() => Priv.Call(p, "btnOk_Click", null, null));
+                Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
+                Priv.Call(p, "btnOk_Click", null, null);
+            });
+            Assert.Equal("48000", filled);
+            Assert.Equal("حساب صندوق مشخص نشده است.", refused);
+            var o = DutyDb.Query("select xDiscount, xCash, xCashCode_, xArticle_ from tOrder").Rows[0];
+            Assert.Equal(2000L, System.Convert.ToInt64(o["xDiscount"]));
+            Assert.Equal(48000L, System.Convert.ToInt64(o["xCash"]));
+            Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select xOrderPriceRem from dbo.vOrderRemain")));
+            Assert.Equal(48000L, System.Convert.ToInt64(DutyDb.Scalar("select xDebit from tArticleDetails where xCode_ = 1 and xArticle_ = " + o["xArticle_"])));
+        }
+
+        [Fact]
+        public void AmountBoxGroupsThousandsAndGivesBackTheNumber()
+        {
+            string text = null, price = null;
+            PayNewOrder(p =>
+            {
+                var b = Ctl<Components.MslPrice>(p, "tbBonPrice");
+                b.Text = "1250000";
+                text = b.Text; price = b.Price;
+            });
+            Assert.Equal("1,250,000", text);
+            Assert.Equal("1250000", price);
+        }
+
+        [Fact]
+        public void CardPaymentGoesToTheReader()
+        {
+            Lib.Registery.StationRecord[Lib.Registery.STR.PosIpAddress] = "127.0.0.1";   // the station's reader is on this machine
+            bool sent = false;
+            PayNewOrder(p =>
+            {
+                var b = Ctl<Components.MslPrice>(p, "tbBonPrice");
+                b.Text = "50000";
+                Key(b, Keys.F4);
+                sent = PosInterface.PCPos.IsExecutionInProgress;   // the reader waits for the card
+                Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxBon").SelectedValue = 2;
+                Priv.Call(p, "btnOk_Click", null, null);
+            });
+            Assert.True(sent);
+            Assert.Equal(50000L, System.Convert.ToInt64(DutyDb.Scalar("select xBonPrice from tOrder where xCode1_ = 2")));
+        }
+
         [Fact]
         public void InstalmentListShowsWhatIsLeftOfEachOrder()
         {
+            Seed.Orders();
             DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'), (1, 2, 220000, '1403/03/01')");
             DutyDb.Exec("exec dbo.spOrderPaymentReturn_Insert @xDate='1403/02/02', @xPeriod_=1, @xUser_=1, @xBankCode_=2, @xCode_=4, @xPrice=150000, @xOrder_=1, @xPaperNo='1002'");
             using (var f = new global::Duty.frmOrderPaymentRemain())
