@@ -532,7 +532,7 @@ language sql as $$ select r.x_, r."xOrder_", r."xPeriod_", r."xDate", r."xPaperN
   (select min(d.x_) from "tArticleDetails" d where d."xArticle_" = r."xArticle_" and d."xCode_" = r."xCode_"),
   r."xComments", r."xUser_Creator_", r."xUser_Editor_", r."xBankCode_", r."xCode_", c."xName", o."xNo", o."xPaperNo"
   from "tOrderPaymentReturn" r left join "tOrder" o on o.x_ = r."xOrder_" left join "tCode" c on c.x_ = r."xCode_"
-  where r.x_ = $1 or ($1 < 0 and r."xPeriod_" = $2) order by r.x_ $$;
+  where r.x_ = $1 or (coalesce($1, -1) < 0 and r."xPeriod_" = $2) order by r.x_ $$;   -- no key (the menu opens it): the period's receipts
 create or replace function "_OrderPaymentReturnSave"("xDate" varchar, "xPeriod_" integer, "xComments" varchar, "xUser_" integer,
   "xArticle_" integer, "xBankCode_" integer, "xCode_" integer, "xPrice" bigint, "xOrder_" integer, "xPaperNo" varchar, x_ integer)
 returns integer language plpgsql as $$ #variable_conflict use_column

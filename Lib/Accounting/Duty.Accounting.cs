@@ -122,8 +122,16 @@ namespace Accounting
     /// <summary>The cheques of an order (isOrder) or of a pay.</summary>
     public class frmShowOrderCheque : frmGridDialog
     {
+        public readonly BindingSource bs;
+        public readonly Button btnFind = new Button { Text = "جستجو" };
         public frmShowOrderCheque(int x_, bool editable, bool isOrder)
-            : base("چک‌ها", Db.Table("select x_, xChequeShomare, xChequeDate, xChequePrice, xChequeOwner, xStatus from tCheque where " + (isOrder ? "xOrder_" : "xPay_") + " = @x", "@x", x_)) { }
+            : base("چک‌ها", Db.Table("select x_, xChequeShomare, xChequeDate, xChequePrice, xChequeOwner, xStatus from tCheque where " + (isOrder ? "xOrder_" : "xPay_") + " = @x", "@x", x_))
+        {
+            grid.DataSource = bs = new BindingSource { DataSource = grid.DataSource };
+            buttons.Controls.Add(btnFind);
+            // the cheque search moves the list to the cheque it finds
+            btnFind.Click += (s, e) => { int p = ShowForms.FindCheque?.Invoke(bs, bs.Position, isOrder ? frmCheque.ChequeType.Receive : frmCheque.ChequeType.Normal) ?? -1; if (p >= 0) bs.Position = p; };
+        }
     }
 
     public class frmChequeIO { public enum IoKind { Duty_Pay_1, Pay, Receive } }

@@ -10,5 +10,7 @@ namespace Lib
         /// <summary>Shows an invoice through the invoice form the program registers (a part with invoices).</summary>
         public static Action<int, int> FactorViewer;
         public static void Showfactor(int xFactor_, int which) => FactorViewer?.Invoke(xFactor_, which);
+        /// <summary>The cheque search (Duty's frmChequeFind) the program registers: finds in a cheque list from a position; the found position, or -1.</summary>
+        public static Func<System.Windows.Forms.BindingSource, int, Accounting.frmCheque.ChequeType, int> FindCheque;
     }
 }

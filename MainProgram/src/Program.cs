@@ -32,6 +32,7 @@ namespace MainProgram
             Login.CrdBase = crd;
             DataTier.Connection = crd.ConnectionString;
             SetSession(crd);
+            ShowForms.FindCheque = (bs, pos, type) => { using (var f = new Duty.frmChequeFind(bs, pos, type)) return f.ShowDialog() == DialogResult.OK ? f.CurrentPosition : -1; };
             return new frmMain();
         }
 

@@ -11,6 +11,47 @@ namespace Tests.Duty
         public OrderTests() => DutyDb.Reset();
 
         [Fact]
+        public void SahmeinPayPicksAnOrderFromTheRemainderList()
+        {
+            Seed.Orders();
+            DutyDb.Exec("update tPayDetails set xPrice = 300000 where xOrder_ = 2");   // 200000 of the order's payment is still to send
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnInsert_Click(null, null);
+            DutyDb.Dialog(d => d is global::Duty.frmOrderRemain, d => Priv.Call(d, "btnOk_Click", null, null),
+                () => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')));
+            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
+            Assert.Equal(2, (int)nav2["xOrder_"]);
+            Assert.Equal(200000L, (long)nav2["xPrice"]);
+        }
+
+        [Fact]
+        public void SahmeinPayTakesTheOutstandingReceiptsSplitsThemAndIsPaid()
+        {
+            DutyDb.Exec(@"exec dbo.spOrder_Insert @xPeriod_=1, @xType_=10, @xPaperBook_=1, @xPaperNo='1001', @xDate='1403/01/06', @xCode_=4, @xOrderName=N'محمد',
+                @xMarjae_=1, @xCurrency_=1, @xStatus_=1, @xSahmImamPrice=800000, @xSahmSadatPrice=200000, @xCash=500000, @xCashCode_=1, @xUser_=1");
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnInsert_Click(null, null);
+            var marjae = Priv.Get<ComboBox>(f, "cmxMarjae");
+            marjae.Focus(); marjae.SelectedValue = 1;   // 20% is the authority's own share
+            Priv.Get<Control>(f, "btnInsertSahmein").Focus();
+            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
+            Assert.Equal("100000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);
+            Assert.Equal("400000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
+            DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
+            {
+                var cash = Priv.Get<Components.MslPrice>(p, "tbCash");
+                cash.Focus();
+                Priv.Call(cash, "OnKeyDown", new KeyEventArgs(Keys.Space));
+                Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
+                Priv.Call(p, "btnOk_Click", null, null);
+            }, () => Priv.Call(f, "btnPayment_Click", null, null));
+            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_ from tPay").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new long[] { 400000, 100000, 400000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
+            Assert.Equal(500000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
+            Assert.NotEqual(System.DBNull.Value, r[3]);
+        }
+
+        [Fact]
         public void NewPrayerOrderIsSavedWithItsAmountAndVoucher()
         {
             using (var f = new global::Duty.frmOrder(-1, 1))

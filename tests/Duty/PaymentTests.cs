@@ -99,6 +99,58 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void ChequeReceivedForAnOrderIsFoundByItsNumber()
+        {
+            long sum = 0; int found = -1;
+            PayNewOrder(p => DutyDb.Dialog(d => d is global::Accounting.frmCheque, d =>
+            {
+                Priv.Get<TextBox>(d, "tbNo").Text = "778899";
+                Priv.Get<TextBox>(d, "tbPrice").Text = "30000";
+                ((Form)d).AcceptButton.PerformClick();
+            }, () =>
+            {
+                Priv.Call(p, "btnRegCheque_Click", null, null);   // F2
+                sum = Priv.Get<Components.MslPrice>(p, "mslPrice2").Price == "30000" ? 30000 : 0;
+                // Alt+F2 lists the order's cheques; its search (frmChequeFind) finds one by number
+                DutyDb.Dialog(d => d is global::Accounting.frmShowOrderCheque, l => DutyDb.Dialog(d => d is global::Duty.frmChequeFind, d =>
+                {
+                    Priv.Get<TextBox>(d, "tbNo").Text = "778899";
+                    Priv.Call(d, "btnOk_Click", null, null);
+                }, () => { ((global::Accounting.frmShowOrderCheque)l).btnFind.PerformClick(); found = ((global::Accounting.frmShowOrderCheque)l).bs.Position; }),
+                    () => Priv.Call(p, "btnViewCheques_Click", null, null));
+            }));
+            Assert.Equal(30000, sum);
+            Assert.Equal(0, found);
+            Assert.Equal("778899", DutyDb.Scalar("select xChequeShomare from tCheque where xOrder_ is not null"));
+        }
+
+        [Fact]
+        public void InstalmentReceiptIsRegisteredEditedAndDeleted()
+        {
+            Seed.Orders();
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01')");
+            var f = DutyDb.Open<global::Duty.frmOrderPaymentReturn>("دریافت اقساط");
+            var nav = f.Navigator;
+            nav.btnInsert_Click(null, null);
+            // the order comes from the instalment list (the button of the order box)
+            DutyDb.Dialog(d => d is global::Duty.frmOrderPaymentRemain, d => Priv.Call(d, "btnOk_Click", null, null),
+                () => Priv.Call(f, "cmxOrder_OnButtonClick", null, -1));
+            Ctl<Components.MslPrice>(f, "tbPaymentPrice").Text = "60000";
+            Ctl<global::Accounting.SelectCode>(f, "cmxBankCode").SelectedValue = 2;
+            nav.btnSave_Click(null, null);
+            Assert.Equal(60000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tOrderPaymentReturn where xOrder_ = 1")));
+            nav.btnEdit_Click(null, null);
+            Ctl<Components.MslPrice>(f, "tbPaymentPrice").Text = "70000";
+            nav.btnSave_Click(null, null);
+            Assert.Equal(70000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tOrderPaymentReturn where xOrder_ = 1")));
+            Assert.Equal(30000L, System.Convert.ToInt64(DutyDb.Scalar("select xPriceRemain from dbo.spPaymentRemainList(null, 2)")));
+            nav.btnEdit_Click(null, null);
+            nav.btnDelete_Click(null, null);
+            nav.btnSave_Click(null, null);
+            Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tOrderPaymentReturn")));
+        }
+
+        [Fact]
         public void InstalmentListShowsWhatIsLeftOfEachOrder()
         {
             Seed.Orders();

@@ -57,6 +57,63 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void PaperBookReportListsThePapersOfAStatus()
+        {
+            var f = DutyDb.Open<global::Duty.frmPaperBookReport>("گزارش کلی از دسته قبض‌ها");
+            var status = Priv.Get<ComboBox>(f, "cmxStatus");
+            status.SelectedValue = 1;
+            Priv.Call(f, "btnShow_Click", null, null);
+            Assert.Equal(new[] { "1000", "1001" }, Priv.Get<BindingSource>(f, "bsLetterBook").Cast<DataRowView>().Select(r => r["xPaperNo"].ToString()));
+            status.SelectedValue = 2;
+            Priv.Call(f, "btnShow_Click", null, null);
+            Assert.Equal(0, Priv.Get<BindingSource>(f, "bsLetterBook").Count);
+        }
+
+        [Fact]
+        public void DateBoxRefusesADateTheCalendarHasNot()
+        {
+            var f = DutyDb.Open<global::Duty.frmFastPrayList>("فهرست نماز و روزه");
+            var d1 = Priv.Get<Components.vshDateTextbox>(f, "tbDate1");
+            d1.Focus();
+            System.Func<string, bool> leave = date => { d1.Date = date; var e = new System.ComponentModel.CancelEventArgs(); Priv.Call(d1, "OnValidating", e); return !e.Cancel; };
+            Assert.False(leave("1403/13/01"));
+            Assert.True(leave("1403/12/01"));
+        }
+
+        [Fact]
+        public void FilterBarNarrowsTheInstalmentList()
+        {
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'), (2, 1, 50000, '1403/02/01')");
+            var f = DutyDb.Open<global::Duty.frmOrderPaymentRemain>("اقساط مانده");
+            var bs = Priv.Get<BindingSource>(f, "bsBookCode");
+            Assert.Equal(2, bs.Count);
+            Priv.Get<Lib.vshFilterViewPro>(f, "filterView1").tbFilter.Text = "محم";
+            Assert.Equal("محمد", ((DataRowView)bs.Cast<object>().Single())["xOrderName"]);
+        }
+
+        [Fact]
+        public void SahmeinListOpensTheVoucherOfTheOrder()
+        {
+            var f = DutyDb.Open<global::Duty.frmSahmeinList>("فهرست سفارشات سهمین");
+            Priv.Get<ComboBox>(f, "cmxCurr").SelectedIndex = 0;
+            Priv.Call(f, "btnShow_Click", null, null);
+            DataTable lines = null;
+            DutyDb.Dialog(d => d is global::Accounting.frmArticle2, d => lines = (DataTable)((global::Accounting.frmArticle2)d).grid.DataSource,
+                () => Priv.Call(f, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Enter)));
+            Assert.Equal(1490000L, lines.Rows.Cast<DataRow>().Sum(r => System.Convert.ToInt64(r["xDebit"])));   // the order 990000 and its cash 500000
+            Assert.Equal(1490000L, lines.Rows.Cast<DataRow>().Sum(r => System.Convert.ToInt64(r["xCredit"])));
+        }
+
+        [Fact]
+        public void OrderRemainListShowsTheOrdersOfTheChosenType()
+        {
+            var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");
+            Priv.Get<ListBox>(f, "listBox1").SelectedValue = 10;
+            Assert.Equal("1", Priv.Get<TextBox>(f, "tbCount").Text);
+            Assert.Equal(490000m, decimal.Parse(Priv.Get<TextBox>(f, "tbTotalPrice").Text, System.Globalization.NumberStyles.Any));
+        }
+
+        [Fact]
         public void SahmeinStatusSavesTheReturnNumberAndReceipt()
         {
             using (var f = new global::Duty.frmSahmeinStatus())
