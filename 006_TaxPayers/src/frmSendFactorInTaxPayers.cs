@@ -6,11 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Components;
 using Lib;
-using Lib.Datum;
+using static Lib.Datum;
 using Newtonsoft.Json;
 using TaxNet;
 using TaxNet.Models;
-using Telerik.WinControls.UI;
 
 namespace TaxPayers
 {
@@ -118,7 +117,7 @@ namespace TaxPayers
                     if (dr["xIns"] == DBNull.Value)
                     {
                         dr.xIns = mth.xIns;
-                        SetName(this.xInsName.Index, "xInsName", dr.xIns.ToString(), dsFactorAutoArticle1.tIns, "xIns");
+                        SetName(this.xInsNameDGVTBC.Index, "xInsName", dr.xIns.ToString(), dsFactorAutoArticle1.tIns, "xIns");
                     }
                     // Settlement is reloaded whenever cash plus credit no longer adds up to the
                     // net total. For example, with a net total of 1000, cash 600 and credit 300
@@ -374,7 +373,7 @@ namespace TaxPayers
                 frm.ShowDialog();
             }
             if (e.ColumnIndex == btnInquery.Index &&
-                Navigator["xRefrenceNumber"] != DBNull.Value)
+                (object)Navigator["xRefrenceNumber"] != DBNull.Value)
             {
                 // The old inquiry message and date are cleared and shown before the call, so a
                 // slow or failed inquiry does not leave the earlier result on screen.
