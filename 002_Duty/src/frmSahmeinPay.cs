@@ -1110,8 +1110,8 @@ namespace Duty
             // 
             // bsPayDetails
             // 
-            this.bsPayDetails.DataMember = "FK_spSahmeinPay_Select_spSahmeinPayDetails_Select";
             this.bsPayDetails.DataSource = this.bsPay;
+            this.bsPayDetails.DataMember = "FK_spSahmeinPay_Select_spSahmeinPayDetails_Select";
             // 
             // mslDatagrid1
             // 

@@ -57,7 +57,20 @@ namespace Components
                 }
                 grouping = false;
             }
-            if (!grouping) base.OnTextChanged(e);
+            if (!grouping) { base.OnTextChanged(e); if (!Focused) WriteRow(); }
+        }
+
+        /// <summary>.NET's EndCurrentEdit takes the amount the form's code put here; Mono's does not: while the form edits its record, the amount goes into the row at once.</summary>
+        void WriteRow()
+        {
+            var f = FindForm() as Lib.frmBase;
+            if (ReadOnly || f == null || f.Navigator == null || !f.Navigator.Editable) return;
+            foreach (Binding b in DataBindings)
+            {
+                var v = b.PropertyName == "Price" ? b.BindingManagerBase?.Current as System.Data.DataRowView : null;
+                var c = v?.Row.Table.Columns[b.BindingMemberInfo.BindingField];
+                if (c != null && !c.ReadOnly && (v[c.ColumnName] is DBNull ? "0" : Convert.ToString(v[c.ColumnName], Num.Inv)) != Price) b.WriteValue();
+            }
         }
     }
 

@@ -33,6 +33,30 @@ namespace Components
             set { orderColomns = value ?? new List<DataGridViewColumn>(); }
         }
 
+        IBindingList boundList;
+        int boundColumns;
+        int ListColumns() { return (DataSource as ITypedList)?.GetItemProperties(null).Count ?? -1; }
+        /// <summary>Mono's grid finds its columns' values once, when bound: a list that gets its columns later (a table filled without a schema) is bound again.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (boundList != null) boundList.ListChanged -= BoundListChanged;
+            boundList = DataSource as IBindingList;
+            if (boundList != null) boundList.ListChanged += BoundListChanged;
+            boundColumns = ListColumns();
+            base.OnDataSourceChanged(e);
+        }
+        void BoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded && e.ListChangedType <= ListChangedType.PropertyDescriptorChanged || ListColumns() == boundColumns || !Visible) return;
+            boundColumns = ListColumns();
+            typeof(DataGridView).GetMethod("ReBind", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.Invoke(this, null);
+        }
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            BoundListChanged(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (!HandleInputKeyInEditingControl && EditingControl != null && EditingControl.ContainsFocus)

@@ -60,6 +60,32 @@ namespace Lib
             Text = "frmBase";
         }
         protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
+        /// <summary>Mono's ListBox forgets its choice when its list is reset (a refill); it takes the list's current row again, as .NET's does.</summary>
+        static void KeepListChoices(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                if (k is ListBox lb && lb.DataSource is BindingSource bs)
+                {
+                    bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < lb.Items.Count && lb.SelectedIndex != bs.Position) lb.SelectedIndex = bs.Position; };
+                    ValueBeforeIndex(lb);
+                }
+                KeepListChoices(k);
+            }
+        }
+        /// <summary>.NET raises a ListBox's SelectedValueChanged before its SelectedIndexChanged (the forms rely on it: the value's handler sets what the index's handler reloads); Mono the other way round: the form's handlers are called in .NET's order.</summary>
+        static void ValueBeforeIndex(ListBox lb)
+        {
+            const System.Reflection.BindingFlags Any = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
+            var events = typeof(Component).GetProperty("Events", Any)?.GetValue(lb) as EventHandlerList;
+            object index = typeof(ListBox).GetField("SelectedIndexChangedEvent", Any)?.GetValue(null), value = typeof(ListControl).GetField("SelectedValueChangedEvent", Any)?.GetValue(null);
+            if (Type.GetType("Mono.Runtime") == null || events == null || index == null || value == null || !(events[index] is EventHandler onIndex) || !(events[value] is EventHandler onValue)) return;
+            bool told = false;
+            events.RemoveHandler(index, onIndex);
+            events.AddHandler(index, (EventHandler)((s, e) => { told = true; onValue(s, e); onIndex(s, e); }));
+            events.RemoveHandler(value, onValue);
+            events.AddHandler(value, (EventHandler)((s, e) => { if (!told) onValue(s, e); told = false; }));
+        }
         /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
         public new bool Validate()
         {
@@ -74,6 +100,7 @@ namespace Lib
             {
                 if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
                 GUI.FollowRelations(this);
+                KeepListChoices(this);
                 LoadData();
                 SetPositionWithKey();
             }

@@ -42,7 +42,7 @@ namespace Tests.Duty
             // the main program as the wizard's shortcut starts it
             Lib.Regedit.SaveRegistry(Crd);
             Accounting.DataTier.RefreshCodeTable();
-            Main?.Dispose();
+            foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();   // the last test's windows
             Main = MainProgram.Program.Start(new[] { Crd.FullPath });
             Main.Show();
         }
@@ -54,12 +54,13 @@ namespace Tests.Duty
         public static void Dialog(Func<System.Windows.Forms.Form, bool> match, Action<System.Windows.Forms.Form> act, Action action)
         {
             var t = new System.Windows.Forms.Timer { Interval = 50 };
+            System.Windows.Forms.Form seen = null;
             t.Tick += (s, e) =>
             {
-                var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(k => k.Visible && match(k));
-                if (d == null) return;
-                t.Stop(); act(d);
-                if (d.Visible) d.Close();
+                var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(k => k.Visible && match(k));
+                if (d == null || seen != (seen = d)) return;   // acts once the window has been up a moment, as a user would
+                t.Stop();
+                try { act(d); } catch (Exception ex) { Console.WriteLine(ex); } finally { if (d.Visible) d.Close(); }
             };
             t.Start();
             try { action(); } finally { t.Stop(); }

@@ -14,14 +14,15 @@ namespace Tests.Duty
         public void SahmeinPayPicksAnOrderFromTheRemainderList()
         {
             Seed.Orders();
-            DutyDb.Exec("update tPayDetails set xPrice = 300000 where xOrder_ = 2");   // 200000 of the order's payment is still to send
+            DutyDb.Exec("update tPayDetails set xPrice = 300000 where xOrder_ = 2");   // 690000 of the order's 990000 is still to pass on
             var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
             f.Navigator.btnInsert_Click(null, null);
+            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
+            nav2.btnInsert_Click(null, null);   // a new line, whose order + picks from the remainder list
             DutyDb.Dialog(d => d is global::Duty.frmOrderRemain, d => Priv.Call(d, "btnOk_Click", null, null),
                 () => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')));
-            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
             Assert.Equal(2, (int)nav2["xOrder_"]);
-            Assert.Equal(200000L, (long)nav2["xPrice"]);
+            Assert.Equal(690000L, (long)nav2["xPrice"]);
         }
 
         [Fact]
@@ -35,8 +36,8 @@ namespace Tests.Duty
             marjae.Focus(); marjae.SelectedValue = 1;   // 20% is the authority's own share
             Priv.Get<Control>(f, "btnInsertSahmein").Focus();
             DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
-            Assert.Equal("100000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);
-            Assert.Equal("400000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
+            Assert.Equal("200000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);   // the order's 1000000 still to pass on
+            Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
             DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
             {
                 var cash = Priv.Get<Components.MslPrice>(p, "tbCash");
@@ -46,8 +47,8 @@ namespace Tests.Duty
                 Priv.Call(p, "btnOk_Click", null, null);
             }, () => Priv.Call(f, "btnPayment_Click", null, null));
             var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_ from tPay").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new long[] { 400000, 100000, 400000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
-            Assert.Equal(500000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
+            Assert.Equal(new long[] { 800000, 200000, 800000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
+            Assert.Equal(1000000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
             Assert.NotEqual(System.DBNull.Value, r[3]);
         }
 

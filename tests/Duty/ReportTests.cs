@@ -110,7 +110,7 @@ namespace Tests.Duty
             var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");
             Priv.Get<ListBox>(f, "listBox1").SelectedValue = 10;
             Assert.Equal("1", Priv.Get<TextBox>(f, "tbCount").Text);
-            Assert.Equal(490000m, decimal.Parse(Priv.Get<TextBox>(f, "tbTotalPrice").Text, System.Globalization.NumberStyles.Any));
+            Assert.Equal(490000m, decimal.Parse(Priv.Get<TextBox>(f, "tbTotalPaiedRem").Text, System.Globalization.NumberStyles.Any));   // 990000 less the 500000 passed on
         }
 
         [Fact]

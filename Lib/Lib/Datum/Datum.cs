@@ -38,8 +38,7 @@ namespace Lib
                 var cn = new SqlConnection(GetConnectionStr());
                 foreach (var c in Commands) { c.Connection = cn; c.Transaction = null; }
                 Table.Clear();
-                Adapter.Fill(Table);
-                Table.AcceptChanges();
+                Adapter.Fill(Table);   // the filled rows are accepted as they come (an AcceptChanges after it resets the lists, and Mono's ListBox then loses its choice)
             }
             public bool HasChanges => Table.GetChanges() != null;
             /// <summary>Sends the table's inserts, updates and deletes through the adapter's commands in the given transaction.</summary>
