@@ -60,15 +60,15 @@ namespace Lib
             Text = "frmBase";
         }
         protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
-        /// <summary>Mono's ListBox forgets its choice when its list is reset (a refill); it takes the list's current row again, as .NET's does.</summary>
+        /// <summary>Mono's ListBox and ComboBox forget their choice when their list is reset (a refill, a filter); they take the list's current row again, as .NET's does.</summary>
         static void KeepListChoices(Control c)
         {
             foreach (Control k in c.Controls)
             {
-                if (k is ListBox lb && lb.DataSource is BindingSource bs)
+                if (k is ListControl lc && lc.DataSource is BindingSource bs)
                 {
-                    bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < lb.Items.Count && lb.SelectedIndex != bs.Position) lb.SelectedIndex = bs.Position; };
-                    ValueBeforeIndex(lb);
+                    bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < bs.Count && lc.SelectedIndex != bs.Position) lc.SelectedIndex = bs.Position; };
+                    if (lc is ListBox lb) ValueBeforeIndex(lb);
                 }
                 KeepListChoices(k);
             }

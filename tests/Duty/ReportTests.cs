@@ -114,6 +114,16 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void AccountPickerReturnsTheAccountTypedInItsSearch()
+        {
+            var f = DutyDb.Open<global::Duty.frmDutyList>("فهرست حساب‌ها");
+            Priv.Get<TextBox>(f, "tbAccountNo").Text = "علی";   // by the name on the account's rows
+            Priv.Call(f, "btnOK_Click", null, null);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal(4, f.xCode_);   // 3001, the account of Ali's order
+        }
+
+        [Fact]
         public void SahmeinStatusSavesTheReturnNumberAndReceipt()
         {
             using (var f = new global::Duty.frmSahmeinStatus())
