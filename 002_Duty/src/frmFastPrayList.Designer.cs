@@ -284,8 +284,8 @@ namespace Duty
             // 
             // bindingSource1
             // 
-            this.bindingSource1.DataMember = "spFastPrayList_fOrderRemain";
             this.bindingSource1.DataSource = this.bsLetterBook;
+            this.bindingSource1.DataMember = "spFastPrayList_fOrderRemain";
             // 
             // vshNavigator1
             // 
@@ -699,8 +699,8 @@ namespace Duty
             // 
             // bsFastPrayPayLsit
             // 
-            this.bsFastPrayPayLsit.DataMember = "spFastPrayList_spFastPrayPayList";
             this.bsFastPrayPayLsit.DataSource = this.bsLetterBook;
+            this.bsFastPrayPayLsit.DataMember = "spFastPrayList_spFastPrayPayList";
             // 
             // panel1
             // 

@@ -161,7 +161,7 @@ namespace Duty
         {
             // Navigator is bound to the order list through bsLetterBook, so this reads the
             // selected order's row; nothing opens when the list is empty or the id is null.
-            if (Navigator["xOrder_"] == DBNull.Value)
+            if ((object)Navigator["xOrder_"] == DBNull.Value)
                 return;
 
             object xOrder_ = Navigator["xOrder_"];

@@ -1111,8 +1111,8 @@ namespace Duty
             // 
             // bsPaymentReturnDetails
             // 
-            this.bsPaymentReturnDetails.DataMember = "spOrderPaymentReturn_Select_spOrderPaymentReturnDetails_Select";
             this.bsPaymentReturnDetails.DataSource = this.bsPaymentReturn;
+            this.bsPaymentReturnDetails.DataMember = "spOrderPaymentReturn_Select_spOrderPaymentReturnDetails_Select";
             // 
             // openFileDialog1
             // 

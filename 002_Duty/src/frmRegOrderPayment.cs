@@ -611,13 +611,13 @@ namespace Duty
 
             xarticle = nvgtrOrder["x_"];
             // A DBNull order code is passed on as -1.
-            code = nvgtrOrder["xCode_"] == DBNull.Value ? -1 : nvgtrOrder["xCode_"];
+            code = (object)nvgtrOrder["xCode_"] == DBNull.Value ? -1 : nvgtrOrder["xCode_"];
 
             // Paying by general cheque opens the outgoing cheque list. Any other case opens a
             // single cheque entry form.
             if (_IsPay && frmSelectChequeType._ChgequeType == frmCheque.ChequeType.General_Cheque)
             {
-                frmChequeIOList frm = new frmChequeIOList(frmChequeIO.IoKind.Duty_Pay_1, (int)dr["xCode_"], nvgtrOrder["xCrsOrder_"] == DBNull.Value ? (int?)null : (int)nvgtrOrder["xCrsOrder_"], nvgtrOrder["xCrsName"].ToString());
+                frmChequeIOList frm = new frmChequeIOList(frmChequeIO.IoKind.Duty_Pay_1, (int)dr["xCode_"], (object)nvgtrOrder["xCrsOrder_"] == DBNull.Value ? (int?)null : (int)nvgtrOrder["xCrsOrder_"], nvgtrOrder["xCrsName"].ToString());
                 frm._Code2_ = code;
                 frm._xFactor = int.Parse(nvgtrOrder["x_"].ToString());
                 frm._xWhich = (int)frmCheque.Which.Order;
@@ -625,7 +625,7 @@ namespace Duty
             }
             else
             {
-                frmCheque frmCheque = new frmCheque(-1, null, frmSelectChequeType._ChgequeType, code, frmCheque.Which.Order, false, xarticle, nvgtrOrder["xCrsOrder_"] == DBNull.Value ? null : (int?)nvgtrOrder["xCrsOrder_"], nvgtrOrder["xOrderLastName"].ToString());
+                frmCheque frmCheque = new frmCheque(-1, null, frmSelectChequeType._ChgequeType, code, frmCheque.Which.Order, false, xarticle, (object)nvgtrOrder["xCrsOrder_"] == DBNull.Value ? null : (int?)nvgtrOrder["xCrsOrder_"], nvgtrOrder["xOrderLastName"].ToString());
                 frmCheque._Factor = nvgtrOrder["x_"];
                 frmCheque.xArticle_ = nvgtrOrder["xArticle_"];
                 frmCheque.StartPosition = FormStartPosition.Manual;

@@ -532,7 +532,7 @@ namespace Duty
             if (_IsPay) { frmCh.ShowDialog(); if (frmCh.DialogResult == DialogResult.Cancel) return; }
             int _x = (int)nvgtrPay["x_"];
             // A null account code is passed on as -1.
-            int _xCode_ = (int)((nvgtrPay["xCode_"] == DBNull.Value) ? -1 : nvgtrPay["xCode_"]);
+            int _xCode_ = (int)(((object)nvgtrPay["xCode_"] == DBNull.Value) ? -1 : nvgtrPay["xCode_"]);
             if (_IsPay && (frmCh._ChgequeType == frmCheque.ChequeType.Normal))
             {
                 frmChequeIOList frmSelect = new frmChequeIOList(frmChequeIO.IoKind.Pay, (int)dr["xCode_"], null, "");

@@ -149,7 +149,7 @@ namespace Duty
                 new mnItem("مانده سفارش", frmOrderRemainShowDialog,Keys.F7),
                 new mnItem("پرداخت رکورد",btnPayment_Click,Keys.Control|Keys.D,Enablity.OnlyEditing,null,"جهت دریافت/پرداخت رکورد این کلید را بزنید."),
                 new Lib.GeneralMenu.mnItem("نمایش سند حسابداری", (a, b) => { 
-                    if (this.Navigator["xArticle_"] == DBNull.Value) return;
+                    if ((object)this.Navigator["xArticle_"] == DBNull.Value) return;
                     new Accounting.frmArticle2(this.Navigator["xArticle_"].ToString()).ShowDialog(); 
                 }, Keys.Alt | Keys.F1, Lib.GeneralMenu.Enablity.OnlyInRetriving, null),
             };
@@ -417,7 +417,7 @@ namespace Duty
             
 
             int x_ = (int)Navigator["x_"];
-            int xCode_ = (int)(this.Navigator["xCode_"] == DBNull.Value ? -1 : this.Navigator["xCode_"]);
+            int xCode_ = (int)((object)this.Navigator["xCode_"] == DBNull.Value ? -1 : this.Navigator["xCode_"]);
             Accounting.frmSelectChequeType f = new Accounting.frmSelectChequeType();
             f.ShowDialog();
         }

@@ -25,17 +25,24 @@ namespace Tests.Duty
             Assert.Equal(690000L, (long)nav2["xPrice"]);
         }
 
-        [Fact]
-        public void SahmeinPayTakesTheOutstandingReceiptsSplitsThemAndIsPaid()
+        /// <summary>A sahmein order of 1000000 (half paid by the customer), and a new pay that takes it as outstanding (F5), the authority keeping 20%.</summary>
+        static global::Duty.frmSahmeinPay NewPayWithTheOutstandingReceipts()
         {
             DutyDb.Exec(@"exec dbo.spOrder_Insert @xPeriod_=1, @xType_=10, @xPaperBook_=1, @xPaperNo='1001', @xDate='1403/01/06', @xCode_=4, @xOrderName=N'محمد',
                 @xMarjae_=1, @xCurrency_=1, @xStatus_=1, @xSahmImamPrice=800000, @xSahmSadatPrice=200000, @xCash=500000, @xCashCode_=1, @xUser_=1");
             var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
             f.Navigator.btnInsert_Click(null, null);
             var marjae = Priv.Get<ComboBox>(f, "cmxMarjae");
-            marjae.Focus(); marjae.SelectedValue = 1;   // 20% is the authority's own share
+            marjae.Focus(); marjae.SelectedValue = 1;
             Priv.Get<Control>(f, "btnInsertSahmein").Focus();
             DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
+            return f;
+        }
+
+        [Fact]
+        public void SahmeinPayTakesTheOutstandingReceiptsSplitsThemAndIsPaid()
+        {
+            var f = NewPayWithTheOutstandingReceipts();
             Assert.Equal("200000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);   // the order's 1000000 still to pass on
             Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
             DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
@@ -50,6 +57,23 @@ namespace Tests.Duty
             Assert.Equal(new long[] { 800000, 200000, 800000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
             Assert.Equal(1000000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
             Assert.NotEqual(System.DBNull.Value, r[3]);
+        }
+
+        [Fact]
+        public void SahmeinPayIsPaidWithAReceivedCheque()
+        {
+            DutyDb.Exec("insert into tCheque (xKind, xChequeShomare, xChequeDate, xChequePrice, xStatus) values (1, '5566', '1403/02/01', 300000, 0)");
+            var f = NewPayWithTheOutstandingReceipts();
+            string sum = null;
+            DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
+            {
+                // F2: an own cheque is asked for, and the received cheque in hand is spent on the pay
+                DutyDb.Dialog(d => d is global::Accounting.frmSelectChequeType, d => ((Form)d).AcceptButton.PerformClick(),
+                    () => DutyDb.Dialog(d => d is global::Accounting.frmChequeIOList, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(p, "btnRegCheque_Click", null, null)));
+                sum = Priv.Get<Components.MslPrice>(p, "mslPrice2").Price;
+            }, () => Priv.Call(f, "btnPayment_Click", null, null));
+            Assert.Equal("300000", sum);
+            Assert.Equal(1, System.Convert.ToInt32(DutyDb.Scalar("select count(*) from tCheque c join tPay p on p.x_ = c.xPay_ where c.xStatus = 1")));
         }
 
         [Fact]

@@ -31,6 +31,18 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void FastPrayListOpensTheOrderAndThePayOfItsRows()
+        {
+            var f = DutyDb.Open<global::Duty.frmFastPrayList>("فهرست نماز و روزه");
+            Priv.Call(f, "btnShow_Click", null, null);
+            object order = null, pay = null;
+            DutyDb.Dialog(d => d is global::Duty.frmOrder, d => order = ((global::Duty.frmOrder)d).Navigator["xPaperNo"], () => Priv.Call(f, "dgvRequest_OnKeyEnterPress", null, new KeyPressEventArgs('\r')));
+            DutyDb.Dialog(d => d is global::Duty.frmPay, d => pay = ((global::Duty.frmPay)d).Navigator["xSumPrice"], () => Priv.Call(f, "vshDataGridView1_OnKeyEnterPress", null, new KeyPressEventArgs('\r')));
+            Assert.Equal("1000", order);
+            Assert.Equal(200000L, System.Convert.ToInt64(pay));
+        }
+
+        [Fact]
         public void OrderRemainTotalsTheOpenOrdersOfTheType()
         {
             using (var f = new global::Duty.frmOrderRemain())
