@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace Tests.Duty
 {
@@ -20,28 +21,57 @@ namespace Tests.Duty
         }
         public static void Reset(string name = Name)
         {
-            // dropped through the stand-in, so that it forgets its connections to and its catalog of the old database
+            Crd = new Lib.Credential { Server = "127.0.0.1", Integrity = false, SQLUID = "sa", SQLPWD = "sa", Database = name };
             using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa;Pooling=false"))
-            {
-                cn.Open();
-                var exists = new SqlCommand("SELECT COUNT(*) FROM sysdatabases WHERE name = @n", cn);
-                exists.Parameters.AddWithValue("@n", name);
-                if (Convert.ToInt32(exists.ExecuteScalar()) > 0) new SqlCommand("DROP DATABASE [" + name + "]", cn).ExecuteNonQuery();
+            {   // through the stand-in, so that it forgets its connections to the old database
+                cn.Open(); new SqlCommand("IF DB_ID('" + name + "') IS NOT NULL DROP DATABASE [" + name + "]", cn).ExecuteNonQuery();
             }
             Psql("postgres", "-c \"create database \\\"" + name + "\\\"\"");
             var all = Path.GetTempFileName();
             File.WriteAllText(all, File.ReadAllText(Path.Combine(Root, "Database", "Common.sql")) + "\n" + File.ReadAllText(Path.Combine(Root, "Database", "Duty.sql")));
             Psql(name, "-f \"" + all + "\"");
-            Lib.Datum.Organ.ConnectionStr = "Data Source=127.0.0.1;Initial Catalog=" + name + ";User ID=sa;Password=sa;Pooling=false";
-            Lib.Util.xCurPeriod_ = 1; Lib.Util.xCurPeriodStartDate = Lib.Util.xUserStartDate = "1403/01/01";   // the session of the seeded year
-            Lib.Util.xCurPeriodEndDate = Lib.Util.xUserEndDate = Lib.Util.xCurDate = "1403/12/29";
+            Lib.Datum.Organ.ConnectionStr = Crd.ConnectionString;
             Exec(@"insert into tCode (xCode, xName) values ('1001', N'صندوق'), ('1002', N'بانک'), ('2001', N'نماز'), ('3001', N'مشتری'), ('2010', N'سهمین'), ('4001', N'مرجع'), ('4002', N'مصرف مجاز');
                    update tOrderType set xAccountCode_ = 3, xOrderCode_ = 4, xPayCode_ = 3 where x_ = 1;
                    update tOrderType set xAccountCode_ = 5, xOrderCode_ = 4, xPayCode_ = 5 where x_ in (10, 11);
                    update tDutyLinker set xCode_ = 7;
                    insert into tCurrency (xCurrencyName) values (N'ریال');
                    insert into tMarjae (xMarjae_Name, xCode_, xPermissionPercent) values (N'مرجع یک', 6, 20);
-                   insert into tPaperBook (xName, xFromNo, xToNo) values (N'دفتر', 1000, 1999)");
+                   insert into tPaperBook (xName, xFromNo, xToNo) values (N'دفتر', 1000, 1999);
+                   exec dbo.spPeriod_Insert N'1403', '1403/01/01', '1403/12/29', 0;
+                   insert into _registry (xUser_, xRegister_Name, xValue) values (0, 'xPeriod_', '1'), (0, 'xUserStartDate', '1403/01/01'), (0, 'xUserEndDate', '1403/12/29')");
+            // the main program as the wizard's shortcut starts it
+            Lib.Regedit.SaveRegistry(Crd);
+            Accounting.DataTier.RefreshCodeTable();
+            foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()) f.Dispose();   // the last test's windows
+            Main = MainProgram.Program.Start(new[] { Crd.FullPath });
+            Main.Show();
+        }
+        public static Lib.Credential Crd;
+        public static MainProgram.frmMain Main;
+        /// <summary>Opens a form from the main window's menu "وجوهات".</summary>
+        public static T Open<T>(string item) where T : System.Windows.Forms.Form => (T)Main.OpenByMenu("وجوهات", item);
+        /// <summary>Runs action; when a window that answers match opens meanwhile (a modal dialog), act works in it as the user would, then it is closed.</summary>
+        public static void Dialog(Func<System.Windows.Forms.Form, bool> match, Action<System.Windows.Forms.Form> act, Action action)
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            System.Windows.Forms.Form seen = null;
+            t.Tick += (s, e) =>
+            {
+                var d = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(k => k.Visible && match(k));
+                if (d == null || seen != (seen = d)) return;   // acts once the window has been up a moment, as a user would
+                t.Stop();
+                try { act(d); } catch (Exception ex) { Console.WriteLine(ex); } finally { if (d.Visible) d.Close(); }
+            };
+            t.Start();
+            try { action(); } finally { t.Stop(); }
+        }
+        /// <summary>Runs action, closing the message box it shows; returns the message's text.</summary>
+        public static string Message(Action action)
+        {
+            string text = null;
+            Dialog(k => k.GetType().Name.Contains("MessageBox"), b => text = Priv.Get<string>(b, "msgbox_text"), action);
+            return text;
         }
         public static DataTable Query(string sql)
         {

@@ -11,6 +11,72 @@ namespace Tests.Duty
         public OrderTests() => DutyDb.Reset();
 
         [Fact]
+        public void SahmeinPayPicksAnOrderFromTheRemainderList()
+        {
+            Seed.Orders();
+            DutyDb.Exec("update tPayDetails set xPrice = 300000 where xOrder_ = 2");   // 690000 of the order's 990000 is still to pass on
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnInsert_Click(null, null);
+            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
+            nav2.btnInsert_Click(null, null);   // a new line, whose order + picks from the remainder list
+            DutyDb.Dialog(d => d is global::Duty.frmOrderRemain, d => Priv.Call(d, "btnOk_Click", null, null),
+                () => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')));
+            Assert.Equal(2, (int)nav2["xOrder_"]);
+            Assert.Equal(690000L, (long)nav2["xPrice"]);
+        }
+
+        /// <summary>A sahmein order of 1000000 (half paid by the customer), and a new pay that takes it as outstanding (F5), the authority keeping 20%.</summary>
+        static global::Duty.frmSahmeinPay NewPayWithTheOutstandingReceipts()
+        {
+            DutyDb.Exec(@"exec dbo.spOrder_Insert @xPeriod_=1, @xType_=10, @xPaperBook_=1, @xPaperNo='1001', @xDate='1403/01/06', @xCode_=4, @xOrderName=N'محمد',
+                @xMarjae_=1, @xCurrency_=1, @xStatus_=1, @xSahmImamPrice=800000, @xSahmSadatPrice=200000, @xCash=500000, @xCashCode_=1, @xUser_=1");
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnInsert_Click(null, null);
+            var marjae = Priv.Get<ComboBox>(f, "cmxMarjae");
+            marjae.Focus(); marjae.SelectedValue = 1;
+            Priv.Get<Control>(f, "btnInsertSahmein").Focus();
+            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
+            return f;
+        }
+
+        [Fact]
+        public void SahmeinPayTakesTheOutstandingReceiptsSplitsThemAndIsPaid()
+        {
+            var f = NewPayWithTheOutstandingReceipts();
+            Assert.Equal("200000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);   // the order's 1000000 still to pass on
+            Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
+            DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
+            {
+                var cash = Priv.Get<Components.MslPrice>(p, "tbCash");
+                cash.Focus();
+                Priv.Call(cash, "OnKeyDown", new KeyEventArgs(Keys.Space));
+                Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
+                Priv.Call(p, "btnOk_Click", null, null);
+            }, () => Priv.Call(f, "btnPayment_Click", null, null));
+            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_ from tPay").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new long[] { 800000, 200000, 800000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
+            Assert.Equal(1000000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
+            Assert.NotEqual(System.DBNull.Value, r[3]);
+        }
+
+        [Fact]
+        public void SahmeinPayIsPaidWithAReceivedCheque()
+        {
+            DutyDb.Exec("insert into tCheque (xKind, xChequeShomare, xChequeDate, xChequePrice, xStatus) values (1, '5566', '1403/02/01', 300000, 0)");
+            var f = NewPayWithTheOutstandingReceipts();
+            string sum = null;
+            DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
+            {
+                // F2: an own cheque is asked for, and the received cheque in hand is spent on the pay
+                DutyDb.Dialog(d => d is global::Accounting.frmSelectChequeType, d => ((Form)d).AcceptButton.PerformClick(),
+                    () => DutyDb.Dialog(d => d is global::Accounting.frmChequeIOList, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(p, "btnRegCheque_Click", null, null)));
+                sum = Priv.Get<Components.MslPrice>(p, "mslPrice2").Price;
+            }, () => Priv.Call(f, "btnPayment_Click", null, null));
+            Assert.Equal("300000", sum);
+            Assert.Equal(1, System.Convert.ToInt32(DutyDb.Scalar("select count(*) from tCheque c join tPay p on p.x_ = c.xPay_ where c.xStatus = 1")));
+        }
+
+        [Fact]
         public void NewPrayerOrderIsSavedWithItsAmountAndVoucher()
         {
             using (var f = new global::Duty.frmOrder(-1, 1))
