@@ -48,5 +48,44 @@ namespace Tests.Printing
                 Assert.Equal("خرداد", p["spProductCostSharing_Select"].Rows.Cast<DataRow>().Single()["xComments"]);
             }
         }
+    
+        /// <summary>Opens the form from the menu with the cake analysis (2 kg flour and 1 kg sugar a cake), shows its list, prints it and
+        /// checks that the report got the rows on screen (the products, without their materials) under the form's name for them.</summary>
+        static Preview PrintsTheRowsOnScreen(string menu, string data, Action<Form> pick = null)
+        {
+            Tests.ProductPro2b.ShortageTests.Cake();
+            using (var main = PpDb.Main())
+            {
+                var f = main.OpenByMenu("تولید", menu);
+                pick?.Invoke(f);
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                var shown = (DataView)Priv.Get<BindingSource>(f, "bsLetterBook").List;
+                var p = Preview.Of(() => Nav(f).btnPrint_Click(null, EventArgs.Empty));
+                Assert.Equal("کسری مواد بر اساس نقطه سفارش کالا", p.Title);
+                Assert.NotEqual(0, shown.Count);
+                Assert.Equal(shown.Count, p[data].Rows.Count);
+                Assert.Equal(shown[0].Row.ItemArray, p[data].Rows[0].ItemArray);
+                return p;
+            }
+        }
+
+        [Fact]
+        public void DisableProductPrintsTheAnalysesOfTheGroups() =>
+            PrintsTheRowsOnScreen("غیرفعال کردن آنالیز", "spPrdDisableProduct", f => Priv.Get<Accounting.SelectMatterGoups>(f, "selectMatterGoups1").xOrders = "1");
+
+        [Fact]
+        public void ProductionTimeEstimatePrintsTheProducts() => PrintsTheRowsOnScreen("برآورد زمان تولید", "spPrdEstimationProductionWate");
+
+        [Fact]
+        public void ProductPriceStatusPrintsTheProducts() =>
+            PrintsTheRowsOnScreen("وضعیت قیمت محصول بر اساس آنالیز", "spPrdLastProductPrices", f => Priv.Get<Accounting.SelectMatterGoups>(f, "vshComboBoxPro1").xOrders = "1");
+
+        [Fact]
+        public void ShortageAgainstOrderPointPrintsTheRowsWithTheRange()
+        {
+            var p = PrintsTheRowsOnScreen("کسری مواد بر اساس نقطه سفارش کالا", "spPrdMatterUnderOrderPointWithAnaliz");
+            Assert.Equal("0", p.Param("xStart"));
+            Assert.Equal("999999999", p.Param("xEnd"));
+        }
     }
 }
