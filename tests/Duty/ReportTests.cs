@@ -43,6 +43,47 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void OrderRemainOpensTheLedgerOfTheOrderAndItsDocuments()
+        {
+            var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");
+            int lines = 0; object pay = null;
+            DutyDb.Dialog(d => d is global::Duty.frmBookDuty, b =>
+            {
+                var bs = Priv.Get<BindingSource>(b, "bsBookDuty");
+                lines = bs.Count;
+                bs.Position = 1;   // the pay passed on for it
+                DutyDb.Dialog(d => d is global::Duty.frmSahmeinPay, d => pay = ((global::Duty.frmSahmeinPay)d).Navigator["xSumPrice"],
+                    () => Priv.Call(b, "mslDatagrid1_OnKeyEnterPress", null, new KeyPressEventArgs('\r')));
+            }, () => Priv.Call(f, "dataGridView1_CellDoubleClick", null, null));
+            Assert.Equal(2, lines);
+            Assert.Equal(200000L, System.Convert.ToInt64(pay));
+        }
+
+        [Fact]
+        public void InstalmentListOpensTheTurnoverOfTheCustomersAccount()
+        {
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01')");
+            var f = DutyDb.Open<global::Duty.frmOrderPaymentRemain>("اقساط مانده");
+            int rows = 0;
+            DutyDb.Dialog(d => d is global::Duty.frmCodeBook, d => rows = Priv.Get<global::Duty.Output.ds.dsBookCode>(d, "dsBookCode1").fCodeBook.Rows.Count,
+                () => Priv.Call(f, "vshDataGridView1_CellContentClick", null, null));
+            Assert.Equal(4, rows);
+        }
+
+        [Fact]
+        public void CodeBookOpensTheOrderOfARow()
+        {
+            using (var f = new global::Duty.frmCodeBook(true, 4, "مشتری"))
+            {
+                f.Show();
+                object paper = null;
+                DutyDb.Dialog(d => d is global::Duty.frmOrder, d => paper = ((global::Duty.frmOrder)d).Navigator["xPaperNo"],
+                    () => Priv.Call(f, "mslDatagrid1_OnKeyEnterPress", null, new KeyPressEventArgs('\r')));
+                Assert.Equal("1001", paper);   // the current row: the sahmein order
+            }
+        }
+
+        [Fact]
         public void OrderRemainTotalsTheOpenOrdersOfTheType()
         {
             using (var f = new global::Duty.frmOrderRemain())
