@@ -25,6 +25,7 @@ namespace Tests.Startup
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "Accounting.slnx"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             Util.AppPath = Path.Combine(root, "bin");          // where the build put Data/Empty/accBak.bak
+            Lib.Datum.Organ.ConnectionStr = "";                // the wizard runs in its own process: no company database is open
             Directory.CreateDirectory(dataDir);
             using (var k = Registry.CurrentUser.CreateSubKey(Info.RegistryKey)) oldDefault = (string)k.GetValue("Default");
         }
