@@ -73,7 +73,7 @@ namespace Accounting
             combo.SelectedValue = value is int ? value : DBNull.Value;
         }
     }
-    public class SelectCodeNew : SelectCode
+    public partial class SelectCodeNew : SelectCode
     {
         public enum ListKind { All, Bank, Cash, Person }
         public bool AllowLeftEmpty { get; set; }
@@ -84,7 +84,7 @@ namespace Accounting
         public bool ShowDialogOnEnter { get; set; }
     }
 
-    public static class Hesab
+    public static partial class Hesab
     {
         /// <summary>Shows a balance with its side (بد: debit, بس: credit).</summary>
         public class ShowRemain : Label
@@ -122,8 +122,16 @@ namespace Accounting
     /// <summary>The cheques of an order (isOrder) or of a pay.</summary>
     public class frmShowOrderCheque : frmGridDialog
     {
+        public readonly BindingSource bs;
+        public readonly Button btnFind = new Button { Text = "جستجو" };
         public frmShowOrderCheque(int x_, bool editable, bool isOrder)
-            : base("چک‌ها", Db.Table("select x_, xChequeShomare, xChequeDate, xChequePrice, xChequeOwner, xStatus from tCheque where " + (isOrder ? "xOrder_" : "xPay_") + " = @x", "@x", x_)) { }
+            : base("چک‌ها", Db.Table("select x_, xChequeShomare, xChequeDate, xChequePrice, xChequeOwner, xStatus from tCheque where " + (isOrder ? "xOrder_" : "xPay_") + " = @x", "@x", x_))
+        {
+            grid.DataSource = bs = new BindingSource { DataSource = grid.DataSource };
+            buttons.Controls.Add(btnFind);
+            // the cheque search moves the list to the cheque it finds
+            btnFind.Click += (s, e) => { int p = ShowForms.FindCheque?.Invoke(bs, bs.Position, isOrder ? frmCheque.ChequeType.Receive : frmCheque.ChequeType.Normal) ?? -1; if (p >= 0) bs.Position = p; };
+        }
     }
 
     public class frmChequeIO { public enum IoKind { Duty_Pay_1, Pay, Receive } }

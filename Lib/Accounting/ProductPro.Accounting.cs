@@ -142,6 +142,8 @@ namespace Accounting
     {
         protected override DataTable Load_() => Db.Table("select * from dbo.spDepot_Combo(0, 0)");
         protected override string Display => "isnull(xDepotNo, '') + ' ' + xDepot_Name";
+        /// <summary>The chosen depot's name.</summary>
+        public string SelectedMatterName => (SelectedItem as DataRowView)?["xDepot_Name"].ToString() ?? "";
     }
     /// <summary>Item groups to tick: xOrders is the ticked groups' keys joined by ';'.</summary>
     public class SelectMatterGoups : UserControl

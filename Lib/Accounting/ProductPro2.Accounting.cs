@@ -1,19 +1,29 @@
-// The pieces of namespace Accounting that the ProductPro shortage reports call: the invoice kinds and the invoice types (tFactorType).
-using System.Collections.Generic;
+// The pieces of namespace Accounting that the second half of the ProductPro forms name: two settings of the code picker, the depot list adapter that the
+// order picker declares (Accounting.Hesab.ds.dsSelectDepotTableAdapters, reached through the class Hesab).
 using System.Data;
-using System.Linq;
-using Lib;
+using Lib.Data;
 
 namespace Accounting
 {
-    /// <summary>Invoice kinds (tFactorType.xType_).</summary>
-    public enum FactorType { SefareshFourushDaryaftKala = 13 }
-
-    public static partial class DataTier
+    public partial class SelectCodeNew
     {
-        public class FactorTypeRow { public int x_ { get; set; } public int xType_ { get; set; } public string xTitle { get; set; } }
-        /// <summary>The invoice types with their kind (tFactorType).</summary>
-        public static List<FactorTypeRow> FactorTypeTable => Db.Table("select x_, xType_, xTitle from tFactorType order by x_").Rows.Cast<DataRow>()
-            .Select(r => new FactorTypeRow { x_ = (int)r["x_"], xType_ = (int)r["xType_"], xTitle = r["xTitle"].ToString() }).ToList();
+        /// <summary>Set by the designers; kept as set.</summary>
+        public bool _WithFilterCode { get; set; }
+        public string xCrsName { get; set; }
+    }
+
+    public static partial class Hesab
+    {
+        public static class ds
+        {
+            public static class dsSelectDepotTableAdapters
+            {
+                /// <summary>The depots (spDepot_Combo).</summary>
+                public class spDepot_ComboTableAdapter : TableAdapter<DataTable>
+                {
+                    public spDepot_ComboTableAdapter() : base("dbo.spDepot_Combo") { }
+                }
+            }
+        }
     }
 }

@@ -53,13 +53,45 @@ namespace Lib
         {
             toolTip1 = new ToolTip(baseComponents);
             cmnPrint = new ContextMenuStrip(baseComponents);
-            cmnPrint.Items.Add("چاپ", null, (s, e) => navigator?.btnPrint_Click(s, e));
             KeyPreview = true;
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "frmBase";
         }
         protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
+        /// <summary>Mono's ListBox and ComboBox forget their choice when their list is reset (a refill, a filter); they take the list's current row again, as .NET's does.</summary>
+        static void KeepListChoices(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                if (k is ListControl lc && lc.DataSource is BindingSource bs)
+                {
+                    bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < bs.Count && lc.SelectedIndex != bs.Position) lc.SelectedIndex = bs.Position; };
+                    if (lc is ListBox lb) ValueBeforeIndex(lb);
+                }
+                KeepListChoices(k);
+            }
+        }
+        /// <summary>.NET raises a ListBox's SelectedValueChanged before its SelectedIndexChanged (the forms rely on it: the value's handler sets what the index's handler reloads); Mono the other way round: the form's handlers are called in .NET's order.</summary>
+        static void ValueBeforeIndex(ListBox lb)
+        {
+            const System.Reflection.BindingFlags Any = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
+            var events = typeof(Component).GetProperty("Events", Any)?.GetValue(lb) as EventHandlerList;
+            object index = typeof(ListBox).GetField("SelectedIndexChangedEvent", Any)?.GetValue(null), value = typeof(ListControl).GetField("SelectedValueChangedEvent", Any)?.GetValue(null);
+            if (Type.GetType("Mono.Runtime") == null || events == null || index == null || value == null || !(events[index] is EventHandler onIndex) || !(events[value] is EventHandler onValue)) return;
+            bool told = false;
+            events.RemoveHandler(index, onIndex);
+            events.AddHandler(index, (EventHandler)((s, e) => { told = true; onValue(s, e); onIndex(s, e); }));
+            events.RemoveHandler(value, onValue);
+            events.AddHandler(value, (EventHandler)((s, e) => { if (!told) onValue(s, e); told = false; }));
+        }
+        /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
+        public new bool Validate()
+        {
+            for (var c = ActiveControl; c != null; c = (c as ContainerControl)?.ActiveControl)
+                foreach (Binding b in c.DataBindings) b.WriteValue();
+            return true;
+        }
 
         protected override void OnLoad(EventArgs e)
         {
@@ -67,6 +99,7 @@ namespace Lib
             {
                 if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
                 GUI.FollowRelations(this);
+                KeepListChoices(this);
                 LoadData();
                 SetPositionWithKey();
             }
@@ -83,8 +116,20 @@ namespace Lib
             {
                 FillAction();
                 foreach (var o in pdats) o.RefreshTable();
+                SelectCurrentItems(this);
             }
             finally { IsLoadingData = false; }
+        }
+        /// <summary>Mono's ListBox drops its selection when its list grows after the position was set: the current item is selected again.</summary>
+        static void SelectCurrentItems(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is ListBox l && l.DataSource != null && l.SelectedIndex < 0 && l.BindingContext != null
+                    && l.BindingContext[l.DataSource] is CurrencyManager cm && cm.Position >= 0 && cm.Position < l.Items.Count)
+                    l.SelectedIndex = cm.Position;
+                SelectCurrentItems(c);
+            }
         }
 
         /// <summary>Loads what the form needs besides its Organs (lookup tables, TableAdapters).</summary>
@@ -123,8 +168,38 @@ namespace Lib
             foreach (var c in ControlArray.Where(c => c.Name.IndexOf("Price", StringComparison.OrdinalIgnoreCase) >= 0)) c.Visible = false;
         }
 
+        /// <summary>
+        /// Loads the report that the navigator's print handlers fill: the chosen file, else the form's own
+        /// (Util.FReportPath + the form's class name + ".frx"), with the rows the navigator shows registered
+        /// under their table's name; with neither file, FReport is left empty.
+        /// </summary>
+        public virtual void LoadReport(string fileName)
+        {
+            FReport = null;
+            if (string.IsNullOrEmpty(fileName)) fileName = Util.FReportPath + GetType().Name + ".frx";
+            if (!System.IO.File.Exists(fileName)) return;
+            FReport = new FastReport.Report();
+            FReport.Load(fileName);
+            if (navigator?.Bindingsrc?.List is DataView v) FReport.RegisterData(v.ToTable(), v.Table.TableName);
+        }
         /// <summary>Shows FReport after the navigator's print handlers have prepared it.</summary>
         public virtual void ShowReport() => FReport?.Show();
+        /// <summary>
+        /// With CanSelectReport, the print button opens cmnPrint: the report files of Util.FReportPath by
+        /// title, the form's own first; the one clicked is printed.
+        /// </summary>
+        public void ShowReportMenu(Control at, System.Drawing.Point location)
+        {
+            cmnPrint.Items.Clear();
+            string own = GetType().Name + ".frx";
+            var files = System.IO.Directory.Exists(Util.FReportPath) ? System.IO.Directory.GetFiles(Util.FReportPath, "*.frx") : new string[0];
+            foreach (string f in files.OrderBy(k => System.IO.Path.GetFileName(k) != own).ThenBy(k => k))
+            {
+                string title = (string)System.Xml.Linq.XDocument.Load(f).Root.Attribute("Title");
+                cmnPrint.Items.Add(string.IsNullOrEmpty(title) ? System.IO.Path.GetFileNameWithoutExtension(f) : title, null, (s, e) => navigator?.PrintReport(f)).Tag = f;
+            }
+            if (cmnPrint.Items.Count > 0) cmnPrint.Show(at, location);
+        }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

@@ -201,7 +201,8 @@ namespace Lib
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
         }
 
-        public void EndEdit() { gridView?.EndEdit(); bindingsrc?.EndEdit(); }
+        /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).</summary>
+        public void EndEdit() { gridView?.EndEdit(); if (editable) BaseForm?.Validate(); bindingsrc?.EndEdit(); }
 
         // ---- buttons ----
         public void btnFirst_Click(object sender, EventArgs e) => Move(MoveFirst);
@@ -249,6 +250,13 @@ namespace Lib
         public void btnRefresh_Click(object sender, EventArgs e) => Refresh_();
         public void btnPrint_Click(object sender, EventArgs e)
         {
+            if (BaseForm != null && BaseForm.CanSelectReport) BaseForm.ShowReportMenu(this, new System.Drawing.Point(btnPrint.Bounds.Left, btnPrint.Bounds.Bottom));
+            else PrintReport(null);
+        }
+        /// <summary>Loads the report (the given file, else the form's own), lets OnViewReport fill it or cancel, then shows it.</summary>
+        public void PrintReport(string fileName)
+        {
+            BaseForm?.LoadReport(fileName);
             var c = new CancelEventArgs();
             OnViewReport?.Invoke(this, c);
             if (!c.Cancel) BaseForm?.ShowReport();

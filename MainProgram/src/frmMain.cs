@@ -36,8 +36,14 @@ namespace MainProgram
             ("تولید", "فهرست کالاهای عدم تولید", () => new ProductPro.frmStopProduct()),
             ("تولید", "وضعیت قیمت محصول بر اساس آنالیز", () => new ProductPro.frmPrdLastProductPrices()),
             ("تولید", "برآورد تولید مورد نیاز و کسری مواد", () => new ProductPro.frmPrdMatterRemUnderOrderPointPro()),
+            ("تولید", "کسری مواد بر اساس سفارش مشتری", () => new ProductPro.frmPrdMatterRemUnderOrderRem()),
             ("تولید", "کسری مواد بر اساس نقطه سفارش کالا", () => new ProductPro.frmPrdMatterUnderOrderPoint()),
             ("تولید", "کسری برنامه تولید", () => new ProductPro.frmProductDetailsDeficit()),
+            ("تولید", "استعلام قیمت از پیمانکار", () => new ProductPro.frmContractorBuyPrice()),
+            ("تولید", "غیرفعال کردن آنالیز", () => new ProductPro.frmDisableProduct()),
+            ("تولید", "فهرست فاکتورهای ثبت نشده", () => FactorListNotReged(1)),
+            ("تولید", "برآورد زمان تولید", () => new ProductPro.frmPrdEstimationProductionWate()),
+            ("تولید", "فهرست آنالیزهای مصرف کننده کالا", () => new ProductPro.frmProductInAnalizies()),
             ("سامانه مودیان", "ارسال صورتحساب‌ها به سامانه مودیان", () => new TaxPayers.frmSendFactorInTaxPayers()),
         };
 
@@ -56,6 +62,14 @@ namespace MainProgram
             menu.Items.Add(exit);
             Controls.Add(menu);
             MainMenuStrip = menu;
+        }
+
+        /// <summary>The dialog of receipts not registered in production documents of a kind, over the list its callers load.</summary>
+        static Form FactorListNotReged(int kind)
+        {
+            var ds = new ProductPro.Input.ds.dsProductFactor();
+            new ProductPro.Input.ds.dsProductFactorTableAdapters.spFactorListNotRegedInProductTableAdapter().Fill(ds.spFactorListNotRegedInProduct, -2, kind, false, true, -1);
+            return new ProductPro.frmFactorListNotReged(ds, kind, -2, "فهرست فاکتورهاي ثبت نشده", -1);
         }
 
         /// <summary>Makes the form and shows it, owned by the main window.</summary>

@@ -86,6 +86,36 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void OrderShortageListsEachMaterialsNeedLessStockForTwoPickedOrders()
+        {
+            PpDb.Exec(@"insert into tPerson (xName) values (N'مشتری الف');
+                insert into tFactorTypeFlow (xFactorTypeSOU_, xFactorTypeDES_, xSourceTypeName) values (13, -1, N'سفارش فروش');
+                insert into tFactor (xPeriod_, xNo, xDate, xFactorType_, xPerson_) values (1, 1, '1403/04/01', 13, 1), (1, 2, '1403/04/02', 13, 1), (1, 3, '1403/04/03', 13, 1);
+                insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (2, 4, 2, 60, 9000), (3, 4, 2, 5, 9000), (4, 4, 2, 10, 9000)");
+            Lib.Registery.UserRecord[Lib.Registery.UR._116] = Lib.Registery.UserRecord[Lib.Registery.UR.SeparateFactorNumbering] = "0";
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdMatterRemUnderOrderRem)main.OpenByMenu("تولید", "کسری مواد بر اساس سفارش مشتری");
+                var picker = Priv.Get<PP.SelectOrders>(f, "vshComboBoxPro1");
+                Modal.Answer(() => picker.btnShowList_Click(null, null), d =>
+                {
+                    var s = (PP.frmSelectOrders)d;
+                    Priv.Call(s, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));      // the first order (60 cakes), then the third (10)
+                    s.Navigator.btnNext_Click(null, null);
+                    Priv.Call(s, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));
+                    Priv.Call(s, "btnOk_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal("2;4", picker.xOrders);
+                Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/05/10";
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                f.btnShowClick();
+                var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory").spPrdMatterRemUnderOrderRem;
+                Assert.Equal(new[] { ("101", 100m, 140m, 40m, -40m), ("102", 50m, 70m, 20m, -20m) },   // 70 cakes take 140 kg flour and 70 kg sugar
+                    t.Select(r => (r.xMatterCode, r.xAmountRemain.Value, r.xOrderCount.Value, r.xShortageRem.Value, r.xFinalRem.Value)));
+            }
+        }
+
+        [Fact]
         public void ProductionNeedTakesLastPeriodsSalesAndListsTheMaterialsToOrder()
         {
             var company = Db + "_" + Environment.TickCount % 100000;                        // a new name: the stand-in prepares a database once by its name
