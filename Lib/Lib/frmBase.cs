@@ -116,22 +116,9 @@ namespace Lib
             {
                 FillAction();
                 foreach (var o in pdats) o.RefreshTable();
-                SelectCurrentItems(this);
             }
             finally { IsLoadingData = false; }
         }
-        /// <summary>Mono's ListBox drops its selection when its list grows after the position was set: the current item is selected again.</summary>
-        static void SelectCurrentItems(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is ListBox l && l.DataSource != null && l.SelectedIndex < 0 && l.BindingContext != null
-                    && l.BindingContext[l.DataSource] is CurrencyManager cm && cm.Position >= 0 && cm.Position < l.Items.Count)
-                    l.SelectedIndex = cm.Position;
-                SelectCurrentItems(c);
-            }
-        }
-
         /// <summary>Loads what the form needs besides its Organs (lookup tables, TableAdapters).</summary>
         public virtual bool FillAction() => true;
         /// <summary>Saves the form's changes; by default the Organs of pdats, in one transaction.</summary>
