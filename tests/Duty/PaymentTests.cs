@@ -67,6 +67,24 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void PartialPaymentLowersTheRemainderInTheOrderRemainderList()
+        {
+            PayNewOrder(p =>
+            {
+                Ctl<Components.MslPrice>(p, "tbCash").Text = "20000";
+                Ctl<Components.MslPrice>(p, "tbDisCount");                      // leaves the cash box
+                Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
+                Priv.Call(p, "btnOk_Click", null, null);
+            });
+            using (var f = new global::Duty.frmOrderRemain())
+            {
+                f.Show();
+                var row = Priv.Get<BindingSource>(f, "bsBookCode").List.Cast<DataRowView>().OrderBy(r => (int)r["xOrder_"]).Last();
+                Assert.Equal(30000L, System.Convert.ToInt64(row["xOrderPriceRem"]));   // the new order of 50,000 less the 20,000 paid
+            }
+        }
+
+        [Fact]
         public void AmountBoxGroupsThousandsAndGivesBackTheNumber()
         {
             string text = null, price = null;
