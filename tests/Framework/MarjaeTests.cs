@@ -55,6 +55,7 @@ namespace Tests.Framework
 
         global::Duty.frmMarjae Open(out MainProgram.frmMain main)
         {
+            foreach (var w in Application.OpenForms.Cast<Form>().ToList()) w.Dispose();   // the last tests' windows
             main = MainProgram.Program.Start(new[] { db.Crd.FullPath });   // as the wizard's shortcut starts it
             Assert.Equal(1, Lib.Util.xCurUser_);
             main.Show();
