@@ -52,5 +52,33 @@ namespace Tests.ProductPro2b
                 Assert.Equal(new[] { 4200L, 2100L }, PpDb.Query("select xProductPrice from tProductFactor order by x_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
             }
         }
+
+        [Fact]
+        public void DocumentDialogHidesDocumentsSharedBeforeAndReturnsTheOneMarked()
+        {
+            PpDb.Exec(@"insert into tProductCostSharing (xPeriod_, xDate) values (1, '1403/04/01');
+                        insert into tProductCostSharingDetails (xProductCostSharing_, xCode_, xProductFactor_, xPrice) values (1, 5, 1, 500)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                f.Navigator.btnInsert_Click(null, null);
+                Modal.Answer(() => Priv.Call(f, "btnNewCode_Click", null, EventArgs.Empty), d =>
+                {
+                    ((DataTable)((Accounting.frmSelectCodes)d).grid.DataSource).Select("xCode = '8101'")[0]["xIsSelected"] = true;
+                    d.DialogResult = DialogResult.OK;
+                });
+                int shown = 0;
+                Modal.Answer(() => Priv.Call(f, "btnRegFactorForAllCode_Click", null, EventArgs.Empty), d =>
+                {
+                    var bs = Priv.Get<BindingSource>(d, "bsDetails");
+                    Priv.Get<CheckBox>(d, "chbNotShareBefore").Checked = true;   // "اسناد بدون سابقه تسهیم قبلی باشد"
+                    shown = bs.Count;
+                    Priv.Call(d, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));
+                    Priv.Call(d, "btnOk_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(1, shown);
+                Assert.Equal(new[] { 2 }, Priv.Get<BindingSource>(f, "bsProductCostSharingDetails_Select").Cast<DataRowView>().Select(r => (int)r["xProductFactor_"]));
+            }
+        }
     }
 }
