@@ -11,10 +11,10 @@ namespace Lib
         {
             readonly string path;
             public Record(string path) { this.path = path; }
-            /// <summary>The value kept under the key ("" when none).</summary>
+            /// <summary>The value kept under the key; when none, "0" for the number settings the forms parse (the hijri adjustment, the row colours), else "".</summary>
             public string this[TKey key]
             {
-                get { using (var k = Registry.CurrentUser.CreateSubKey(path)) return k.GetValue(key.ToString(), "").ToString(); }
+                get { using (var k = Registry.CurrentUser.CreateSubKey(path)) return k.GetValue(key.ToString(), key is UR u && (u == UR.Ghamari || u >= UR.Buy1 && u <= UR.WithReceipt) ? "0" : "").ToString(); }
                 set { using (var k = Registry.CurrentUser.CreateSubKey(path)) k.SetValue(key.ToString(), value ?? ""); }
             }
         }

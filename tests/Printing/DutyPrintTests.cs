@@ -100,7 +100,6 @@ namespace Tests.Printing
         {
             DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'), (1, 2, 220000, '1403/03/01')");
             DutyDb.Exec("exec dbo.spOrderPaymentReturn_Insert @xDate='1403/02/02', @xPeriod_=1, @xUser_=1, @xBankCode_=2, @xCode_=4, @xPrice=150000, @xOrder_=1, @xPaperNo='1002'");
-            Lib.Registery.UserRecord[Lib.Registery.UR.Ghamari] = "0";   // the user's hijri date adjustment
             using (var f = new global::Duty.frmOrderPaymentReturn())
             {
                 f.Show();

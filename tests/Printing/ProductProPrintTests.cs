@@ -26,7 +26,6 @@ namespace Tests.Printing
                 (1, 2, 1, '1403/03/01', 1, 10, 2, 1), (1, 1, 2, '1403/03/02', 1, 10, 2, 1)");
             using (var main = PpDb.Main())
             {
-                Lib.Registery.UserRecord[Lib.Registery.UR.Buy1] = Lib.Registery.UserRecord[Lib.Registery.UR.Sell1] = "0";   // the user's row colours (none)
                 var f = (PP.frmProductFactorSearchPro)main.OpenByMenu("تولید", "جستجوی سند تولید");
                 Priv.Get<Components.vshDateTextbox>(f, "tbDate1").Date = "1403/03/01";
                 Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/03/01";

@@ -57,7 +57,6 @@ namespace Tests.ProductPro
                 Assert.Equal(10m, PpDb.Scalar("select dbo.fMatterRemain(4, 2, 1, '')"));   // the cakes in the product depot
                 Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tArticle where xKind = 21")));
 
-                Lib.Registery.UserRecord[Lib.Registery.UR.Buy1] = Lib.Registery.UserRecord[Lib.Registery.UR.Sell1] = "0";   // the user's row colours (none)
                 var search = (PP.frmProductFactorSearchPro)main.OpenByMenu("تولید", "جستجوی سند تولید");
                 Priv.Get<Components.vshDateTextbox>(search, "tbDate1").Date = "1403/03/01";
                 Priv.Get<Components.vshDateTextbox>(search, "tbDate2").Date = "1403/03/01";
