@@ -22,6 +22,9 @@ namespace ProductPro
         public frmProductFactorSearchPro()
         {
             InitializeComponent();
+            // The one column spans the layout's width, so the criteria tab's 550-wide window shows its
+            // right-anchored fields also where the layout is not mirrored right to left (Mono).
+            tableLayoutPanel1.ColumnStyles[0] = new ColumnStyle(SizeType.Percent, 100F);
 
             lastSize = Size;
             Navigator = vshNavigator1;
