@@ -44,7 +44,8 @@ namespace Components
                     if (OnKeyEnterPress != null) OnKeyEnterPress(this, e);
                     if (e.Handled) return true;
                     if (OrderColomns.Count > 0) { NavigateOrderColumns(); return true; }
-                    if (OnKeyEnterPress != null) return true;
+                    // In a cell being edited, an Enter the form leaves unhandled ends the edit (the cell is validated) as in any grid.
+                    if (OnKeyEnterPress != null && !IsCurrentCellInEditMode) return true;
                     break;
                 case Keys.Add:
                 case Keys.Oemplus | Keys.Shift:

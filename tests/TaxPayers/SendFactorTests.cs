@@ -114,6 +114,26 @@ namespace Tests.TaxPayers
             Assert.Equal(4, Ds.spTaxSend_Select[1].xIns);
         }
 
+        [Fact] // T4, by keyboard: Enter in an empty code cell ends the edit, and its validation opens the lookup
+        public void EnterInAnEmptyCodeCellOpensItsLookup()
+        {
+            Show("rbShowAllState");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            var g = Grid;
+            g.CurrentCell = g.Rows[0].Cells["xInpName"];
+            g.BeginEdit(true);
+            g.EditingControl.Text = "";
+            var key = Message.Create(g.EditingControl.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);   // WM_KEYDOWN
+            var dialog = Modal.While(k => k is Lib.frmDialog, () => g.EditingControl.PreProcessMessage(ref key), k =>
+            {
+                var d = (Lib.frmDialog)k;
+                d.Grid.CurrentCell = d.Grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["xIntValue"].Value.ToString() == "3").Cells[0];
+                d.Choose();
+            });
+            Assert.Equal("الگو صورتحساب", dialog?.Text);
+            Assert.Equal(3, Ds.spTaxSend_Select[0].xInp);
+        }
+
         [Fact] // T5
         public void TheMenuTicksAndClearsAllRows()
         {
