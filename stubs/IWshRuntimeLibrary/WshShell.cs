@@ -44,8 +44,15 @@ namespace IWshRuntimeLibrary
         {
             var dir = Path.GetDirectoryName(FullName.Replace('\\', Path.DirectorySeparatorChar));
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-            File.WriteAllText(FullName, "[Shortcut]\r\nTargetPath=" + TargetPath + "\r\nArguments=" + Arguments + "\r\nWorkingDirectory=" + WorkingDirectory
-                + "\r\nDescription=" + Description + "\r\nIconLocation=" + IconLocation + "\r\n", Encoding.UTF8);
+            // The target, folder and icon are file paths, written with this file system's separator (as the shell resolves them),
+            // so that the target can be run as written; the arguments are kept as they are.
+            File.WriteAllText(FullName, "[Shortcut]\r\nTargetPath=" + Native(TargetPath) + "\r\nArguments=" + Arguments + "\r\nWorkingDirectory=" + Native(WorkingDirectory)
+                + "\r\nDescription=" + Description + "\r\nIconLocation=" + Native(IconLocation) + "\r\n", Encoding.UTF8);
+        }
+
+        static string Native(string path)
+        {
+            return path.Replace('\\', Path.DirectorySeparatorChar);
         }
     }
 }

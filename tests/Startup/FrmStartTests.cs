@@ -190,7 +190,7 @@ namespace Tests.Startup
                 var lnk = File.ReadAllLines(path);
                 File.Delete(path);
                 Assert.Contains("Arguments=" + crd.FullPath, lnk);
-                Assert.Contains("TargetPath=" + Application.StartupPath + "\\" + Info.ExecFileName + ".exe", lnk);
+                Assert.Contains("TargetPath=" + Path.Combine(Application.StartupPath, Info.ExecFileName + ".exe"), lnk);   // a path that runs as written
             }
         }
 
