@@ -99,7 +99,9 @@ namespace ProductPro
             tbAleki.Enter += new System.EventHandler(tbAleki_Enter);
             tbAleki2 = new System.Windows.Forms.TextBox { Width = 1, TabStop = true };
             tbAleki2.Enter += new System.EventHandler(tbAleki2_Enter);
-            groupBox1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, Padding = new System.Windows.Forms.Padding(4) };
+            // Mono does not mirror a flow layout right to left: there the boxes flow from the right themselves.
+            var rtlFlow = System.Type.GetType("Mono.Runtime") != null ? System.Windows.Forms.FlowDirection.RightToLeft : System.Windows.Forms.FlowDirection.LeftToRight;
+            groupBox1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, FlowDirection = rtlFlow, Padding = new System.Windows.Forms.Padding(4) };
             groupBox1.Controls.AddRange(new System.Windows.Forms.Control[] { label5, tbFactorNo, label8, tbDate, label15, tbPapaerNo, label6, cmxProductReceipt, btnShowList,
                 label9, cmxProductCode, label1, tbAmount, label14, cmxPrdDepot, label7, cmxDepot, label19, cmxCenter, chbCanRegSouDepotInDetails,
                 label11, tbSalaryPrice, label12, tbExpenseRate, lblArticle, tbArticleNo, label2, cmxUser, vshComboBoxPro1, vshDateTimeLabel1, vshDateTimeLabel2, checkBox1, tbAleki2 });
@@ -145,7 +147,7 @@ namespace ProductPro
             bsProductDerivesList.PositionChanged += new System.EventHandler(bsProductDerivesList_PositionChanged);
 
             // totals
-            panel2 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, AutoSize = true };
+            panel2 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, AutoSize = true, FlowDirection = rtlFlow };
             panel2.Controls.AddRange(new System.Windows.Forms.Control[] { label10, tbSumPrice, label16, tbSumCostPrice, label17, mslPrice1, label3, tbExpense, label13, tbProductPriceSum,
                 label4, tbProductPrice, tbAleki, dgvFactorDerives });
 
