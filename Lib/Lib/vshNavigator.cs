@@ -142,7 +142,7 @@ namespace Lib
             set { if (ServerMode && DurringFillPosition) serverPos = value; else if (bindingsrc != null) bindingsrc.Position = value; }
         }
 
-        public void SetPositionLable() => lblPosition.Text = Count == 0 ? "" : RecordFarsi + " " + (Position + 1) + (CountItemFormat ?? " / ") + Count;
+        public void SetPositionLable() => lblPosition.Text = Count == 0 ? "" : RecordFarsi + " " + (Position + 1) + (CountItemFormat == null || CountItemFormat.Contains("{0}") ? " / " : CountItemFormat) + Count;   // "{0}": BindingNavigator's own default, no designer set it
         public void SetEnablityButtons()
         {
             if (initializing) return;
