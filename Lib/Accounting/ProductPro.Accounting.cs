@@ -103,11 +103,20 @@ namespace Accounting
             if (loaded || DesignMode) return;
             loaded = true;
             if (bs == null) { var t = Load_(); if (!t.Columns.Contains("xName")) t.Columns.Add("xName", typeof(string), Display); bs = new BindingSource { DataSource = t }; }
+            else if (TableOf(bs) is DataTable g && !g.Columns.Contains("xName") && Display.Contains("+")) g.Columns.Add("xName", typeof(string), Display);   // a given list shows the same text
             combo.DisplayMember = Display.StartsWith("x") && !Display.Contains("+") ? Display : "xName";
             combo.ValueMember = "x_"; combo.DataSource = bs;
             Show(value);
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Fill(); }
+        /// <summary>The table a list shows: its view's, or the table or relation (child table) its member names in the data set behind it.</summary>
+        static DataTable TableOf(BindingSource b)
+        {
+            if (b.List is DataView v) return v.Table;
+            object src = b.DataSource;
+            while (src is BindingSource s) src = s.DataSource;
+            return !(src is DataSet ds) ? src as DataTable : ds.Tables.Contains(b.DataMember) ? ds.Tables[b.DataMember] : ds.Relations[b.DataMember]?.ChildTable;
+        }
     }
 
     public class frmMatter : frmBase
