@@ -108,10 +108,16 @@ create or replace function "spProductProDetails_Delete"(x_ integer) returns void
 create or replace function "spPriceType_Combo"("xWithAll" integer default 0, "xKind" integer default 1)
 returns table(x_ integer, "xTitle" varchar, "xIntValue" integer) language sql as $$ select x_, "xTitle", "xIntValue" from "tPriceType" order by x_ $$;
 -- analyses (products) for the product pickers (xWhich 1: only enabled analyses)
+-- the analyses; and again, with xRefAd_, under each factor that a flow leads to a production document and that holds the analysis's product
+-- (the production document lists the products of the receipt picked through the relation on xRefAd_)
 create or replace function "spProduct_Combo"("xWithAll" integer default 0, "xWhich" integer default 0)
-returns table(x_ integer, "xMatter_" integer, "xMatterCode" varchar, "xMatterName" varchar, "xUnit_Name" varchar, "xNo" integer, "xIsFinalProduct" integer)
-language sql as $$ select p.x_, p."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", p."xNo", 1
-  from "tProduct" p join "tMatter" m on m.x_ = p."xMatter_" where $2 = 0 or not coalesce(p."xIsDisabled", false) order by m."xMatterCode", p.x_ $$;
+returns table(x_ integer, "xMatter_" integer, "xMatterCode" varchar, "xMatterName" varchar, "xUnit_Name" varchar, "xNo" integer, "xIsFinalProduct" integer,
+  "xRefAd_" integer)
+language sql as $$ select p.x_, p."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", p."xNo", 1, r.x_
+  from "tProduct" p join "tMatter" m on m.x_ = p."xMatter_"
+  left join lateral (select null::integer as x_ union all select distinct f.x_ from "tFactor" f join "tFactorDetails" d on d."xFactor_" = f.x_
+    where $2 = 0 and d."xMatter_" = p."xMatter_" and f."xFactorType_" in (select "xFactorTypeSOU_" from "tFactorTypeFlow" where "xFactorTypeDES_" < 0)) r on true
+  where $2 = 0 or not coalesce(p."xIsDisabled", false) order by r.x_ nulls first, m."xMatterCode", p.x_ $$;
 -- an analysis per unit of product: overhead and wage per unit
 create or replace function "spProduct_Select"(x_ integer) returns table(x_ integer, "xMatter_" integer, "xAmount" numeric, "xExpensePrice" numeric,
   "xSalaryPrice" numeric, "xExpenseRate" numeric, "xFinishedPrice" bigint)

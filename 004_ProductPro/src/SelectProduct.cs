@@ -11,7 +11,7 @@ namespace ProductPro
         protected override DataTable Load_()
         {
             var t = new DataTable();
-            using (var cn = new SqlConnection(Lib.Datum.Organ.GetConnectionStr())) new SqlDataAdapter("select * from dbo.spProduct_Combo(0, 0)", cn).Fill(t);
+            using (var cn = new SqlConnection(Lib.Datum.Organ.GetConnectionStr())) new SqlDataAdapter("select * from dbo.spProduct_Combo(0, 0) where xRefAd_ is null", cn).Fill(t);
             return t;
         }
         protected override string Display => "xMatterCode + ' ' + xMatterName + ' (' + xNo + ')'";
