@@ -249,7 +249,9 @@ namespace Lib
         {
             if (tabControl != null && tabControl.TabCount > 0) tabControl.SelectedIndex = 0;
             if (HeaderPanel != null) HeaderPanel.Visible = false;
-            if (WindowState == FormWindowState.Normal && FilterModSize != Size.Empty) Size = FilterModSize;
+            // The filter page's small size shows its fields only where the layout is mirrored right to left (RightToLeftLayout);
+            // Mono does not mirror it, so there the page keeps its designed size, whose right-hand side holds the fields.
+            if (WindowState == FormWindowState.Normal && FilterModSize != Size.Empty && Type.GetType("Mono.Runtime") == null) Size = FilterModSize;
         }
         /// <summary>Switches to the result page, with the header labels filled.</summary>
         protected void ShowResultPage()
