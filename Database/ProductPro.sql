@@ -162,7 +162,7 @@ language plpgsql as $$ begin
 -- items of the item groups (';'-separated group keys, '' = all) with their "stop production" flag
 create or replace function "spStopProduct_Select"("xOrders" varchar) returns table(x_ integer, "xMatterCode" varchar, "xMatterCode1" varchar,
   "xMatterName" varchar, "xStopProduct" boolean)
-language sql as $$ select m.x_, g."xMatterCode", m."xMatterCode", m."xMatterName", coalesce(m."xStopProduct", false)
+language sql as $$ select m.x_, m."xMatterCode", g."xMatterCode", m."xMatterName", coalesce(m."xStopProduct", false)
   from "tMatter" m left join "tMatter" g on g.x_ = m."xParent_" where not coalesce(m."xIsHeader", false)
   and (coalesce($1, '') = '' or m."xParent_"::text = any(string_to_array(replace($1, ',', ';'), ';'))) order by g."xMatterCode", m."xMatterCode" $$;
 create or replace function "spStopProduct_Update"("xStopProduct" boolean, x_ integer) returns void language sql as $$
