@@ -57,6 +57,7 @@ namespace Tests.ProductPro
                 var f = (PP.frmStopProduct)main.OpenByMenu("تولید", "فهرست کالاهای عدم تولید");
                 Priv.Get<Accounting.SelectMatterGoups>(f, "selectMatterGoups1").xOrders = "1";
                 Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                Assert.Equal("101", Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct").spStopProduct_Select[0].xMatterCode);   // the item's code, not its group's
                 f.Navigator.btnEdit_Click(null, null);
                 foreach (var r in Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct").spStopProduct_Select) r.xStopProduct = true;
                 f.Navigator.btnSave_Click(null, null);

@@ -66,5 +66,31 @@ namespace Tests.ProductPro
                 Assert.Equal(new[] { 1, 2 }, found.Select(r => r.xPrdFactorKind.Value).OrderBy(k => k));
             }
         }
+
+        [Fact]
+        public void OutDocumentOfASalesOrderListsTheOrdersProductsAndTakesItsAmount()
+        {
+            PpDb.Exec(@"insert into tFactorTypeFlow (xFactorTypeSOU_, xFactorTypeDES_, xSourceTypeName) values (13, -2, N'سفارش فروش');
+                        insert into tFactor (xPeriod_, xNo, xDate, xFactorType_) values (1, 1, '1403/04/02', 13);
+                        insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (2, 4, 2, 5, 9000)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - خروج مواد");
+                Assert.True(Priv.Get<Label>(f, "label5").Left > Priv.Get<TextBox>(f, "tbFactorNo").Left);   // the layout flows from the right: a label stands right of its field
+                f.Navigator.btnInsert_Click(null, null);
+                var receipt = Priv.Get<Components.vshComboBoxPro>(f, "cmxProductReceipt");
+                receipt.SelectedValue = 2;
+                receipt.DataBindings[0].WriteValue();
+                Assert.Equal((5m, "1403/04/02"), ((decimal)f.Navigator["xAmount"], f.Navigator["xDate"].ToString()));
+                var products = Priv.Get<ComboBox>(Priv.Get<PP.SelectProduct>(f, "cmxProductCode"), "combo");
+                Assert.Equal(new[] { "201 کیک (1)" }, products.Items.Cast<object>().Select(products.GetItemText));   // the order's product, by its code and name
+                Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+                Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;
+                Priv.Call(f, "toolStripButton1_Click", null, EventArgs.Empty);
+                Assert.Equal("رکورد 2 / 2", Priv.Get<ToolStripLabel>(Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails"), "lblPosition").Text);
+                f.Navigator.btnSave_Click(null, null);
+                Assert.Equal((2, 5m), ((int)PpDb.Scalar("select xRefAd_ from tProductFactor"), (decimal)PpDb.Scalar("select xAmount from tProductFactor")));
+            }
+        }
     }
 }

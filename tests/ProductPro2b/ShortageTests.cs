@@ -134,6 +134,7 @@ namespace Tests.ProductPro2b
                 using (var main = PpDb.Main())
                 {
                     var f = (PP.frmPrdMatterRemUnderOrderPointPro)main.OpenByMenu("تولید", "برآورد تولید مورد نیاز و کسری مواد");
+                    Assert.True(f.Width > f.FilterModSize.Width);   // unmirrored (Mono), the filter page keeps the width that shows its fields
                     Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/05/10";
                     Priv.Get<Accounting.SelectMatterGoups>(f, "vshComboBoxPro1").xOrders = "1";
                     f.btnShowClick();
