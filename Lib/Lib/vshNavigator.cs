@@ -192,7 +192,9 @@ namespace Lib
             gridView.ReadOnly = !editable || GridViewIsReadOnly;
             gridView.EditMode = editable ? gridEditMode : DataGridViewEditMode.EditProgrammatically;
         }
-        bool HasChanges() => pdats.Any(o => o.Table != null && o.HasChanges) || (bindingsrc?.DataSource is DataSet d && d.HasChanges());
+        /// <summary>Changed Organs or DataSet, or a current row still being added or edited (its bound boxes written, not yet ended).</summary>
+        bool HasChanges() => pdats.Any(o => o.Table != null && o.HasChanges) || (bindingsrc?.DataSource is DataSet d && d.HasChanges())
+            || (bindingsrc?.Current is DataRowView v && (v.IsNew || v.IsEdit));
         void CancelChanges()
         {
             gridView?.CancelEdit();

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,7 +31,9 @@ namespace Tests.Duty
             Assert.Equal("رضا", Priv.Get<TextBox>(f, "xCrsNameTextBox").Text);
             f.Navigator.btnEdit_Click(null, null);
             Type(Priv.Get<TextBox>(f, "xCrsMobileTextBox"), "0912");
-            f.Navigator.btnSave_Click(null, null);
+            // tabbing past the last box (tbAleki) ends editing; the navigator asks to save the edited row
+            DutyDb.Dialog(k => k.GetType().Name.Contains("MessageBox"), b => b.Controls.OfType<Button>().First(k => k.Text == "Yes").PerformClick(),
+                () => Priv.Call(f, "tbAleki_Enter", null, System.EventArgs.Empty));
             Assert.Equal("0912", DutyDb.Scalar("select xCrsMobile from tCustomer where xCrsName = N'رضا'"));
         }
     }
