@@ -27,7 +27,7 @@ namespace Duty
             Text = "سفارش";
             Size = new System.Drawing.Size(760, 520);
             bsOrder = new BindingSource(dsOrder, "spOrder_Select");
-            var nav = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = bsOrder, ds = dsOrder, AskBeforeSave = false };
+            var nav = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = bsOrder, ds = dsOrder, AskBeforeSave = false, CountItemFormat = " از " };
             Controls.Add(panel);
             Controls.Add(nav);
             Navigator = nav;
@@ -52,7 +52,7 @@ namespace Duty
         void Field(string caption, string column, bool readOnly = false)
         {
             var t = new TextBox { Width = 200, Tag = readOnly };
-            t.DataBindings.Add("Text", bsOrder, column, true, DataSourceUpdateMode.OnValidation, DBNull.Value);
+            t.DataBindings.Add("Text", bsOrder, column, true, DataSourceUpdateMode.OnValidation, "");
             Add(caption, t, column);
         }
         void Combo(string caption, string column, DataTable list, string display)
