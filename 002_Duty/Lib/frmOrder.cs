@@ -46,7 +46,18 @@ namespace Duty
             nav.BeforeInsert += (s, e) => SetDefaults();
             nav.BeforeSave += (s, e) => { nav.EndEdit(); SetSum(); };
             nav.AfterEditableChange += (s, e) => SetReadOnly();
+            nav.AfterSave += (s, e) => Reload();
+            nav.BeforeRefresh += (s, e) => Reload();
             SetReadOnly();
+        }
+
+        /// <summary>Refills the orders (the number, amounts and state the save gave them), staying on the current one.</summary>
+        void Reload()
+        {
+            object k = Navigator["x_"];
+            FillAction();
+            int i = k == DBNull.Value ? -1 : bsOrder.Find("x_", k);
+            if (i >= 0) bsOrder.Position = i;
         }
 
         void Field(string caption, string column, bool readOnly = false)

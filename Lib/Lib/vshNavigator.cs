@@ -192,9 +192,10 @@ namespace Lib
             gridView.ReadOnly = !editable || GridViewIsReadOnly;
             gridView.EditMode = editable ? gridEditMode : DataGridViewEditMode.EditProgrammatically;
         }
-        /// <summary>Changed Organs or DataSet, or a current row still being added or edited (its bound boxes written, not yet ended).</summary>
+        /// <summary>Changed Organs or DataSet, or a current row still being added or with edits not yet ended (its bound boxes written).</summary>
         bool HasChanges() => pdats.Any(o => o.Table != null && o.HasChanges) || (bindingsrc?.DataSource is DataSet d && d.HasChanges())
-            || (bindingsrc?.Current is DataRowView v && (v.IsNew || v.IsEdit));
+            || (bindingsrc?.Current is DataRowView v && (v.IsNew || v.IsEdit && v.Row.HasVersion(DataRowVersion.Proposed) && v.Row.Table.Columns.Cast<DataColumn>()
+                .Any(c => c.Expression == "" && !Equals(v.Row[c, DataRowVersion.Proposed], v.Row[c, DataRowVersion.Current]))));
         void CancelChanges()
         {
             gridView?.CancelEdit();

@@ -88,11 +88,17 @@ namespace Tests.Duty
                 Assert.Equal("1000", r.xPaperNo);
                 r.xOrderName = "علی"; r.xCount = 360; r.xPrice = 1000; r.xCount2 = 30; r.xPrice2 = 2000;
                 f.Navigator.btnSave_Click(null, null);
+                r = (global::Duty.Input.ds.dsOrder.spOrder_SelectRow)((DataRowView)bs.Current).Row;   // refilled after the save
                 var o = DutyDb.Query("select x_, xSum, xArticle_, xPaperNo from tOrder").Rows.Cast<DataRow>().Single();
                 Assert.Equal(420000L, System.Convert.ToInt64(o["xSum"]));
                 Assert.Equal((int)o["x_"], r.x_);
                 Assert.Equal(420000L, System.Convert.ToInt64(DutyDb.Scalar("select sum(xDebit) from tArticleDetails where xArticle_ = " + o["xArticle_"])));
                 Assert.Equal(420000L, r.xFinalPrice);
+                // the boxes show the saved order (its number from the save); a new order's boxes are empty
+                Assert.Equal(DutyDb.Scalar("select xNo from tOrder").ToString(), f.Controls.Find("cxNo", true)[0].Text);
+                Assert.Equal("420000", f.Controls.Find("cxSum", true)[0].Text);
+                f.Navigator.btnInsert_Click(null, null);
+                Assert.Equal("", f.Controls.Find("cxOrderName", true)[0].Text);
             }
         }
     }
