@@ -27,7 +27,7 @@ namespace Duty
             Text = "سفارش";
             Size = new System.Drawing.Size(760, 520);
             bsOrder = new BindingSource(dsOrder, "spOrder_Select");
-            var nav = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = bsOrder, ds = dsOrder, AskBeforeSave = false };
+            var nav = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = bsOrder, ds = dsOrder, AskBeforeSave = false, CountItemFormat = " از " };
             Controls.Add(panel);
             Controls.Add(nav);
             Navigator = nav;
@@ -46,13 +46,24 @@ namespace Duty
             nav.BeforeInsert += (s, e) => SetDefaults();
             nav.BeforeSave += (s, e) => { nav.EndEdit(); SetSum(); };
             nav.AfterEditableChange += (s, e) => SetReadOnly();
+            nav.AfterSave += (s, e) => Reload();
+            nav.BeforeRefresh += (s, e) => Reload();
             SetReadOnly();
+        }
+
+        /// <summary>Refills the orders (the number, amounts and state the save gave them), staying on the current one.</summary>
+        void Reload()
+        {
+            object k = Navigator["x_"];
+            FillAction();
+            int i = k == DBNull.Value ? -1 : bsOrder.Find("x_", k);
+            if (i >= 0) bsOrder.Position = i;
         }
 
         void Field(string caption, string column, bool readOnly = false)
         {
             var t = new TextBox { Width = 200, Tag = readOnly };
-            t.DataBindings.Add("Text", bsOrder, column, true, DataSourceUpdateMode.OnValidation, DBNull.Value);
+            t.DataBindings.Add("Text", bsOrder, column, true, DataSourceUpdateMode.OnValidation, "");
             Add(caption, t, column);
         }
         void Combo(string caption, string column, DataTable list, string display)
