@@ -57,6 +57,7 @@ namespace Tests.Framework
         {
             foreach (var w in Application.OpenForms.Cast<Form>().ToList()) w.Dispose();   // the last tests' windows
             main = MainProgram.Program.Start(new[] { db.Crd.FullPath });   // as the wizard's shortcut starts it
+            Accounting.DataTier.RefreshCodeTable();   // the code list that earlier tests' databases left
             Assert.Equal(1, Lib.Util.xCurUser_);
             main.Show();
             return (global::Duty.frmMarjae)main.OpenByMenu("وجوهات", "مرجع تقلید");
