@@ -302,6 +302,7 @@ create or replace function "spProductFactorCalcFinishedPrice"(x_ integer) return
 create or replace function "spProductFactorPro_RegArticle"(x_ integer) returns table("xArticle_" integer) language plpgsql as $$
 declare f "tProductFactor"; a integer; dr integer; cr integer; rest bigint;
 begin
+  perform "spProductFactorCalcFinishedPrice"($1);   -- the voucher takes the document's totals as saved now (the form posts it before it recalculates them)
   select * into f from "tProductFactor" p where p.x_ = $1;
   if not found then return; end if;
   a := f."xArticle_";

@@ -56,6 +56,7 @@ namespace Tests.ProductPro
                 NewDocument(main, "سند تولید - ورود محصول", true);
                 Assert.Equal(10m, PpDb.Scalar("select dbo.fMatterRemain(4, 2, 1, '')"));   // the cakes in the product depot
                 Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tArticle where xKind = 21")));
+                Assert.Equal(40000L, PpDb.Scalar("select d.xDebit from tArticleDetails d join tArticle a on a.x_ = d.xArticle_ join tCode c on c.x_ = d.xCode_ where a.xKind = 21 and c.xCode = '1103'"));   // the cakes at their materials' cost
 
                 var search = (PP.frmProductFactorSearchPro)main.OpenByMenu("تولید", "جستجوی سند تولید");
                 Priv.Get<Components.vshDateTextbox>(search, "tbDate1").Date = "1403/03/01";
