@@ -242,6 +242,8 @@ namespace Lib
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            // The reports' btnShowClick overrides turn to the result page themselves: the header follows the page.
+            if (tabControl != null) tabControl.SelectedIndexChanged += (s, ev) => { if (tabControl.SelectedIndex == 1) ShowHeader(); };
             SetStartCtrlsValue();
             ShowFilterPage();
         }
@@ -256,7 +258,11 @@ namespace Lib
         /// <summary>Switches to the result page, with the header labels filled.</summary>
         protected void ShowResultPage()
         {
-            if (tabControl != null && tabControl.TabCount > 1) tabControl.SelectedIndex = 1;
+            if (tabControl != null && tabControl.TabCount > 1 && tabControl.SelectedIndex != 1) tabControl.SelectedIndex = 1;
+            else ShowHeader();
+        }
+        void ShowHeader()
+        {
             if (HeaderPanel != null) HeaderPanel.Visible = true;
             SetHeaderLabel();
             AfterShowClick();

@@ -109,6 +109,8 @@ namespace Tests.ProductPro2b
                 Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/05/10";
                 Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
                 f.btnShowClick();
+                Assert.True(Priv.Get<Panel>(f, "headerPanel").Visible);                          // the result page shows its filter's date, with the way back to it
+                Assert.Equal("1403/05/10", Priv.Get<Label>(f, "lblDate1").Text);
                 var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory").spPrdMatterRemUnderOrderRem;
                 Assert.Equal(new[] { ("101", 100m, 140m, 40m, -40m), ("102", 50m, 70m, 20m, -20m) },   // 70 cakes take 140 kg flour and 70 kg sugar
                     t.Select(r => (r.xMatterCode, r.xAmountRemain.Value, r.xOrderCount.Value, r.xShortageRem.Value, r.xFinalRem.Value)));
