@@ -204,8 +204,9 @@ namespace Lib
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
         }
 
-        /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).</summary>
-        public void EndEdit() { gridView?.EndEdit(); if (editable) BaseForm?.Validate(); bindingsrc?.EndEdit(); }
+        /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).
+        /// The detail navigator's edit ends too (its grid's line being typed, which a click on the toolbar leaves open).</summary>
+        public void EndEdit() { gridView?.EndEdit(); if (editable) BaseForm?.Validate(); bindingsrc?.EndEdit(); if (nvgtrDetails != null && nvgtrDetails != this) nvgtrDetails.EndEdit(); }
 
         // ---- buttons ----
         public void btnFirst_Click(object sender, EventArgs e) => Move(MoveFirst);
@@ -246,7 +247,8 @@ namespace Lib
             if (gridView == null || row < 0 || row >= gridView.Rows.Count) return;
             var col = gridView.Columns.Cast<DataGridViewColumn>().Where(k => k.Visible && !k.ReadOnly).OrderBy(k => k.DisplayIndex).FirstOrDefault();
             if (col == null) return;
-            try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; gridView.Focus(); } catch (InvalidOperationException) { }
+            // A grid that edits on enter has opened the cell's editor: the typing goes there, not to the grid (which drops the first key under Mono).
+            try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; gridView.Focus(); gridView.EditingControl?.Focus(); } catch (InvalidOperationException) { }
         }
         public void btnEdit_Click(object sender, EventArgs e) { if (editable || CanUser.CanUpdate) Editable = !editable; }
         public void btnSave_Click(object sender, EventArgs e) { btnSaveClicked = true; try { Save(); } finally { btnSaveClicked = false; } }
@@ -283,6 +285,8 @@ namespace Lib
             BeforeSave?.Invoke(this, c);
             if (c.Cancel) return SaveStatus = SaveResult.NotSaved;
             if (!Update(CommandKind.Save)) return SaveStatus = SaveResult.Failed;
+            object key = this["x_"];
+            if (ServerMode && key != null && key != DBNull.Value) Curx_ = Convert.ToInt32(key);   // the refresh loads the record saved (a new one has its key now)
             SaveStatus = SaveResult.Saved;
             btnInsertIsClickedNow = false;
             RefreshData();

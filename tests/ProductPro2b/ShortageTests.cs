@@ -75,8 +75,11 @@ namespace Tests.ProductPro2b
                 Priv.Call(f, "DataGridView1_Enter", grid, EventArgs.Empty);                         // entering the empty product grid starts its first line
                 grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xMatterCodeDataGridViewTextBoxColumn").Index, 0];
                 Modal.Answer(() => Priv.Call(f, "DataGridView1_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d => ((Lib.frmDialog)d).Choose());
-                Priv.Get<Lib.vshNavigator>(f, "nvgtrPrds")["xCount"] = 60m;
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];        // the count typed, its cell still in edit when the calculation is clicked
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "60";
                 Priv.Call(f, "CalcDeficit", null, EventArgs.Empty);
+                Assert.Equal((int)PpDb.Scalar("select max(x_) from tProductDeficit"), f.Navigator.Curx_);   // the new sheet stays in view after its save
                 var result = Priv.Get<PP.Output.ds.dsProductDetailsDeficit>(f, "dsProductDetailsDeficit1").spProductDeficitDetails_Select;
                 Assert.Equal(new[] { ("101", 120m, 100m, 20m), ("102", 60m, 50m, 10m) },      // 60 cakes take 120 kg flour and 60 kg sugar
                     result.OrderBy(r => r.xMatterCode).Select(r => (r.xMatterCode, r.xConsume.Value, r.xAmountRemain.Value, r.xDeficit.Value)));
