@@ -139,6 +139,16 @@ namespace Components
             if (DeSelectAfterLostFocus) ClearSelection();
         }
 
+        DataGridViewCellEventArgs lastContentClick;
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e) { lastContentClick = e; base.OnCellContentClick(e); }
+        /// <summary>Mono raises no CellContentDoubleClick: a double click whose click was on the cell's content raises it, as .NET does.</summary>
+        protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellDoubleClick(e);
+            if (Type.GetType("Mono.Runtime") != null && lastContentClick != null && lastContentClick.RowIndex == e.RowIndex && lastContentClick.ColumnIndex == e.ColumnIndex)
+                OnCellContentDoubleClick(e);
+        }
+
         /// <summary>Mono starts the edit on a keystroke but gives that key to TextBox editors only: hand it to a text-and-button editor.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {

@@ -83,7 +83,9 @@ namespace Tests.ProductPro2a
                 var rows = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsPrdMatterUnderOrderPointWithAnaliz1").spProductInAnalizies;
                 Assert.Equal(new[] { ("101", "201", 2m) }, rows.Select(r => (r.xMatterCode, r.xProductCode, r.xRatio.Value)));
 
-                Modal.Answer(() => Priv.Call(f, "dgvRequest_CellContentDoubleClick", null, new DataGridViewCellEventArgs(1, 0)), d =>
+                var grid = Priv.Get<DataGridView>(f, "dgvRequest");
+                Priv.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(1, 0));   // a double click on the analysis's name, as Mono reports it
+                Modal.Answer(() => Priv.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)), d =>
                 {
                     var a = (PP.frmProductPro)d;
                     Assert.Equal(4, (int)a.Navigator["xMatter_"]);
