@@ -23,7 +23,9 @@ namespace Tests.ProductPro2a
                 var grid = Priv.Get<Components.vshDataGridView>(f, "dgDetails");
                 int code = Priv.Get<DataGridViewColumn>(f, "xMatterCodeDataGridViewTextBoxColumn").Index;
                 f.Navigator.btnInsert_Click(null, null);
-                f.Navigator["xContractor_"] = 7;
+                var contractor = Priv.Get<Accounting.SelectCodeNew>(f, "cmxFactorCode");
+                Priv.Get<ComboBox>(contractor, "combo").SelectedValue = 6;                   // the contractor picked in its list
+                f.ActiveControl = contractor;                                                // still in the picker when the first line is added
 
                 details.btnInsert_Click(null, null);                                 // flour through the item list ("+")
                 grid.CurrentCell = grid[code, 0];
@@ -50,7 +52,7 @@ namespace Tests.ProductPro2a
                 var lines = PpDb.Query("select xContractorBuyPrice_, xMatter_, xBuyPrice from tContractorBuyPriceDetails order by x_");
                 Assert.Equal(new[] { 2, 3 }, lines.Rows.Cast<DataRow>().Select(r => (int)r["xMatter_"]));
                 Assert.Equal(new[] { 1100L, 2100L }, lines.Rows.Cast<DataRow>().Select(r => (long)r["xBuyPrice"]));
-                Assert.Equal(7, PpDb.Scalar("select xContractor_ from tContractorBuyPrice where x_ = " + lines.Rows[0]["xContractorBuyPrice_"]));
+                Assert.Equal(6, PpDb.Scalar("select xContractor_ from tContractorBuyPrice where x_ = " + lines.Rows[0]["xContractorBuyPrice_"]));
 
                 f.Navigator.btnEdit_Click(null, null);                               // edited: a new price for sugar
                 Priv.Get<BindingSource>(f, "bsDetails").Position = 1;
