@@ -58,7 +58,14 @@ namespace Accounting
             get => value;
             set { SetValue(value); if (loaded) combo.SelectedValue = value is int ? value : DBNull.Value; }
         }
-        void SetValue(object v) { if (Equals(v, value)) return; value = v; SelectedValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>A pick goes to the bound row at once, as ListPicker's does (the header's row may be ended before the picker is validated: a quote's first item line).</summary>
+        void SetValue(object v)
+        {
+            if (Equals(v, value)) return;
+            value = v;
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+            foreach (Binding b in DataBindings) if (b.PropertyName == "SelectedValue" && b.BindingManagerBase?.Current != null) b.WriteValue();
+        }
         public event EventHandler SelectedValueChanged, SelectedIndexChange;
         protected override void OnHandleCreated(EventArgs e)
         {

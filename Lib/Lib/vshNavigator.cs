@@ -232,7 +232,7 @@ namespace Lib
             if (!editable) { Editable = true; if (!editable) return; }
             if (ServerMode) { gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; } }
             EndEdit();
-            if (bindingsrc?.DataSource is BindingSource header) { (BaseForm ?? FindForm() as frmBase)?.Validate(); header.EndEdit(); }   // a detail row needs its header in the table (with the value of the header's box in hand), as .NET's related lists see to
+            (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
             var added = bindingsrc?.AddNew();
             btnInsertIsClickedNow = true;
             // The grid may move back to its first row when the list grows: go to the new row.
