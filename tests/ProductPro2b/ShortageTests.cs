@@ -75,8 +75,11 @@ namespace Tests.ProductPro2b
                 Priv.Call(f, "DataGridView1_Enter", grid, EventArgs.Empty);                         // entering the empty product grid starts its first line
                 grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xMatterCodeDataGridViewTextBoxColumn").Index, 0];
                 Modal.Answer(() => Priv.Call(f, "DataGridView1_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d => ((Lib.frmDialog)d).Choose());
-                Priv.Get<Lib.vshNavigator>(f, "nvgtrPrds")["xCount"] = 60m;
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];        // the count typed, its cell still in edit when the calculation is clicked
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "60";
                 Priv.Call(f, "CalcDeficit", null, EventArgs.Empty);
+                Assert.Equal((int)PpDb.Scalar("select max(x_) from tProductDeficit"), f.Navigator.Curx_);   // the new sheet stays in view after its save
                 var result = Priv.Get<PP.Output.ds.dsProductDetailsDeficit>(f, "dsProductDetailsDeficit1").spProductDeficitDetails_Select;
                 Assert.Equal(new[] { ("101", 120m, 100m, 20m), ("102", 60m, 50m, 10m) },      // 60 cakes take 120 kg flour and 60 kg sugar
                     result.OrderBy(r => r.xMatterCode).Select(r => (r.xMatterCode, r.xConsume.Value, r.xAmountRemain.Value, r.xDeficit.Value)));
@@ -109,6 +112,8 @@ namespace Tests.ProductPro2b
                 Priv.Get<Components.vshDateTextbox>(f, "tbDate2").Date = "1403/05/10";
                 Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
                 f.btnShowClick();
+                Assert.True(Priv.Get<Panel>(f, "headerPanel").Visible);                          // the result page shows its filter's date, with the way back to it
+                Assert.Equal("1403/05/10", Priv.Get<Label>(f, "lblDate1").Text);
                 var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory").spPrdMatterRemUnderOrderRem;
                 Assert.Equal(new[] { ("101", 100m, 140m, 40m, -40m), ("102", 50m, 70m, 20m, -20m) },   // 70 cakes take 140 kg flour and 70 kg sugar
                     t.Select(r => (r.xMatterCode, r.xAmountRemain.Value, r.xOrderCount.Value, r.xShortageRem.Value, r.xFinalRem.Value)));
