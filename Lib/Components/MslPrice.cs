@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Components
@@ -33,7 +34,21 @@ namespace Components
         protected override void OnLeave(EventArgs e)
         {
             if (!ReadOnly) foreach (Binding b in DataBindings) b.WriteValue();
+            if (!ReadOnly) EndRowEdit();
             base.OnLeave(e);
+        }
+
+        /// <summary>.NET shows a row's expression columns (totals, remainders) again as soon as an amount of the row changes;
+        /// Mono computes them (an edited row's only when its edit ends) but refreshes no other box: a row with such columns ends
+        /// its edit when the amount is left, and its boxes read it again.</summary>
+        void EndRowEdit()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.BindingManagerBase?.Current is System.Data.DataRowView v && v.Row.Table.Columns.Cast<System.Data.DataColumn>().Any(c => c.Expression != ""))
+                {
+                    if (v.IsEdit) b.BindingManagerBase.EndCurrentEdit();
+                    (b.DataSource as BindingSource)?.ResetBindings(false);
+                }
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

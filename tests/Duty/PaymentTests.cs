@@ -69,10 +69,12 @@ namespace Tests.Duty
         [Fact]
         public void PartialPaymentLowersTheRemainderInTheOrderRemainderList()
         {
+            string paid = null, unpaid = null;
             PayNewOrder(p =>
             {
                 Ctl<Components.MslPrice>(p, "tbCash").Text = "20000";
                 Ctl<Components.MslPrice>(p, "tbDisCount");                      // leaves the cash box
+                paid = Priv.Get<Control>(p, "tbPaymentedPrice").Text; unpaid = Priv.Get<Control>(p, "tbFinalPrice").Text;
                 Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
                 Priv.Call(p, "btnOk_Click", null, null);
             });
@@ -82,6 +84,8 @@ namespace Tests.Duty
                 var row = Priv.Get<BindingSource>(f, "bsBookCode").List.Cast<DataRowView>().OrderBy(r => (int)r["xOrder_"]).Last();
                 Assert.Equal(30000L, System.Convert.ToInt64(row["xOrderPriceRem"]));   // the new order of 50,000 less the 20,000 paid
             }
+            Assert.Equal("20,000", paid);      // the dialog's totals follow the amount as it is left
+            Assert.Equal("30,000", unpaid);
         }
 
         [Fact]
