@@ -75,11 +75,11 @@ namespace Components
             if (!grouping) { base.OnTextChanged(e); if (!Focused) WriteRow(); }
         }
 
-        /// <summary>.NET's EndCurrentEdit takes the amount the form's code put here; Mono's does not: while the form edits its record, the amount goes into the row at once.</summary>
+        /// <summary>.NET's EndCurrentEdit takes the amount the form's code put here (a read-only box's too); Mono's does not: while the form edits its record, the amount goes into the row at once.</summary>
         void WriteRow()
         {
             var f = FindForm() as Lib.frmBase;
-            if (ReadOnly || f == null || f.Navigator == null || !f.Navigator.Editable) return;
+            if (f == null || f.Navigator == null || !f.Navigator.Editable) return;
             foreach (Binding b in DataBindings)
             {
                 var v = b.PropertyName == "Price" ? b.BindingManagerBase?.Current as System.Data.DataRowView : null;

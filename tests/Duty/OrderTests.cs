@@ -53,8 +53,8 @@ namespace Tests.Duty
                 Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
                 Priv.Call(p, "btnOk_Click", null, null);
             }, () => Priv.Call(f, "btnPayment_Click", null, null));
-            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_ from tPay").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new long[] { 800000, 200000, 800000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
+            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_, xSumOrderPrice from tPay").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new long[] { 800000, 200000, 800000, 1000000 }, new[] { r[0], r[1], r[2], r[4] }.Select(System.Convert.ToInt64));   // and the receipts' total
             Assert.Equal(1000000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
             Assert.NotEqual(System.DBNull.Value, r[3]);
         }
