@@ -85,6 +85,18 @@ namespace Lib
             events.RemoveHandler(value, onValue);
             events.AddHandler(value, (EventHandler)((s, e) => { if (!told) onValue(s, e); told = false; }));
         }
+        /// <summary>.NET gives a table layout's space left over by its fixed and auto-sized rows to its last row; Mono leaves it empty
+        /// (a form's fields in a last row of 20 pixels are not seen): there the last row of such a table takes the rest.</summary>
+        static void LastRowFills(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                if (k is TableLayoutPanel t && !t.AutoSize && t.RowStyles.Count > 0 && t.RowStyles.Count == t.RowCount
+                    && t.RowStyles.Cast<RowStyle>().All(r => r.SizeType != SizeType.Percent) && Type.GetType("Mono.Runtime") != null)
+                    t.RowStyles[t.RowCount - 1] = new RowStyle(SizeType.Percent, 100F);
+                LastRowFills(k);
+            }
+        }
         /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
         public new bool Validate()
         {
@@ -100,6 +112,7 @@ namespace Lib
                 if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
                 GUI.FollowRelations(this);
                 KeepListChoices(this);
+                LastRowFills(this);
                 LoadData();
                 SetPositionWithKey();
             }

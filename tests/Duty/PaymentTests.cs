@@ -152,6 +152,7 @@ namespace Tests.Duty
             Seed.Orders();
             DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01')");
             var f = DutyDb.Open<global::Duty.frmOrderPaymentReturn>("دریافت اقساط");
+            Assert.True(Priv.Get<Panel>(f, "panel1").Height >= Priv.Get<Control>(f, "groupBox2").Bottom);   // the fields' row has the form's room
             var nav = f.Navigator;
             nav.btnInsert_Click(null, null);
             // the order comes from the instalment list (the button of the order box)
