@@ -519,7 +519,7 @@ language sql as $$ select o.x_, coalesce(o."xCode_", 0), o."xNo", o."xPaperNo", 
   group by o.x_, o."xCode_", o."xNo", o."xPaperNo", o."xDate", o."xVisitorName", o."xOrderName", o."xFinalPrice", o."xCurrencyName" order by o."xDate", o.x_ $$;
 create or replace function "spOrderPayment_Combo"() returns table("xOrder_" integer, "xDate" varchar, "xNo" integer, "xPaperNo" varchar,
   "xOrderType_Name" varchar, "xCode_" integer, "xOrderName" varchar, "xVisitorName" varchar, "xFinalPrice" bigint, "xCurrencyName" varchar)
-language sql as $$ select x_, "xDate", "xNo", "xPaperNo", "xTypeName", "xCode_", "xOrderName", "xVisitorName", "xFinalPrice"::bigint, "xCurrencyName"
+language sql as $$ select x_, "xDate", "xNo", "xPaperNo", "xTypeName", "xCode_", coalesce("xOrderName", ''), coalesce("xVisitorName", ''), "xFinalPrice"::bigint, "xCurrencyName"
   from "vOrderRemain" where "xStatus_" <> 3 and "xPaymentCount" > 0 order by "xDate", x_ $$;
 
 -- receipts of instalments; each posts its voucher (the bank/cash account receives from the customer)

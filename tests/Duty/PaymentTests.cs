@@ -150,7 +150,7 @@ namespace Tests.Duty
         public void InstalmentReceiptIsRegisteredEditedAndDeleted()
         {
             Seed.Orders();
-            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01')");
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'); update tOrder set xVisitorName = null");
             var f = DutyDb.Open<global::Duty.frmOrderPaymentReturn>("دریافت اقساط");
             Assert.True(Priv.Get<Panel>(f, "panel1").Height >= Priv.Get<Control>(f, "groupBox2").Bottom);   // the fields' row has the form's room
             var nav = f.Navigator;
@@ -162,6 +162,9 @@ namespace Tests.Duty
             Ctl<global::Accounting.SelectCode>(f, "cmxBankCode").SelectedValue = 2;
             nav.btnSave_Click(null, null);
             Assert.Equal(60000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tOrderPaymentReturn where xOrder_ = 1")));
+            f.FReport = new FastReport.Report();
+            Priv.Call(f, "vshNavigator1_OnViewReport", null, new System.ComponentModel.CancelEventArgs());   // the receipt's print, for an order given by no one
+            Assert.Equal("", f.FReport.Parameters.FindByName("xVisitorName").Value);
             nav.btnEdit_Click(null, null);
             Ctl<Components.MslPrice>(f, "tbPaymentPrice").Text = "70000";
             nav.btnSave_Click(null, null);
