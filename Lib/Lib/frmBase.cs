@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -69,6 +70,13 @@ namespace Lib
                     bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < bs.Count && lc.SelectedIndex != bs.Position) lc.SelectedIndex = bs.Position; };
                     if (lc is ListBox lb) ValueBeforeIndex(lb);
                 }
+                // Over a table (no BindingSource) .NET selects the list's current row once the list fills; Mono shows its text but selects nothing.
+                else if (k is ListControl l && !(l.DataSource is DataSet) && (l.DataSource as IListSource)?.GetList() is IBindingList list)
+                    list.ListChanged += (s, e) =>
+                    {
+                        var cm = l.BindingContext?[l.DataSource] as CurrencyManager;
+                        if (l.SelectedIndex < 0 && cm != null && cm.Position >= 0 && cm.Position < cm.Count && cm.Count == ((IList)list).Count) l.SelectedIndex = cm.Position;
+                    };
                 KeepListChoices(k);
             }
         }

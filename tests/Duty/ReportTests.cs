@@ -114,6 +114,8 @@ namespace Tests.Duty
         {
             var f = DutyDb.Open<global::Duty.frmPaperBookReport>("گزارش کلی از دسته قبض‌ها");
             var status = Priv.Get<ComboBox>(f, "cmxStatus");
+            Priv.Call(f, "btnShow_Click", null, null);   // the status as the list opens: all ('*')
+            Assert.Equal(2, Priv.Get<BindingSource>(f, "bsLetterBook").Count);
             status.SelectedValue = 1;
             Priv.Call(f, "btnShow_Click", null, null);
             Assert.Equal(new[] { "1000", "1001" }, Priv.Get<BindingSource>(f, "bsLetterBook").Cast<DataRowView>().Select(r => r["xPaperNo"].ToString()));
