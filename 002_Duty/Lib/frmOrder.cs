@@ -180,8 +180,9 @@ namespace Duty
         public string No2 => tbNo2.Text;
         public frmSahmeinOrderSelect()
         {
-            Text = "انتخاب قبض‌ها"; RightToLeft = RightToLeft.Yes; StartPosition = FormStartPosition.CenterScreen; AutoSize = true;
-            var p = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true };
+            Text = "انتخاب قبض‌ها"; RightToLeft = RightToLeft.Yes; StartPosition = FormStartPosition.CenterScreen;
+            ClientSize = new System.Drawing.Size(260, 150);   // Mono does not grow an auto-sized form to its table: the buttons were cut off
+            var p = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2 };
             var ok = new Button { Text = "تایید", DialogResult = DialogResult.OK };
             var cancel = new Button { Text = "انصراف", DialogResult = DialogResult.Cancel };
             p.Controls.AddRange(new Control[] { new Label { Text = "از تاریخ" }, tbDate1, new Label { Text = "تا تاریخ" }, tbDate2,

@@ -35,7 +35,12 @@ namespace Tests.Duty
             var marjae = Priv.Get<ComboBox>(f, "cmxMarjae");
             marjae.Focus(); marjae.SelectedValue = 1;
             Priv.Get<Control>(f, "btnInsertSahmein").Focus();
-            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
+            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d =>
+            {
+                var ok = (Control)((Form)d).AcceptButton;
+                Assert.True(ok.Bottom <= ok.Parent.ClientSize.Height);   // the user sees its button
+                ((Form)d).AcceptButton.PerformClick();
+            }, () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
             return f;
         }
 
