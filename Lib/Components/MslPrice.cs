@@ -80,12 +80,14 @@ namespace Components
         {
             var f = FindForm() as Lib.frmBase;
             if (f == null || f.Navigator == null || !f.Navigator.Editable) return;
+            bool wrote = false;
             foreach (Binding b in DataBindings)
             {
                 var v = b.PropertyName == "Price" ? b.BindingManagerBase?.Current as System.Data.DataRowView : null;
                 var c = v?.Row.Table.Columns[b.BindingMemberInfo.BindingField];
-                if (c != null && !c.ReadOnly && (v[c.ColumnName] is DBNull ? "0" : Convert.ToString(v[c.ColumnName], Num.Inv)) != Price) b.WriteValue();
+                if (c != null && !c.ReadOnly && (v[c.ColumnName] is DBNull ? "0" : Convert.ToString(v[c.ColumnName], Num.Inv)) != Price) { b.WriteValue(); wrote = true; }
             }
+            if (wrote && !(f.ActiveControl?.DataBindings.Count > 0)) EndRowEdit();   // no box is being typed in: the row's totals are shown again
         }
     }
 

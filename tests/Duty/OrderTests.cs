@@ -50,6 +50,7 @@ namespace Tests.Duty
             var f = NewPayWithTheOutstandingReceipts();
             Assert.Equal("200000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);   // the order's 1000000 still to pass on
             Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
+            Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbFinalPrice").Price);   // what is left to pay follows at once
             DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
             {
                 var cash = Priv.Get<Components.MslPrice>(p, "tbCash");
