@@ -229,7 +229,12 @@ namespace Lib
             BeforeInsert?.Invoke(this, c);
             if (c.Cancel) return;
             if (!editable) { Editable = true; if (!editable) return; }
-            if (ServerMode) { gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; } }
+            if (ServerMode)
+            {
+                gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; }
+                // The form holds one record at a time: the new one takes the place of the one shown (whose rows would else be saved with it).
+                if ((bindingsrc?.List as DataView)?.Table is DataTable shown) ClearWithChildren(shown);
+            }
             EndEdit();
             (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
             var added = bindingsrc?.AddNew();
@@ -239,6 +244,13 @@ namespace Lib
             FocusFirstCell();
             SetPositionLable(); SetEnablityButtons();
             AfterInsert?.Invoke(this, EventArgs.Empty);
+        }
+        static void ClearWithChildren(DataTable t)
+        {
+            if (t.DataSet != null)
+                foreach (DataTable c in t.DataSet.Tables)
+                    if (c != t && c.Constraints.OfType<ForeignKeyConstraint>().Any(k => k.RelatedTable == t)) ClearWithChildren(c);
+            t.Clear();
         }
         void FocusFirstCell()
         {
@@ -330,7 +342,7 @@ namespace Lib
         /// <summary>Refills every Organ (or, paged on the server, the current record), keeping the current key.</summary>
         public void RefreshData()
         {
-            if (ServerMode) { GetX(MoveCurrent); return; }
+            if (ServerMode) { if (this["x_"] is int saved && saved > 0) Curx_ = saved; GetX(MoveCurrent); return; }   // a record just saved stays current
             object key = this["x_"];
             int pos = Position;
             foreach (var o in pdats) o.RefreshTable();

@@ -25,6 +25,16 @@ namespace Tests.Duty
             Assert.Equal(690000L, (long)nav2["xPrice"]);
         }
 
+        [Fact]
+        public void SahmeinPayAddedWhileAnotherIsShownKeepsItsLines()
+        {
+            Seed.Orders();   // a sahmein pay the form opens on
+            var f = NewPayWithTheOutstandingReceipts();
+            f.Navigator.btnSave_Click(null, null);
+            Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tPayDetails d where not exists (select 1 from tPay p where p.x_ = d.xPay_)")));
+            Assert.Equal(System.Convert.ToInt32(DutyDb.Scalar("select max(x_) from tPay")), (int)f.Navigator["x_"]);   // the form stays on the pay just saved
+        }
+
         /// <summary>A sahmein order of 1000000 (half paid by the customer), and a new pay that takes it as outstanding (F5), the authority keeping 20%.</summary>
         static global::Duty.frmSahmeinPay NewPayWithTheOutstandingReceipts()
         {
