@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Components
@@ -33,7 +34,21 @@ namespace Components
         protected override void OnLeave(EventArgs e)
         {
             if (!ReadOnly) foreach (Binding b in DataBindings) b.WriteValue();
+            if (!ReadOnly) EndRowEdit();
             base.OnLeave(e);
+        }
+
+        /// <summary>.NET shows a row's expression columns (totals, remainders) again as soon as an amount of the row changes;
+        /// Mono computes them (an edited row's only when its edit ends) but refreshes no other box: a row with such columns ends
+        /// its edit when the amount is left, and its boxes read it again.</summary>
+        void EndRowEdit()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.BindingManagerBase?.Current is System.Data.DataRowView v && v.Row.Table.Columns.Cast<System.Data.DataColumn>().Any(c => c.Expression != ""))
+                {
+                    if (v.IsEdit) b.BindingManagerBase.EndCurrentEdit();
+                    (b.DataSource as BindingSource)?.ResetBindings(false);
+                }
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -60,17 +75,19 @@ namespace Components
             if (!grouping) { base.OnTextChanged(e); if (!Focused) WriteRow(); }
         }
 
-        /// <summary>.NET's EndCurrentEdit takes the amount the form's code put here; Mono's does not: while the form edits its record, the amount goes into the row at once.</summary>
+        /// <summary>.NET's EndCurrentEdit takes the amount the form's code put here (a read-only box's too); Mono's does not: while the form edits its record, the amount goes into the row at once.</summary>
         void WriteRow()
         {
             var f = FindForm() as Lib.frmBase;
-            if (ReadOnly || f == null || f.Navigator == null || !f.Navigator.Editable) return;
+            if (f == null || f.Navigator == null || !f.Navigator.Editable) return;
+            bool wrote = false;
             foreach (Binding b in DataBindings)
             {
                 var v = b.PropertyName == "Price" ? b.BindingManagerBase?.Current as System.Data.DataRowView : null;
                 var c = v?.Row.Table.Columns[b.BindingMemberInfo.BindingField];
-                if (c != null && !c.ReadOnly && (v[c.ColumnName] is DBNull ? "0" : Convert.ToString(v[c.ColumnName], Num.Inv)) != Price) b.WriteValue();
+                if (c != null && !c.ReadOnly && (v[c.ColumnName] is DBNull ? "0" : Convert.ToString(v[c.ColumnName], Num.Inv)) != Price) { b.WriteValue(); wrote = true; }
             }
+            if (wrote && !(f.ActiveControl?.DataBindings.Count > 0)) EndRowEdit();   // no box is being typed in: the row's totals are shown again
         }
     }
 

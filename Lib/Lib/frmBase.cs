@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -69,6 +70,13 @@ namespace Lib
                     bs.ListChanged += (s, e) => { if (e.ListChangedType == ListChangedType.Reset && bs.Position >= 0 && bs.Position < bs.Count && lc.SelectedIndex != bs.Position) lc.SelectedIndex = bs.Position; };
                     if (lc is ListBox lb) ValueBeforeIndex(lb);
                 }
+                // Over a table (no BindingSource) .NET selects the list's current row once the list fills; Mono shows its text but selects nothing.
+                else if (k is ListControl l && !(l.DataSource is DataSet) && (l.DataSource as IListSource)?.GetList() is IBindingList list)
+                    list.ListChanged += (s, e) =>
+                    {
+                        var cm = l.BindingContext?[l.DataSource] as CurrencyManager;
+                        if (l.SelectedIndex < 0 && cm != null && cm.Position >= 0 && cm.Position < cm.Count && cm.Count == ((IList)list).Count) l.SelectedIndex = cm.Position;
+                    };
                 KeepListChoices(k);
             }
         }
@@ -85,6 +93,18 @@ namespace Lib
             events.RemoveHandler(value, onValue);
             events.AddHandler(value, (EventHandler)((s, e) => { if (!told) onValue(s, e); told = false; }));
         }
+        /// <summary>.NET gives a table layout's space left over by its fixed and auto-sized rows to its last row; Mono leaves it empty
+        /// (a form's fields in a last row of 20 pixels are not seen): there the last row of such a table takes the rest.</summary>
+        static void LastRowFills(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                if (k is TableLayoutPanel t && !t.AutoSize && t.RowStyles.Count > 0 && t.RowStyles.Count == t.RowCount
+                    && t.RowStyles.Cast<RowStyle>().All(r => r.SizeType != SizeType.Percent) && Type.GetType("Mono.Runtime") != null)
+                    t.RowStyles[t.RowCount - 1] = new RowStyle(SizeType.Percent, 100F);
+                LastRowFills(k);
+            }
+        }
         /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
         public new bool Validate()
         {
@@ -100,6 +120,7 @@ namespace Lib
                 if (navigator != null && CheckSecurity) navigator.CanUser = navigator.CanUser & can;
                 GUI.FollowRelations(this);
                 KeepListChoices(this);
+                LastRowFills(this);
                 LoadData();
                 SetPositionWithKey();
             }

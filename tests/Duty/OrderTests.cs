@@ -25,6 +25,16 @@ namespace Tests.Duty
             Assert.Equal(690000L, (long)nav2["xPrice"]);
         }
 
+        [Fact]
+        public void SahmeinPayAddedWhileAnotherIsShownKeepsItsLines()
+        {
+            Seed.Orders();   // a sahmein pay the form opens on
+            var f = NewPayWithTheOutstandingReceipts();
+            f.Navigator.btnSave_Click(null, null);
+            Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tPayDetails d where not exists (select 1 from tPay p where p.x_ = d.xPay_)")));
+            Assert.Equal(System.Convert.ToInt32(DutyDb.Scalar("select max(x_) from tPay")), (int)f.Navigator["x_"]);   // the form stays on the pay just saved
+        }
+
         /// <summary>A sahmein order of 1000000 (half paid by the customer), and a new pay that takes it as outstanding (F5), the authority keeping 20%.</summary>
         static global::Duty.frmSahmeinPay NewPayWithTheOutstandingReceipts()
         {
@@ -35,7 +45,12 @@ namespace Tests.Duty
             var marjae = Priv.Get<ComboBox>(f, "cmxMarjae");
             marjae.Focus(); marjae.SelectedValue = 1;
             Priv.Get<Control>(f, "btnInsertSahmein").Focus();
-            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
+            DutyDb.Dialog(d => d is global::Duty.frmSahmeinOrderSelect, d =>
+            {
+                var ok = (Control)((Form)d).AcceptButton;
+                Assert.True(ok.Bottom <= ok.Parent.ClientSize.Height);   // the user sees its button
+                ((Form)d).AcceptButton.PerformClick();
+            }, () => Priv.Call(f, "btnInsertSahmein_Click", null, null));
             return f;
         }
 
@@ -45,6 +60,7 @@ namespace Tests.Duty
             var f = NewPayWithTheOutstandingReceipts();
             Assert.Equal("200000", Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price);   // the order's 1000000 still to pass on
             Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price);
+            Assert.Equal("800000", Priv.Get<Components.MslPrice>(f, "tbFinalPrice").Price);   // what is left to pay follows at once
             DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
             {
                 var cash = Priv.Get<Components.MslPrice>(p, "tbCash");
@@ -53,8 +69,8 @@ namespace Tests.Duty
                 Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
                 Priv.Call(p, "btnOk_Click", null, null);
             }, () => Priv.Call(f, "btnPayment_Click", null, null));
-            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_ from tPay").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new long[] { 800000, 200000, 800000 }, new[] { r[0], r[1], r[2] }.Select(System.Convert.ToInt64));
+            var r = DutyDb.Query("select xSumPrice, xOwnPrice, xCash, xArticle_, xSumOrderPrice from tPay").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new long[] { 800000, 200000, 800000, 1000000 }, new[] { r[0], r[1], r[2], r[4] }.Select(System.Convert.ToInt64));   // and the receipts' total
             Assert.Equal(1000000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tPayDetails")));
             Assert.NotEqual(System.DBNull.Value, r[3]);
         }

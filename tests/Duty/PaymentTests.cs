@@ -69,10 +69,12 @@ namespace Tests.Duty
         [Fact]
         public void PartialPaymentLowersTheRemainderInTheOrderRemainderList()
         {
+            string paid = null, unpaid = null;
             PayNewOrder(p =>
             {
                 Ctl<Components.MslPrice>(p, "tbCash").Text = "20000";
                 Ctl<Components.MslPrice>(p, "tbDisCount");                      // leaves the cash box
+                paid = Priv.Get<Control>(p, "tbPaymentedPrice").Text; unpaid = Priv.Get<Control>(p, "tbFinalPrice").Text;
                 Priv.Get<global::Accounting.SelectCodeNew>(p, "cmxCash").SelectedValue = 1;
                 Priv.Call(p, "btnOk_Click", null, null);
             });
@@ -82,6 +84,8 @@ namespace Tests.Duty
                 var row = Priv.Get<BindingSource>(f, "bsBookCode").List.Cast<DataRowView>().OrderBy(r => (int)r["xOrder_"]).Last();
                 Assert.Equal(30000L, System.Convert.ToInt64(row["xOrderPriceRem"]));   // the new order of 50,000 less the 20,000 paid
             }
+            Assert.Equal("20,000", paid);      // the dialog's totals follow the amount as it is left
+            Assert.Equal("30,000", unpaid);
         }
 
         [Fact]
@@ -146,8 +150,9 @@ namespace Tests.Duty
         public void InstalmentReceiptIsRegisteredEditedAndDeleted()
         {
             Seed.Orders();
-            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01')");
+            DutyDb.Exec("insert into tOrderPayment (xOrder_, xNo, xPrice, xUsanceDate) values (1, 1, 100000, '1403/02/01'); update tOrder set xVisitorName = null");
             var f = DutyDb.Open<global::Duty.frmOrderPaymentReturn>("دریافت اقساط");
+            Assert.True(Priv.Get<Panel>(f, "panel1").Height >= Priv.Get<Control>(f, "groupBox2").Bottom);   // the fields' row has the form's room
             var nav = f.Navigator;
             nav.btnInsert_Click(null, null);
             // the order comes from the instalment list (the button of the order box)
@@ -157,6 +162,9 @@ namespace Tests.Duty
             Ctl<global::Accounting.SelectCode>(f, "cmxBankCode").SelectedValue = 2;
             nav.btnSave_Click(null, null);
             Assert.Equal(60000L, System.Convert.ToInt64(DutyDb.Scalar("select xPrice from tOrderPaymentReturn where xOrder_ = 1")));
+            f.FReport = new FastReport.Report();
+            Priv.Call(f, "vshNavigator1_OnViewReport", null, new System.ComponentModel.CancelEventArgs());   // the receipt's print, for an order given by no one
+            Assert.Equal("", f.FReport.Parameters.FindByName("xVisitorName").Value);
             nav.btnEdit_Click(null, null);
             Ctl<Components.MslPrice>(f, "tbPaymentPrice").Text = "70000";
             nav.btnSave_Click(null, null);
