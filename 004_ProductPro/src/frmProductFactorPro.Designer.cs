@@ -100,7 +100,7 @@ namespace ProductPro
             tbAleki2 = new System.Windows.Forms.TextBox { Width = 1, TabStop = true };
             tbAleki2.Enter += new System.EventHandler(tbAleki2_Enter);
             // Mono does not mirror a flow layout right to left: there the boxes flow from the right themselves.
-            var rtlFlow = System.Type.GetType("Mono.Runtime") != null ? System.Windows.Forms.FlowDirection.RightToLeft : System.Windows.Forms.FlowDirection.LeftToRight;
+            var rtlFlow = Lib.GUI.Mono ? System.Windows.Forms.FlowDirection.RightToLeft : System.Windows.Forms.FlowDirection.LeftToRight;
             groupBox1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, FlowDirection = rtlFlow, Padding = new System.Windows.Forms.Padding(4) };
             groupBox1.Controls.AddRange(new System.Windows.Forms.Control[] { label5, tbFactorNo, label8, tbDate, label15, tbPapaerNo, label6, cmxProductReceipt, btnShowList,
                 label9, cmxProductCode, label1, tbAmount, label14, cmxPrdDepot, label7, cmxDepot, label19, cmxCenter, chbCanRegSouDepotInDetails,

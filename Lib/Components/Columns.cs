@@ -83,11 +83,9 @@ namespace Components
 
         // Mono's text-box cell puts its own TextBox in place of the grid's editing control, so there
         // the base is not called and the control is set up here alone.
-        static readonly bool mono = Type.GetType("Mono.Runtime") != null;
-
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            if (!mono) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            if (!Lib.GUI.Mono) base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             var c = DataGridView.EditingControl as TextAndButtonControl;
             if (c == null) return;
             c.EditingControlDataGridView = DataGridView;

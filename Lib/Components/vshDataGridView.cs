@@ -145,7 +145,7 @@ namespace Components
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (Type.GetType("Mono.Runtime") != null && lastContentClick != null && lastContentClick.RowIndex == e.RowIndex && lastContentClick.ColumnIndex == e.ColumnIndex)
+            if (Lib.GUI.Mono && lastContentClick != null && lastContentClick.RowIndex == e.RowIndex && lastContentClick.ColumnIndex == e.ColumnIndex)
                 OnCellContentDoubleClick(e);
         }
 

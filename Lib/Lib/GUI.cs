@@ -7,6 +7,8 @@ namespace Lib
     public static partial class GUI
     {
         public const int W035 = 35, W050 = 50, W060 = 60, W070 = 70, W075 = 75, W080 = 80, W100 = 100, W125 = 125, W150 = 150, W200 = 200, W250 = 250, W300 = 300;
+        /// <summary>Running on Mono, whose WinForms differs from .NET's in the places that check this.</summary>
+        public static readonly bool Mono = System.Type.GetType("Mono.Runtime") != null;
         public static string RialFormat = "#,0", PriceFormat = "#,0", DecimalFormat = "#,0.###", DecimalFormatWithSeperator = "#,0.###";
 
         /// <summary>A column width for the given number of characters (wider with a button or margin).</summary>

@@ -86,7 +86,7 @@ namespace Lib
             const System.Reflection.BindingFlags Any = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance;
             var events = typeof(Component).GetProperty("Events", Any)?.GetValue(lb) as EventHandlerList;
             object index = typeof(ListBox).GetField("SelectedIndexChangedEvent", Any)?.GetValue(null), value = typeof(ListControl).GetField("SelectedValueChangedEvent", Any)?.GetValue(null);
-            if (Type.GetType("Mono.Runtime") == null || events == null || index == null || value == null || !(events[index] is EventHandler onIndex) || !(events[value] is EventHandler onValue)) return;
+            if (!GUI.Mono || events == null || index == null || value == null || !(events[index] is EventHandler onIndex) || !(events[value] is EventHandler onValue)) return;
             bool told = false;
             events.RemoveHandler(index, onIndex);
             events.AddHandler(index, (EventHandler)((s, e) => { told = true; onValue(s, e); onIndex(s, e); }));
@@ -100,7 +100,7 @@ namespace Lib
             foreach (Control k in c.Controls)
             {
                 if (k is TableLayoutPanel t && !t.AutoSize && t.RowStyles.Count > 0 && t.RowStyles.Count == t.RowCount
-                    && t.RowStyles.Cast<RowStyle>().All(r => r.SizeType != SizeType.Percent) && Type.GetType("Mono.Runtime") != null)
+                    && t.RowStyles.Cast<RowStyle>().All(r => r.SizeType != SizeType.Percent) && GUI.Mono)
                     t.RowStyles[t.RowCount - 1] = new RowStyle(SizeType.Percent, 100F);
                 LastRowFills(k);
             }
@@ -274,7 +274,7 @@ namespace Lib
             if (HeaderPanel != null) HeaderPanel.Visible = false;
             // The filter page's small size shows its fields only where the layout is mirrored right to left (RightToLeftLayout);
             // Mono does not mirror it, so there the page keeps its designed size, whose right-hand side holds the fields.
-            if (WindowState == FormWindowState.Normal && FilterModSize != Size.Empty && Type.GetType("Mono.Runtime") == null) Size = FilterModSize;
+            if (WindowState == FormWindowState.Normal && FilterModSize != Size.Empty && !GUI.Mono) Size = FilterModSize;
         }
         /// <summary>Switches to the result page, with the header labels filled.</summary>
         protected void ShowResultPage()

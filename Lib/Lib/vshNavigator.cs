@@ -297,8 +297,6 @@ namespace Lib
             BeforeSave?.Invoke(this, c);
             if (c.Cancel) return SaveStatus = SaveResult.NotSaved;
             if (!Update(CommandKind.Save)) return SaveStatus = SaveResult.Failed;
-            object key = this["x_"];
-            if (ServerMode && key != null && key != DBNull.Value) Curx_ = Convert.ToInt32(key);   // the refresh loads the record saved (a new one has its key now)
             SaveStatus = SaveResult.Saved;
             btnInsertIsClickedNow = false;
             RefreshData();

@@ -42,7 +42,7 @@ namespace IWshRuntimeLibrary
 
         public void Save()
         {
-            var dir = Path.GetDirectoryName(FullName.Replace('\\', Path.DirectorySeparatorChar));
+            var dir = Path.GetDirectoryName(Native(FullName));
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
             // The target, folder and icon are file paths, written with this file system's separator (as the shell resolves them),
             // so that the target can be run as written; the arguments are kept as they are.
