@@ -21,19 +21,25 @@ namespace Tests.ProductPro2b
                           (2, 2, 1, 20, 1000, 20000)");
         }
 
+        /// <summary>A new sharing, from the menu, with the electricity account 8101 picked through the account dialog.</summary>
+        static PP.frmProductCostSharing NewSharing(MainProgram.frmMain main)
+        {
+            var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+            f.Navigator.btnInsert_Click(null, null);
+            Modal.Answer(() => Priv.Call(f, "btnNewCode_Click", null, EventArgs.Empty), d =>
+            {
+                ((DataTable)((Accounting.frmSelectCodes)d).grid.DataSource).Select("xCode = '8101'")[0]["xIsSelected"] = true;
+                d.DialogResult = DialogResult.OK;
+            });
+            return f;
+        }
+
         [Fact]
         public void AnExpenseBalanceIsSharedOverTwoProductionDocumentsAndTheirFinishedPricesChange()
         {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
-                f.Navigator.btnInsert_Click(null, null);
-                Modal.Answer(() => Priv.Call(f, "btnNewCode_Click", null, EventArgs.Empty), d =>
-                {
-                    var codes = (DataTable)((Accounting.frmSelectCodes)d).grid.DataSource;
-                    codes.Select("xCode = '8101'")[0]["xIsSelected"] = true;
-                    d.DialogResult = DialogResult.OK;
-                });
+                var f = NewSharing(main);
                 var accounts = Priv.Get<BindingSource>(f, "bsspProductCostSharingPrices");
                 Assert.Equal(1, accounts.Count);
                 Assert.Equal(3000L, Convert.ToInt64(((DataRowView)accounts.Current)["xSharedPrice"]));
@@ -60,13 +66,7 @@ namespace Tests.ProductPro2b
                         insert into tProductCostSharingDetails (xProductCostSharing_, xCode_, xProductFactor_, xPrice) values (1, 5, 1, 500)");
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
-                f.Navigator.btnInsert_Click(null, null);
-                Modal.Answer(() => Priv.Call(f, "btnNewCode_Click", null, EventArgs.Empty), d =>
-                {
-                    ((DataTable)((Accounting.frmSelectCodes)d).grid.DataSource).Select("xCode = '8101'")[0]["xIsSelected"] = true;
-                    d.DialogResult = DialogResult.OK;
-                });
+                var f = NewSharing(main);
                 int shown = 0;
                 Modal.Answer(() => Priv.Call(f, "btnRegFactorForAllCode_Click", null, EventArgs.Empty), d =>
                 {
