@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace WebSiteSynchService
 {
     /// <summary>
-    /// The synchronisation service: AccWebSiteSynch.exe [Name=Value ...]. Arguments, when given, are saved
-    /// first: Link, Key, Secret, DbName, DbFarsi, Period, ConnectionString (SaveKeySecretLink) and any
+    /// The synchronisation service: AccWebSiteSynch.exe [Name=Value ...]. Arguments, when given, change those
+    /// settings only, over the saved ones, and are saved first: Link, Key, Secret, DbName, DbFarsi, Period, ConnectionString (SaveKeySecretLink) and any
     /// flag or number of IWebActions (SetSettings). It then loads the settings and runs the pass every
     /// xInterval ms until it is stopped.
     /// </summary>
@@ -27,6 +27,7 @@ namespace WebSiteSynchService
                 s[6] = AccWebSiteSynch.Regedit.Get("ConnectionString") ?? d;
                 for (int i = 0; i < Shop.Length; i++) if (a.TryGetValue(Shop[i], out var v)) s[i] = v;
                 w.SaveKeySecretLink(s[0], s[1], s[2], s[3], s[4], s[5], s[6]);
+                w.LoadSettings();
                 foreach (var p in typeof(IWebActions).GetProperties().Where(p => p.CanWrite && a.ContainsKey(p.Name)))
                     p.SetValue(w, Convert.ChangeType(a[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
                 w.SetSettings();

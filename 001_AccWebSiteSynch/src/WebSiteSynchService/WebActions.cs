@@ -45,7 +45,7 @@ namespace WebSiteSynchService
             SettingsISSetToService = true;
         }
 
-        void LoadSettings()
+        internal void LoadSettings()
         {
             foreach (var f in Flags)
                 if (bool.TryParse(Regedit.Get(f), out bool b)) typeof(WebActions).GetProperty(f).SetValue(this, b);
