@@ -24,10 +24,10 @@ namespace Lib
 
         public class SystemRecords
         {
-            /// <summary>The value kept under the key ("" when none).</summary>
+            /// <summary>The value kept under the key; when none, "0" for the number settings the forms parse (the environment, the overhead rate), else "".</summary>
             public string this[SR key]
             {
-                get { return Run("select xValue from tSystemRecord where xName = @n", srName(key), null) as string ?? ""; }
+                get { return Run("select xValue from tSystemRecord where xName = @n", srName(key), null) as string ?? (key == SR.Backuping_Period || key == SR.ProductPro_ExpenseRate ? "0" : ""); }
                 set { Run("delete from tSystemRecord where xName = @n; insert into tSystemRecord (xName, xValue) values (@n, @v)", srName(key), value ?? ""); }
             }
             static object Run(string sql, string name, string value)

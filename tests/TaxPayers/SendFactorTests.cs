@@ -43,6 +43,9 @@ namespace Tests.TaxPayers
             return box != null;
         }
 
+        /// <summary>Sends a window message to a control as the system would (its WndProc).</summary>
+        static void Send(Control c, int msg, IntPtr wParam, IntPtr lParam) => Priv.Call(c, "WndProc", Message.Create(c.Handle, msg, wParam, lParam));
+
         void Tick(params int[] xNos)
         {
             foreach (var n in xNos) Grid.Rows[Row(n)].Cells["xIsSelected"].Value = true;
@@ -85,6 +88,20 @@ namespace Tests.TaxPayers
             Nav.Position = Row(2);
             Assert.Equal(330000m, Ds.spFactor4TaxPayerJS.Single().xTbill);
             Assert.Equal(1, Ds.spFactorBody4TaxPayerJS.Count);
+        }
+
+        [Fact] // T3, T8: before the settings are saved once (a new company), a click on a row's text takes the sandbox
+        public void ACellClickedBeforeTheSettingsAreSavedTakesTheSandbox()
+        {
+            Show("rbShowAllState");
+            var g = Grid;
+            var r = g.GetCellDisplayRectangle(g.Columns["xDate"].Index, 1, false);
+            var at = (IntPtr)((r.Top + r.Height / 2) << 16 | (r.Left + 8));
+            Send(g, 0x201, (IntPtr)1, at);   // WM_LBUTTONDOWN
+            Send(g, 0x202, IntPtr.Zero, at); // WM_LBUTTONUP
+            Assert.Equal(1, Nav.Position);
+            Assert.Equal(0, Ctl<ComboBox>("comboBox1").SelectedIndex);
+            Assert.Equal("https://sandboxrc.tax.gov.ir", Ctl<TaxNet.Main>("taxNet").xUrl);
         }
 
         [Fact] // T4

@@ -42,7 +42,7 @@ namespace Tests.TaxPayers
         }
 
         /// <summary>Three sales invoices of period 1 (two valid, the third with an item that has no tax-system id) and a purchase;
-        /// the tax-system settings of the sample taxpayer of taxpayers.json.</summary>
+        /// the memory id and key of the sample taxpayer of taxpayers.json (the environment is left unset, as on a new company).</summary>
         public static void Reset()
         {
             using (var cn = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=sa;Pooling=false"))
@@ -67,7 +67,7 @@ namespace Tests.TaxPayers
                        (1, 2, '1403/01/06', 2, null, 0, null), (1, 3, '1403/01/07', 2, 1, 0, null), (1, 4, '1403/01/07', 1, 1, 0, null);
                    insert into tFactorDetails (xFactor_, xMatter_, xAmount, xPrice, xDiscountPrice, xTaxPercent) values (1, 1, 2, 500000, 10000, 10),
                        (1, 1, 1, 300000, 0, 10), (2, 1, 3, 100000, 0, 10), (3, 2, 1, 50000, 0, 10), (4, 1, 1, 1000, 0, 0);
-                   insert into tSystemRecord (xName, xValue) values ('General_Page_KandoMasters', 'A1B2C3'), ('Company_Executive', 'sample-private-key-1'), ('Backuping_Period', '0')");
+                   insert into tSystemRecord (xName, xValue) values ('General_Page_KandoMasters', 'A1B2C3'), ('Company_Executive', 'sample-private-key-1')");
         }
         public static DataTable Query(string sql)
         {
