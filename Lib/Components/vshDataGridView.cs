@@ -104,11 +104,12 @@ namespace Components
             ClearSelection();
         }
 
-        /// <summary>Colours the rows whose cell in columnIndex shows value; the others get the grid's colour back.</summary>
+        /// <summary>Colours the rows whose cell in columnIndex shows value; another row keeps its colour unless it had this one
+        /// (a row unticked loses the tick's colour), so calls for other values and colours add up.</summary>
         public void SetRowBackColor(Color color, int columnIndex, string value)
         {
             foreach (DataGridViewRow r in Rows)
-                if (!r.IsNewRow)
+                if (!r.IsNewRow && (Convert.ToString(r.Cells[columnIndex].Value) == value || r.DefaultCellStyle.BackColor == color))
                     r.DefaultCellStyle.BackColor = Convert.ToString(r.Cells[columnIndex].Value) == value ? color : Color.Empty;
         }
 

@@ -210,6 +210,27 @@ namespace Tests.TaxPayers
             Assert.Equal(new[] { 1, 2 }, Ds.spTaxSend_Select.Select(r => r.xNo));
         }
 
+        [Fact] // T3: an invoice refused, then sent again once its item has a tax-system id: its log shows both, each in its colour
+        public void TheSendLogShowsARefusalAndASuccessInTheirColours()
+        {
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(3);
+            Click("btnSend");
+            TaxPayersDb.Exec("update tMatter set xTaxCode = '2710000138624', xTaxUnit = '164' where x_ = 2");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(3);
+            Click("btnSend");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbShowAllState");
+            Nav.Position = Row(3);
+            var log = Ctl<Components.vshDataGridView>("dgLog").Rows.Cast<DataGridViewRow>().ToList();
+            Assert.Equal(new[] { false, true }, log.Select(r => (bool)r.Cells[0].Value).OrderBy(v => v));
+            Assert.All(log, r => Assert.Equal((bool)r.Cells[0].Value ? System.Drawing.Color.YellowGreen : System.Drawing.Color.Orange, r.DefaultCellStyle.BackColor));
+        }
+
         [Fact] // T8
         public void AnInquiryUpdatesTheRowsState()
         {
