@@ -99,7 +99,7 @@ namespace TaxPayers
             this.dgvRequest = new Components.DataGridViewMrg
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false, DataSource = this.bsLetterBook,
-                SelectionMode = DataGridViewSelectionMode.FullRowSelect, EditMode = DataGridViewEditMode.EditOnEnter
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect
             };
             this.dgvRequest.Columns.AddRange(new DataGridViewColumn[] { xIsSelected, xNo, xDate, xPersonName, xSumPure, xIntyName, xInpName, xSetmName,
                 xInsNameDGVTBC, xCap, xInsp, xIrTaxIdDGVTBC, xTaxId, xRefrenceNumber, xWebSendingMSGDataGridViewTextBoxColumn,
@@ -150,7 +150,22 @@ namespace TaxPayers
             this.vshNavigator1.AfterPositionChange += new System.EventHandler(this.vshNavigator1_AfterPositionChange);
             this.dgvRequest.OnKeyEnterPress += new KeyPressEventHandler(this.dgvRequest_OnKeyEnterPress);
             this.dgvRequest.OnKeyPlusPress += new KeyPressEventHandler(this.DgvRequest_OnKeyPlusPress);
-            this.dgvRequest.CellValidating += new DataGridViewCellValidatingEventHandler(this.DgvRequest_CellValidating);
+            // Mono ends an edit by writing the text the editor held, after the CellValidating handlers ran, and validates the cell
+            // again when a handler ends the edit itself; .NET refreshes the editor from a value a handler writes into the row, and
+            // its EndEdit validates nothing. So what a handler (SetName: "code title") writes into the cell being edited is what the
+            // edit leaves there (it was the typed code, or empty after a lookup), and the cell is not validated again.
+            this.dgvRequest.CellValidating += (s, e) => { if (editWritten == null) DgvRequest_CellValidating(s, e); };
+            this.dsFactorAutoArticle1.spTaxSend_Select.ColumnChanging += (s, e) =>
+            {
+                var c = dgvRequest.CurrentCell;
+                if (!GUI.Mono || !dgvRequest.IsCurrentCellInEditMode || c.OwningColumn.DataPropertyName != e.Column.ColumnName
+                    || ((System.Data.DataRowView)c.OwningRow.DataBoundItem).Row != e.Row) return;
+                if (!editValidated) editWritten = e.ProposedValue;
+                else if (editWritten != null) e.ProposedValue = editWritten;
+            };
+            this.dgvRequest.CellValidated += (s, e) => editValidated = true;
+            this.dgvRequest.CellBeginEdit += (s, e) => { editWritten = null; editValidated = false; };
+            this.dgvRequest.CellEndEdit += (s, e) => { editWritten = null; editValidated = false; };
             this.dgvRequest.CellContentClick += new DataGridViewCellEventHandler(this.dgvRequest_CellContentClick);
             this.dgvRequest.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dgvRequest_ColumnHeaderMouseClick);
             this.cmnMenuReg.Opening += new CancelEventHandler(this.cmnMenuReg_Opening);
@@ -174,6 +189,8 @@ namespace TaxPayers
         }
 
         private bool IsFillingData;
+        private object editWritten;
+        private bool editValidated;
         private Main taxNet;
         private const string colConfirm = "xIsSelected";
         private dsTaxSend dsFactorAutoArticle1;

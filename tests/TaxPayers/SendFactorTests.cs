@@ -45,6 +45,12 @@ namespace Tests.TaxPayers
 
         /// <summary>Sends a window message to a control as the system would (its WndProc).</summary>
         static void Send(Control c, int msg, IntPtr wParam, IntPtr lParam) => Priv.Call(c, "WndProc", Message.Create(c.Handle, msg, wParam, lParam));
+        /// <summary>A key pressed in a control: its own key processing first, then the control.</summary>
+        static void Key(Control c, Keys k)
+        {
+            var m = Message.Create(c.Handle, 0x100, (IntPtr)k, IntPtr.Zero);   // WM_KEYDOWN
+            if (!c.PreProcessMessage(ref m)) Send(c, 0x100, (IntPtr)k, IntPtr.Zero);
+        }
 
         void Tick(params int[] xNos)
         {
@@ -104,6 +110,25 @@ namespace Tests.TaxPayers
             Assert.Equal("https://sandboxrc.tax.gov.ir", Ctl<TaxNet.Main>("taxNet").xUrl);
         }
 
+        [Fact] // T4, by keyboard: the code cells are walked without opening them; a typed code shows as "code title"
+        public void CodeCellsAreWalkedByKeysAndATypedCodeShowsWithItsTitle()
+        {
+            Show("rbShowAllState");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            var g = Grid;
+            g.Focus();
+            g.CurrentCell = g.Rows[0].Cells["xIntyName"];
+            Key(g, Keys.Right);
+            Key(g, Keys.Right);
+            Assert.Equal("xSetmName", g.CurrentCell.OwningColumn.Name);
+            Assert.False(g.IsCurrentCellInEditMode);
+            Send(g, 0x102, (IntPtr)'1', IntPtr.Zero);   // WM_CHAR
+            Key(g.EditingControl, Keys.Enter);
+            Assert.False(g.IsCurrentCellInEditMode);
+            Assert.Equal(1, Ds.spTaxSend_Select[0].xSetm);
+            Assert.Equal("1 نقدی", g.Rows[0].Cells["xSetmName"].FormattedValue);
+        }
+
         [Fact] // T4
         public void TypeAndSubjectAreSetByCodeOrLookupAndAnUnknownCodeIsRefused()
         {
@@ -149,6 +174,7 @@ namespace Tests.TaxPayers
             });
             Assert.Equal("الگو صورتحساب", dialog?.Text);
             Assert.Equal(3, Ds.spTaxSend_Select[0].xInp);
+            Assert.Equal("3 طلا، جواهر و پلاتین", g.Rows[0].Cells["xInpName"].FormattedValue);
         }
 
         [Fact] // T5
