@@ -43,6 +43,15 @@ namespace Tests.TaxPayers
             return box != null;
         }
 
+        /// <summary>Sends a window message to a control as the system would (its WndProc).</summary>
+        static void Send(Control c, int msg, IntPtr wParam, IntPtr lParam) => Priv.Call(c, "WndProc", Message.Create(c.Handle, msg, wParam, lParam));
+        /// <summary>A key pressed in a control: its own key processing first, then the control.</summary>
+        static void Key(Control c, Keys k)
+        {
+            var m = Message.Create(c.Handle, 0x100, (IntPtr)k, IntPtr.Zero);   // WM_KEYDOWN
+            if (!c.PreProcessMessage(ref m)) Send(c, 0x100, (IntPtr)k, IntPtr.Zero);
+        }
+
         void Tick(params int[] xNos)
         {
             foreach (var n in xNos) Grid.Rows[Row(n)].Cells["xIsSelected"].Value = true;
@@ -85,6 +94,39 @@ namespace Tests.TaxPayers
             Nav.Position = Row(2);
             Assert.Equal(330000m, Ds.spFactor4TaxPayerJS.Single().xTbill);
             Assert.Equal(1, Ds.spFactorBody4TaxPayerJS.Count);
+        }
+
+        [Fact] // T3, T8: before the settings are saved once (a new company), a click on a row's text takes the sandbox
+        public void ACellClickedBeforeTheSettingsAreSavedTakesTheSandbox()
+        {
+            Show("rbShowAllState");
+            var g = Grid;
+            var r = g.GetCellDisplayRectangle(g.Columns["xDate"].Index, 1, false);
+            var at = (IntPtr)((r.Top + r.Height / 2) << 16 | (r.Left + 8));
+            Send(g, 0x201, (IntPtr)1, at);   // WM_LBUTTONDOWN
+            Send(g, 0x202, IntPtr.Zero, at); // WM_LBUTTONUP
+            Assert.Equal(1, Nav.Position);
+            Assert.Equal(0, Ctl<ComboBox>("comboBox1").SelectedIndex);
+            Assert.Equal("https://sandboxrc.tax.gov.ir", Ctl<TaxNet.Main>("taxNet").xUrl);
+        }
+
+        [Fact] // T4, by keyboard: the code cells are walked without opening them; a typed code shows as "code title"
+        public void CodeCellsAreWalkedByKeysAndATypedCodeShowsWithItsTitle()
+        {
+            Show("rbShowAllState");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            var g = Grid;
+            g.Focus();
+            g.CurrentCell = g.Rows[0].Cells["xIntyName"];
+            Key(g, Keys.Right);
+            Key(g, Keys.Right);
+            Assert.Equal("xSetmName", g.CurrentCell.OwningColumn.Name);
+            Assert.False(g.IsCurrentCellInEditMode);
+            Send(g, 0x102, (IntPtr)'1', IntPtr.Zero);   // WM_CHAR
+            Key(g.EditingControl, Keys.Enter);
+            Assert.False(g.IsCurrentCellInEditMode);
+            Assert.Equal(1, Ds.spTaxSend_Select[0].xSetm);
+            Assert.Equal("1 نقدی", g.Rows[0].Cells["xSetmName"].FormattedValue);
         }
 
         [Fact] // T4
@@ -132,6 +174,7 @@ namespace Tests.TaxPayers
             });
             Assert.Equal("الگو صورتحساب", dialog?.Text);
             Assert.Equal(3, Ds.spTaxSend_Select[0].xInp);
+            Assert.Equal("3 طلا، جواهر و پلاتین", g.Rows[0].Cells["xInpName"].FormattedValue);
         }
 
         [Fact] // T5
@@ -191,6 +234,27 @@ namespace Tests.TaxPayers
             Assert.Equal(new[] { 3 }, Ds.spTaxSend_Select.Select(r => r.xNo));
             Show("rbRegedFactor");
             Assert.Equal(new[] { 1, 2 }, Ds.spTaxSend_Select.Select(r => r.xNo));
+        }
+
+        [Fact] // T3: an invoice refused, then sent again once its item has a tax-system id: its log shows both, each in its colour
+        public void TheSendLogShowsARefusalAndASuccessInTheirColours()
+        {
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(3);
+            Click("btnSend");
+            TaxPayersDb.Exec("update tMatter set xTaxCode = '2710000138624', xTaxUnit = '164' where x_ = 2");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(3);
+            Click("btnSend");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Show("rbShowAllState");
+            Nav.Position = Row(3);
+            var log = Ctl<Components.vshDataGridView>("dgLog").Rows.Cast<DataGridViewRow>().ToList();
+            Assert.Equal(new[] { false, true }, log.Select(r => (bool)r.Cells[0].Value).OrderBy(v => v));
+            Assert.All(log, r => Assert.Equal((bool)r.Cells[0].Value ? System.Drawing.Color.YellowGreen : System.Drawing.Color.Orange, r.DefaultCellStyle.BackColor));
         }
 
         [Fact] // T8
