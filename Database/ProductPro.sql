@@ -334,12 +334,14 @@ language sql as $$ select f.x_, f."xPrdFactorKind", t."xTitle", f."xNo", f."xDat
   left join "tMatter" m on m.x_ = p."xMatter_" left join "tFactor" r on r.x_ = f."xRefAd_" left join "tDepot" pd on pd.x_ = f."xPrdDepot_"
   left join "tDepot" sd on sd.x_ = f."xDepot_"
   where (coalesce($1, '') = '' or f."xDate" >= $1) and (coalesce($2, '') = '' or f."xDate" <= $2)
-  and (coalesce($3, '') in ('', '-2') or f."xNo" >= $3::integer) and (coalesce($4, '') in ('', '-2') or f."xNo" <= $4::integer)
+  and (coalesce($3, '') in ('', '-2') or f."xNo"::varchar = $3 or f."xPaperNo" = $3) and (coalesce($4, '') in ('', '-2') or f."xNo"::varchar = $4 or f."xPaperNo" = $4)
   and ($5 <= 0 or f."xProduct_" = $5) and ($6 <= 0 or exists (select 1 from "tProductFactorDetails" d where d."xProductFactor_" = f.x_ and d."xMatter_" = $6))
   and ($7 <= 0 or f."xDepot_" = $7 or exists (select 1 from "tProductFactorDetails" d where d."xProductFactor_" = f.x_ and d."xDepot_" = $7))
   and ($8 <= 0 or f."xPrdDepot_" = $8) and (coalesce($9, 0) = 0 or f."xAmount" >= $9) and (coalesce($10, 0) = 0 or f."xAmount" <= $10)
   and ($11 <= 0 or f."xPrdFactorKind" = $11) and (coalesce($12, '') = '' or f."xComments" like '%' || $12 || '%')
   order by f."xDate", f."xNo", f.x_ $$;
+-- this program has the production add-on: the search opens a document in frmProductFactorPro
+insert into "tSystemRecord" values ('Has_AddPro_Right', '1') on conflict do nothing;
 
 -- ---- overhead sharing ----
 create or replace function "spProductCostSharing_Select"(x_ integer) returns table(x_ integer, "xPeriod_" integer, "xDate" varchar, "xFromDate" varchar,

@@ -31,11 +31,11 @@ namespace Lib
             if (main != null && main != frm) frm.Show(main); else frm.Show();
         }
 
-        /// <summary>Opens the form of that class name on the record with the given key.</summary>
+        /// <summary>Opens the form of that class name on the record with the given key (its constructor that takes the key).</summary>
         public static void ShowFormInDockPanel(string formName, string key)
         {
             xKey_ = key;
-            var f = GetForm(formName);
+            var f = GetForm(formName, key);
             OpenForm(f, formName, f.Text);
         }
     }
