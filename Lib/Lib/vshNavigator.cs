@@ -304,8 +304,8 @@ namespace Lib
             if (editable) SetEditable(false);
             return SaveStatus;
         }
-        /// <summary>Saves now when there are pending changes, so that the record has its key.</summary>
-        public SaveResult GuarantySave() => editable && HasChanges() ? Save() : SaveResult.Saved;
+        /// <summary>Saves now when there are pending changes (a grid cell still being typed among them), so that the record has its key.</summary>
+        public SaveResult GuarantySave() { if (editable) EndEditSafe(); return editable && HasChanges() ? Save() : SaveResult.Saved; }
 
         bool Update(CommandKind kind) => BaseForm != null ? BaseForm.UpdateAction(kind) : UpdateOrgans(pdats);
 

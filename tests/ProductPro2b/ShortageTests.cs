@@ -89,6 +89,26 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void EditedDeficitSheetIsCalculatedWithTheCountStillBeingTyped()
+        {
+            PpDb.Exec(@"insert into tProductDeficit (xPeriod_, xNo, xDate, xDepot_) values (1, 1, '1403/05/10', 1);
+                        insert into tProductDeficitProducts (xProductDeficit_, xProduct_, xCount) values (1, 1, 10)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnEdit_Click(null, null);
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "30";
+                Priv.Get<ToolStripButton>(f, "toolStripButton1").PerformClick();                 // "محاسبه"
+                Assert.Equal(30m, PpDb.Scalar("select xCount from tProductDeficitProducts"));
+                Assert.Equal(new[] { 60m, 30m }, PpDb.Query("select xConsume from tProductDeficitDetails order by xMatter_").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+                Assert.False(f.Navigator.Editable);
+            }
+        }
+
+        [Fact]
         public void OrderShortageListsEachMaterialsNeedLessStockForTwoPickedOrders()
         {
             PpDb.Exec(@"insert into tPerson (xName) values (N'مشتری الف');
