@@ -70,10 +70,10 @@ namespace Lib
 
     public class vshFilterViewPro : vshFilterView { }
 
-    /// <summary>A filter bar whose column the user picks from the grid's visible columns (sorting by it with WithSortCol).</summary>
+    /// <summary>A filter bar whose column the user picks from the grid's visible columns (sorting by it with WithSortCol); without a grid of its own, its navigator's grid.</summary>
     public class vshMultiFilterViewPro : vshFilterView
     {
-        readonly ComboBox cmxColumn = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Right, Width = 120 };
+        readonly ComboBox cmxColumn = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Dock = DockStyle.Right, Width = 120, FormattingEnabled = true };
         DataGridView grid;
         public DataGridView GridView { get => grid; set { grid = value; LoadColumns(); } }
         public bool WithSortCol { get; set; }
@@ -94,6 +94,7 @@ namespace Lib
         void LoadColumns()
         {
             cmxColumn.Items.Clear();
+            var grid = this.grid ?? Navigator?.GridView;
             if (grid == null) return;
             foreach (var c in grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DataPropertyName != "").OrderBy(c => c.DisplayIndex)) cmxColumn.Items.Add(c);
             var cur = cmxColumn.Items.Cast<DataGridViewColumn>().FirstOrDefault(c => c.DataPropertyName == FilterColoumn);

@@ -76,5 +76,21 @@ namespace Tests.ProductPro2a
                 Assert.Equal(3, f.xSelectedx_);
             }
         }
+
+        [Fact]
+        public void NotRegisteredInvoiceListIsNarrowedByTheFilterOnTheColumnPicked()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmFactorListNotReged)main.OpenByMenu("تولید", "فهرست فاکتورهای ثبت نشده");
+                var filter = Priv.Get<Lib.vshMultiFilterViewPro>(f, "tbFilter");
+                var columns = Priv.Get<ComboBox>(filter, "cmxColumn");                        // the list's columns, shown by their headers
+                var customer = columns.Items.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "xFullName");
+                Assert.Equal(customer.HeaderText, columns.GetItemText(customer));
+                columns.SelectedItem = customer;
+                filter.tbFilter.Text = "الف";
+                Assert.Equal(new[] { 2, 4 }, Priv.Get<BindingSource>(f, "bsDetails").Cast<DataRowView>().Select(r => (int)r["x_"]));
+            }
+        }
     }
 }
