@@ -340,8 +340,8 @@ language sql as $$ select f.x_, f."xPrdFactorKind", t."xTitle", f."xNo", f."xDat
   and ($8 <= 0 or f."xPrdDepot_" = $8) and (coalesce($9, 0) = 0 or f."xAmount" >= $9) and (coalesce($10, 0) = 0 or f."xAmount" <= $10)
   and ($11 <= 0 or f."xPrdFactorKind" = $11) and (coalesce($12, '') = '' or f."xComments" like '%' || $12 || '%')
   order by f."xDate", f."xNo", f.x_ $$;
--- this program has the production add-on: the search opens a document in frmProductFactorPro
-insert into "tSystemRecord" values ('Has_AddPro_Right', '1') on conflict do nothing;
+-- this program has the production add-on: the search and the cost sharing open a document in frmProductFactorPro
+insert into "tSystemRecord" values ('Has_AddPro_Right', '1'), ('ShowOldProduct_', '1') on conflict do nothing;
 
 -- ---- overhead sharing ----
 create or replace function "spProductCostSharing_Select"(x_ integer) returns table(x_ integer, "xPeriod_" integer, "xDate" varchar, "xFromDate" varchar,
