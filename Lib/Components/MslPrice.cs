@@ -7,7 +7,7 @@ namespace Components
 {
     /// <summary>
     /// An amount box: takes digits (and a sign and a decimal point), shows them with thousands
-    /// separators (1250000 -> 1,250,000), and gives the number back without them in Price ("0" when empty).
+    /// separators (1250000 -> 1,250,000), and gives the number back without them in Text and in Price ("0" when empty).
     /// </summary>
     [DefaultBindingProperty("Price")]
     public class MslPrice : TextBox
@@ -18,6 +18,13 @@ namespace Components
         [DefaultValue(false)] public bool IsBuyPrice { get; set; }
         [DefaultValue(false)] public bool IsSellPrice { get; set; }
         [DefaultValue(false)] public bool Show4User { get; set; }
+
+        /// <summary>The amount as typed, without the separators it is shown with (frmChequeFind puts it into its filter).</summary>
+        public override string Text
+        {
+            get { return base.Text.Replace(",", ""); }
+            set { base.Text = value; }
+        }
 
         [Bindable(true)]
         public string Price
@@ -63,11 +70,11 @@ namespace Components
             if (!grouping)
             {
                 grouping = true;
-                int fromEnd = Text.Length - SelectionStart;
-                string g = Num.GroupTyped(Text);
-                if (g != Text)
+                int fromEnd = base.Text.Length - SelectionStart;
+                string g = Num.GroupTyped(base.Text);
+                if (g != base.Text)
                 {
-                    Text = g;
+                    base.Text = g;
                     SelectionStart = Math.Max(0, g.Length - fromEnd);
                 }
                 grouping = false;

@@ -84,22 +84,30 @@ namespace Tests.Duty
                 var row = Priv.Get<BindingSource>(f, "bsBookCode").List.Cast<DataRowView>().OrderBy(r => (int)r["xOrder_"]).Last();
                 Assert.Equal(30000L, System.Convert.ToInt64(row["xOrderPriceRem"]));   // the new order of 50,000 less the 20,000 paid
             }
-            Assert.Equal("20,000", paid);      // the dialog's totals follow the amount as it is left
-            Assert.Equal("30,000", unpaid);
+            Assert.Equal("20000", paid);      // the dialog's totals follow the amount as it is left
+            Assert.Equal("30000", unpaid);
         }
 
         [Fact]
-        public void AmountBoxGroupsThousandsAndGivesBackTheNumber()
+        public void ChequeIsFoundByItsAmount()
         {
-            string text = null, price = null;
-            PayNewOrder(p =>
-            {
-                var b = Ctl<Components.MslPrice>(p, "tbBonPrice");
-                b.Text = "1250000";
-                text = b.Text; price = b.Price;
-            });
-            Assert.Equal("1,250,000", text);
-            Assert.Equal("1250000", price);
+            Seed.Orders();
+            DutyDb.Exec("insert into tCheque (xKind, xOrder_, xChequeShomare, xChequeDate, xChequePrice, xStatus) values (1, 1, '11', '1403/02/01', 50000, 0), (1, 1, '12', '1403/02/02', 96000, 0)");
+            int found = -1;
+            var f = new global::Duty.frmOrder(1);   // the prayer order with the two cheques
+            f.Show();
+            DutyDb.Dialog(d => d is global::Duty.frmRegOrderPayment, p =>
+                // Alt+F2 lists the order's cheques; its search (frmChequeFind) finds one by the amount typed (shown 96,000)
+                DutyDb.Dialog(d => d is global::Accounting.frmShowOrderCheque, l => DutyDb.Dialog(d => d is global::Duty.frmChequeFind, d =>
+                {
+                    Priv.Get<RadioButton>(d, "rbPrice").Checked = true;
+                    var v = Priv.Get<Components.MslPrice>(d, "tbValue");
+                    v.Focus();
+                    v.Text = "96000";
+                    Priv.Get<Button>(d, "btnOk").PerformClick();
+                }, () => { ((global::Accounting.frmShowOrderCheque)l).btnFind.PerformClick(); found = ((global::Accounting.frmShowOrderCheque)l).bs.Position; }),
+                    () => Priv.Call(p, "btnViewCheques_Click", null, null)), () => f.btnPayment.PerformClick());
+            Assert.Equal(1, found);
         }
 
         [Fact]
