@@ -7,7 +7,7 @@ using Lib;
 
 namespace Duty
 {
-    /// <summary>An order (tOrder): its type, date, receipt, orderer, prayer and fast counts or sahmein shares
+    /// <summary>An order (tOrder): its type, date, receipt, orderer, customer (the "شخص" card and its account), prayer and fast counts or sahmein shares
     /// and amounts; what the customer pays is taken through frmRegOrderPayment. Opened by key
     /// (frmFastPrayList, frmOrderRemain, DutyLib.frmOrderShowDialog) or from the main menu.</summary>
     public class frmOrder : frmBase
@@ -16,7 +16,7 @@ namespace Duty
         public Input.ds.dsOrder dsOrder = new Input.ds.dsOrder();
         readonly BindingSource bsOrder;
         readonly Input.ds.dsOrderTableAdapters.spOrder_SelectTableAdapter taOrder = new Input.ds.dsOrderTableAdapters.spOrder_SelectTableAdapter();
-        readonly DataTable types = new DataTable(), marjae = new DataTable(), currency = new DataTable();
+        readonly DataTable types = new DataTable(), marjae = new DataTable(), currency = new DataTable(), customers = new DataTable();
         readonly TableLayoutPanel panel = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 4, AutoScroll = true };
         public readonly Button btnPayment = new Button { Text = "پرداخت", AutoSize = true };
 
@@ -34,6 +34,7 @@ namespace Duty
             Combo("نوع", "xType_", types, "xOrderType_Name");
             Field("شماره", "xNo", true); Field("تاریخ", "xDate"); Field("شماره قبض", "xPaperNo");
             Field("نام", "xOrderName"); Field("نام خانوادگی", "xOrderLastName"); Field("توسط", "xVisitorName");
+            Combo("شخص", "xCrsOrder_", customers, "xCrsName"); Code("حساب", "xCode_");
             Combo("مرجع تقلید", "xMarjae_", marjae, "xMarjae_Name"); Combo("ارز", "xCurrency_", currency, "xCurrencyName");
             Field("نماز: سال", "xYCount"); Field("نماز: ماه", "xMCount"); Field("نماز: روز", "xDCount"); Field("نماز: تعداد", "xCount");
             Field("نماز: مبلغ واحد", "xPrice"); Field("روزه: ماه", "xMCount2"); Field("روزه: روز", "xDCount2"); Field("روزه: تعداد", "xCount2");
@@ -72,6 +73,13 @@ namespace Duty
             c.DataBindings.Add("SelectedValue", bsOrder, column, true, DataSourceUpdateMode.OnPropertyChanged);
             Add(caption, c, column);
         }
+        /// <summary>The account (tCode) picker the Duty forms use for a person's account (frmOrderPaymentReturn's debtor).</summary>
+        void Code(string caption, string column)
+        {
+            var c = new Accounting.SelectCode { Width = 200, Height = 24 };
+            c.DataBindings.Add("SelectedValue", bsOrder, column, true);
+            Add(caption, c, column);
+        }
         void Add(string caption, Control c, string column)
         {
             c.Name = "c" + column;
@@ -89,7 +97,8 @@ namespace Duty
         public override bool FillAction()
         {
             Fill(types, "dbo.spOrderType_Combo");
-            Fill(marjae, "dbo.spMarjae_Combo");
+            Fill(marjae, "dbo.spMarjae_Combo", true);
+            Fill(customers, "dbo.spCustomer_Select", true, new SqlParameter("@x_", -2));
             Fill(currency, "dbo.spCurrency_Combo", new SqlParameter("@xWithAll", false), new SqlParameter("@xNotMaster", false));
             taOrder.Fill(dsOrder.spOrder_Select, -2, Util.xCurPeriod_);
             if (_Order > 0 && bsOrder.Find("x_", _Order) < 0)
@@ -157,7 +166,9 @@ namespace Duty
             return r;
         }
 
-        static void Fill(DataTable t, string sql, params SqlParameter[] ps)
+        static void Fill(DataTable t, string sql, params SqlParameter[] ps) => Fill(t, sql, false, ps);
+        /// <summary>withEmpty: the list starts with an empty item, so that an order with none chosen shows none (and keeps none).</summary>
+        static void Fill(DataTable t, string sql, bool withEmpty, params SqlParameter[] ps)
         {
             using (var cn = new SqlConnection(Datum.Organ.GetConnectionStr()))
             using (var cmd = new SqlCommand(sql, cn) { CommandType = sql.StartsWith("dbo.") ? CommandType.StoredProcedure : CommandType.Text })
@@ -165,6 +176,7 @@ namespace Duty
                 cmd.Parameters.AddRange(ps);
                 t.Clear();
                 new SqlDataAdapter(cmd).Fill(t);
+                if (withEmpty) t.Rows.InsertAt(t.NewRow(), 0);
             }
         }
     }

@@ -93,6 +93,23 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void NewOrderIsSavedWithItsCustomerAndNoMarjaUnlessOneIsChosen()
+        {
+            DutyDb.Exec("insert into tCustomer (xCrsName) values (N'رضا'); insert into tCode (xCode, xName) values ('3002', N'رضا')");   // card 1, account 8
+            Accounting.DataTier.RefreshCodeTable();
+            var f = DutyDb.Open<global::Duty.frmOrder>("سفارش");
+            Assert.Equal("", f.Controls.Find("cxMarjae_", true)[0].Text);   // none chosen
+            ((ComboBox)f.Controls.Find("cxCrsOrder_", true)[0]).SelectedValue = 1;
+            ((global::Accounting.SelectCode)f.Controls.Find("cxCode_", true)[0]).SelectedValue = 8;
+            var r = (global::Duty.Input.ds.dsOrder.spOrder_SelectRow)((DataRowView)f.Navigator.Bindingsrc.Current).Row;
+            r.xCount = 10; r.xPrice = 5000;
+            f.Navigator.btnSave_Click(null, null);
+            var o = DutyDb.Query("select xCrsOrder_, xCode_, xMarjae_, xArticle_ from tOrder").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, 8, System.DBNull.Value }, new[] { o[0], o[1], o[2] });
+            Assert.Equal(50000L, System.Convert.ToInt64(DutyDb.Scalar("select xDebit from tArticleDetails where xCode_ = 8 and xArticle_ = " + o["xArticle_"])));   // the customer's account owes the order
+        }
+
+        [Fact]
         public void NewPrayerOrderIsSavedWithItsAmountAndVoucher()
         {
             using (var f = new global::Duty.frmOrder(-1, 1))
