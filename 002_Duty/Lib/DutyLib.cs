@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -74,14 +75,14 @@ namespace Duty
         }
         public static DialogResult frmPayShowDialog(int type, int xPay)
         {
-            using (var f = new frmSahmeinPay(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay, type))
+            using (var f = new frmPay(type, xPay))
             {
                 if (xPay < 0) f.xOpenState = Lib.frmBase.OpenState.Insert;
                 return f.ShowDialog();
             }
         }
 
-        static DataTable Query(string sql, params SqlParameter[] ps)
+        internal static DataTable Query(string sql, params SqlParameter[] ps)
         {
             var t = new DataTable();
             using (var cn = new SqlConnection(Lib.Datum.Organ.GetConnectionStr()))
@@ -95,9 +96,32 @@ namespace Duty
         }
     }
 
-    /// <summary>A pay opened by its key (frmFastPrayList): the pay form of the pay's own type.</summary>
+    /// <summary>A pay of one order type: frmSahmeinPay of that type, opened by its key (frmFastPrayList) or by DutyLib.frmPayShowDialog.
+    /// A type with no marja is paid without a receipt (the form's "رسید لازم ندارد"), its orders picked with + on the lines; a type
+    /// with counts (prayer and fast) takes the counts each line pays, the order's remaining counts when its order is picked.</summary>
     public class frmPay : frmSahmeinPay
     {
-        public frmPay(int xPay_) : base(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay_, DutyLib.PayType(xPay_)) { }
+        public frmPay(int xPay_) : this(DutyLib.PayType(xPay_), xPay_) { }
+        public frmPay(int type, int xPay_) : base(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay_, type)
+        {
+            var t = DutyLib.OrderType[type];
+            var grid = (DataGridView)Controls.Find("mslDatagrid1", true)[0];
+            var ds = (Input.ds.dsPay)((BindingSource)((BindingSource)grid.DataSource).DataSource).DataSource;
+            if (!t.xHasMargae) ds.spSahmeinPay_Select.xSahmeinOtherColumn.DefaultValue = true;
+            if (!t.xHasCount) return;
+            string[] cols = { "xYCount", "xMCount", "xDCount", "xCount", "xMCount2", "xDCount2", "xCount2" },
+                heads = { "نماز: سال", "نماز: ماه", "نماز: روز", "نماز: تعداد", "روزه: ماه", "روزه: روز", "روزه: تعداد" };
+            int at = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "xPrice").DisplayIndex;
+            for (int i = 0; i < cols.Length; i++)   // beside the amount
+                grid.Columns[grid.Columns.Add(new Components.vshDataGridViewTextBoxColumn { Name = cols[i], DataPropertyName = cols[i], HeaderText = heads[i], Width = 60 })].DisplayIndex = at + 1 + i;
+            ds.spSahmeinPayDetails_Select.ColumnChanged += (s, e) =>
+            {
+                if (e.Column.ColumnName != "xOrder_" || !Navigator.Editable || e.Row["xOrder_"] == System.DBNull.Value) return;
+                var r = DutyLib.Query("select xYCountRem, xMCountRem, xDCountRem, xCountRem, xMCount2Rem, xDCount2Rem, xCount2Rem from dbo.vOrderRemain where x_ = @o",
+                    new SqlParameter("@o", e.Row["xOrder_"]));
+                if (r.Rows.Count == 0) return;
+                for (int i = 0; i < cols.Length; i++) e.Row[cols[i]] = r.Rows[0][i];
+            };
+        }
     }
 }

@@ -154,6 +154,34 @@ namespace Tests.Duty
             Assert.Equal("778899", DutyDb.Scalar("select xChequeShomare from tCheque where xOrder_ is not null"));
         }
 
+        /// <summary>A key as the form gets it (its ProcessCmdKey).</summary>
+        static void Cmd(Control c, Keys k) => typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { new Message(), k });
+
+        [Fact]
+        public void PrayerOrderIsPaidInPartFromTheRemainderList()
+        {
+            Seed.Orders();   // 260 of the order's 360 prayers and 20 of its 30 fasts are left
+            var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");   // prayer and fast first
+            bool noReceipt = false; object counts = null;
+            DutyDb.Dialog(d => d is global::Duty.frmPay, d =>
+            {
+                var p = (global::Duty.frmPay)d;
+                noReceipt = Priv.Get<CheckBox>(p, "chbOther").Checked;   // the type has no marja
+                Priv.Get<Lib.vshNavigator>(p, "vshNavigator2").btnInsert_Click(null, null);   // a new line, whose order + picks
+                DutyDb.Dialog(o => o is global::Duty.frmOrderRemain && o != f, o => ((Form)o).AcceptButton.PerformClick(), () => Cmd(Priv.Get<DataGridView>(p, "mslDatagrid1"), Keys.Add));
+                var line = (DataRowView)Priv.Get<BindingSource>(p, "bsPayDetails").Current;
+                counts = line["xCount"] + "/" + line["xCount2"];
+                line["xCount"] = 50; line["xCount2"] = 0; line["xPrice"] = 50000L;   // paid in part
+                Priv.Get<Components.MslPrice>(p, "tbSumPrice").Text = "50000";
+                p.Navigator.btnSave_Click(null, null);
+            }, () => Cmd(f, Keys.F3));
+            Assert.True(noReceipt);
+            Assert.Equal("260/20", counts);
+            var pays = DutyDb.Query("exec dbo.spFastPrayPayList @xOrder_=1, @xToday='1403/12/29'").Select("t = 2 and xCredit = 50000");
+            Assert.Equal(50, System.Convert.ToInt32(pays.Single()["xCount"]));   // the prayer and fast list shows the pay
+            Assert.Equal(210, System.Convert.ToInt32(DutyDb.Scalar("select xCountRem from dbo.vOrderRemain where x_ = 1")));
+        }
+
         [Fact]
         public void InstalmentReceiptIsRegisteredEditedAndDeleted()
         {

@@ -93,6 +93,13 @@ namespace Duty.Input.ds
             public long xPrice { get => Get<long>(); set => Set(value); }
             public string xRefNo { get => Get<string>(); set => Set(value); }
             public string xRefDate { get => Get<string>(); set => Set(value); }
+            public int? xYCount { get => Get<int?>(); set => Set(value); }
+            public int? xMCount { get => Get<int?>(); set => Set(value); }
+            public int? xDCount { get => Get<int?>(); set => Set(value); }
+            public int? xCount { get => Get<int?>(); set => Set(value); }
+            public int? xMCount2 { get => Get<int?>(); set => Set(value); }
+            public int? xDCount2 { get => Get<int?>(); set => Set(value); }
+            public int? xCount2 { get => Get<int?>(); set => Set(value); }
         }
         public class spMarjae_ComboDataTable : TypedTable<spMarjae_ComboRow> { public spMarjae_ComboDataTable() : base("spMarjae_Combo") { } }
         public class spMarjae_ComboRow : TypedRow
@@ -168,9 +175,13 @@ namespace Duty.Input.ds.dsPayTableAdapters
     }
     public class spSahmeinPayDetails_SelectTableAdapter : TableAdapter<dsPay.spSahmeinPayDetails_SelectDataTable>
     {
-        static SqlParameter[] Cols(bool key) => key
-            ? new[] { P("xPay_", SqlDbType.Int), P("xOrder_", SqlDbType.Int), P("xPrice", SqlDbType.BigInt), P("xRefNo", SqlDbType.NVarChar), P("xRefDate", SqlDbType.NVarChar), P("x_", SqlDbType.Int) }
-            : new[] { P("xPay_", SqlDbType.Int), P("xOrder_", SqlDbType.Int), P("xPrice", SqlDbType.BigInt), P("xRefNo", SqlDbType.NVarChar), P("xRefDate", SqlDbType.NVarChar) };
+        static SqlParameter[] Cols(bool key)
+        {
+            var l = new System.Collections.Generic.List<SqlParameter> { P("xPay_", SqlDbType.Int), P("xOrder_", SqlDbType.Int), P("xPrice", SqlDbType.BigInt), P("xRefNo", SqlDbType.NVarChar), P("xRefDate", SqlDbType.NVarChar) };
+            foreach (var c in new[] { "xYCount", "xMCount", "xDCount", "xCount", "xMCount2", "xDCount2", "xCount2" }) l.Add(P(c, SqlDbType.Int));   // the prayer and fast counts a line pays
+            if (key) l.Add(P("x_", SqlDbType.Int));
+            return l.ToArray();
+        }
         public spSahmeinPayDetails_SelectTableAdapter() : base("dbo.spSahmeinPayDetails_Select", P("xWhich", SqlDbType.Int), P("xPay_", SqlDbType.Int),
             P("xType_", SqlDbType.Int), P("xOrder_", SqlDbType.Int))
         {
