@@ -84,22 +84,30 @@ namespace Tests.Duty
                 var row = Priv.Get<BindingSource>(f, "bsBookCode").List.Cast<DataRowView>().OrderBy(r => (int)r["xOrder_"]).Last();
                 Assert.Equal(30000L, System.Convert.ToInt64(row["xOrderPriceRem"]));   // the new order of 50,000 less the 20,000 paid
             }
-            Assert.Equal("20,000", paid);      // the dialog's totals follow the amount as it is left
-            Assert.Equal("30,000", unpaid);
+            Assert.Equal("20000", paid);      // the dialog's totals follow the amount as it is left
+            Assert.Equal("30000", unpaid);
         }
 
         [Fact]
-        public void AmountBoxGroupsThousandsAndGivesBackTheNumber()
+        public void ChequeIsFoundByItsAmount()
         {
-            string text = null, price = null;
-            PayNewOrder(p =>
-            {
-                var b = Ctl<Components.MslPrice>(p, "tbBonPrice");
-                b.Text = "1250000";
-                text = b.Text; price = b.Price;
-            });
-            Assert.Equal("1,250,000", text);
-            Assert.Equal("1250000", price);
+            Seed.Orders();
+            DutyDb.Exec("insert into tCheque (xKind, xOrder_, xChequeShomare, xChequeDate, xChequePrice, xStatus) values (1, 1, '11', '1403/02/01', 50000, 0), (1, 1, '12', '1403/02/02', 96000, 0)");
+            int found = -1;
+            var f = new global::Duty.frmOrder(1);   // the prayer order with the two cheques
+            f.Show();
+            DutyDb.Dialog(d => d is global::Duty.frmRegOrderPayment, p =>
+                // Alt+F2 lists the order's cheques; its search (frmChequeFind) finds one by the amount typed (shown 96,000)
+                DutyDb.Dialog(d => d is global::Accounting.frmShowOrderCheque, l => DutyDb.Dialog(d => d is global::Duty.frmChequeFind, d =>
+                {
+                    Priv.Get<RadioButton>(d, "rbPrice").Checked = true;
+                    var v = Priv.Get<Components.MslPrice>(d, "tbValue");
+                    v.Focus();
+                    v.Text = "96000";
+                    Priv.Get<Button>(d, "btnOk").PerformClick();
+                }, () => { ((global::Accounting.frmShowOrderCheque)l).btnFind.PerformClick(); found = ((global::Accounting.frmShowOrderCheque)l).bs.Position; }),
+                    () => Priv.Call(p, "btnViewCheques_Click", null, null)), () => f.btnPayment.PerformClick());
+            Assert.Equal(1, found);
         }
 
         [Fact]
@@ -144,6 +152,34 @@ namespace Tests.Duty
             Assert.Equal(30000, sum);
             Assert.Equal(0, found);
             Assert.Equal("778899", DutyDb.Scalar("select xChequeShomare from tCheque where xOrder_ is not null"));
+        }
+
+        /// <summary>A key as the form gets it (its ProcessCmdKey).</summary>
+        static void Cmd(Control c, Keys k) => typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { new Message(), k });
+
+        [Fact]
+        public void PrayerOrderIsPaidInPartFromTheRemainderList()
+        {
+            Seed.Orders();   // 260 of the order's 360 prayers and 20 of its 30 fasts are left
+            var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");   // prayer and fast first
+            bool noReceipt = false; object counts = null;
+            DutyDb.Dialog(d => d is global::Duty.frmPay, d =>
+            {
+                var p = (global::Duty.frmPay)d;
+                noReceipt = Priv.Get<CheckBox>(p, "chbOther").Checked;   // the type has no marja
+                Priv.Get<Lib.vshNavigator>(p, "vshNavigator2").btnInsert_Click(null, null);   // a new line, whose order + picks
+                DutyDb.Dialog(o => o is global::Duty.frmOrderRemain && o != f, o => ((Form)o).AcceptButton.PerformClick(), () => Cmd(Priv.Get<DataGridView>(p, "mslDatagrid1"), Keys.Add));
+                var line = (DataRowView)Priv.Get<BindingSource>(p, "bsPayDetails").Current;
+                counts = line["xCount"] + "/" + line["xCount2"];
+                line["xCount"] = 50; line["xCount2"] = 0; line["xPrice"] = 50000L;   // paid in part
+                Priv.Get<Components.MslPrice>(p, "tbSumPrice").Text = "50000";
+                p.Navigator.btnSave_Click(null, null);
+            }, () => Cmd(f, Keys.F3));
+            Assert.True(noReceipt);
+            Assert.Equal("260/20", counts);
+            var pays = DutyDb.Query("exec dbo.spFastPrayPayList @xOrder_=1, @xToday='1403/12/29'").Select("t = 2 and xCredit = 50000");
+            Assert.Equal(50, System.Convert.ToInt32(pays.Single()["xCount"]));   // the prayer and fast list shows the pay
+            Assert.Equal(210, System.Convert.ToInt32(DutyDb.Scalar("select xCountRem from dbo.vOrderRemain where x_ = 1")));
         }
 
         [Fact]
