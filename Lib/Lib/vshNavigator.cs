@@ -65,7 +65,21 @@ namespace Lib
         public string FilterForExport { get; set; }
         public Func<DataTable> PrepareExcelData { get; set; }
         DataGridView gridView;
-        public DataGridView GridView { get => gridView; set { gridView = value; if (value != null && value.EditMode != DataGridViewEditMode.EditProgrammatically) gridEditMode = value.EditMode; ApplyEditable(); } }
+        public DataGridView GridView { get => gridView; set { gridView = value; if (value != null) { value.MouseDown += Grid_MouseDown; value.CellContentClick += Grid_CellContentClick; }
+                if (value != null && value.EditMode != DataGridViewEditMode.EditProgrammatically) gridEditMode = value.EditMode; ApplyEditable(); } }
+        string clickWrote;
+        void Grid_MouseDown(object s, MouseEventArgs e) => clickWrote = null;
+        /// <summary>Mono toggles a clicked check box after the grid's CellMouseClick handlers (.NET before them): where these wrote the box's
+        /// column through this navigator, their value stands, and the box drops the toggle.</summary>
+        void Grid_CellContentClick(object s, DataGridViewCellEventArgs e)
+        {
+            var column = clickWrote; clickWrote = null;
+            if (!GUI.Mono || column == null || e.RowIndex < 0 || !(gridView[e.ColumnIndex, e.RowIndex] is IDataGridViewEditingCell box)
+                || gridView.Columns[e.ColumnIndex].DataPropertyName != column) return;
+            if (gridView.IsCurrentCellInEditMode && gridView.EditingControl == null) gridView.CancelEdit();
+            box.EditingCellValueChanged = false;
+            gridView.InvalidateCell(e.ColumnIndex, e.RowIndex);
+        }
         public bool GridViewIsReadOnly { get; set; }
         public string LableMessage { get; set; }
         public string MaintblName { get; set; }
@@ -128,11 +142,20 @@ namespace Lib
         void Bs_ListChanged(object s, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) { SetPositionLable(); SetEnablityButtons(); } }
 
         DataRowView CurrentView => bindingsrc?.Current as DataRowView;
-        /// <summary>A column of the current row (DBNull when there is none); setting it writes the row.</summary>
+        /// <summary>A column of the current row (DBNull when there is none); setting it writes the row. A check box of that column that
+        /// the grid holds in edit (Mono opens one on a click of the box, whatever the EditMode) leaves its edit first, so that ending the
+        /// grid's edit does not write back the value the box held before.</summary>
         public dynamic this[string column]
         {
             get { var v = CurrentView; return v == null || !v.Row.Table.Columns.Contains(column) ? DBNull.Value : v[column]; }
-            set { var v = CurrentView; if (v != null) v[column] = (object)value ?? DBNull.Value; }
+            set
+            {
+                var v = CurrentView; if (v == null) return;
+                if (gridView != null && gridView.IsCurrentCellInEditMode && gridView.EditingControl == null && gridView.CurrentCell.OwningColumn.DataPropertyName == column)
+                    gridView.CancelEdit();
+                v[column] = (object)value ?? DBNull.Value;
+                clickWrote = column;
+            }
         }
 
         public new int Count { get => ServerMode ? serverCount : bindingsrc?.Count ?? 0; set => serverCount = value; }
