@@ -492,14 +492,16 @@ language sql as $$
   from r join "tMatter" m on m.x_ = r."xMatter_" left join lateral "fMatterLastLine"(r."xMatter_", 1) l on true
   where r.need > 0 or r.orem > 0 order by m."xMatterCode" $$;
 
--- material shortage for the chosen customer orders (';'-joined invoice keys): what their lines need through the bills of material
+-- material shortage for the chosen customer orders (';'-joined invoice keys, or with xAccessReal, the user's per-line choice of the order
+-- picker, keys of order lines): what those lines need through the bills of material
 -- (an item without analysis is needed itself), the stock in the depot (<= 0: all depots) at the date, the shortage and the stock left after
 create or replace function "spPrdMatterRemUnderOrderRem"("xWhich" integer, "xPeriod_" integer, "xDate" varchar, "xOrders" varchar,
   "xAccessReal" boolean default false, "xDepot_" integer default -2)
 returns table("xMatter_" integer, "xDepot_" integer, "xMatterCode" varchar, "xMatterName" varchar, "xAmountRemain" numeric, "xOrderCount" numeric,
   "xShortageRem" numeric, "xFinalRem" numeric)
 language sql as $$
-  with l as (select d."xMatter_", d."xAmount" from "tFactorDetails" d where d."xFactor_"::text = any(string_to_array(coalesce($4, ''), ';'))),
+  with l as (select d."xMatter_", d."xAmount" from "tFactorDetails" d
+      where (case when $5 then d.x_ else d."xFactor_" end)::text = any(string_to_array(coalesce($4, ''), ';'))),
     n as (select coalesce(b."xMatter_", l."xMatter_") as mat, sum(l."xAmount" * coalesce(b."xRatio", 1)) as need
       from l left join "vPrdBom" b on b."xPrdMatter_" = l."xMatter_" group by 1),
     r as (select n.*, "fMatterRemain"(n.mat, case when $6 > 0 then $6 else -2 end, $2, coalesce($3, '')) as rem from n)

@@ -6,7 +6,9 @@ namespace Lib
     public static partial class Registery
     {
         public enum STR { PosPort, PosIpAddress, PosIpAddress2, IsTakSoo, IsSerialPort, SerialPort, SerialNumber, PosAddress, PosAddress2, PCPOSActived, PCPOSType, SerialPortBoudRate }
-        public enum UR { Res2, OrderPaymentRemainCheked, Ghamari, UR41, SortMode, Buy1, Buy2, Sell1, Sell2, Rotation, Return, Availability, Receipt, Wasted, Guarantee, Back, WithReceipt, SeparateFactorNumbering, _116, AccessRealInformation }
+        public enum UR { Res2, OrderPaymentRemainCheked, Ghamari, UR41, SortMode, Buy1, Buy2, Sell1, Sell2, Rotation, Return, Availability, Receipt, Wasted, Guarantee, Back, WithReceipt, _116,
+            // the order picker's per-line choice, which it keeps as _116 and its box and the order shortage report read under these names
+            SeparateFactorNumbering = _116, AccessRealInformation = _116 }
         public class Record<TKey>
         {
             readonly string path;

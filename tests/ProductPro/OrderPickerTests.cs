@@ -53,5 +53,22 @@ namespace Tests.ProductPro
                 Assert.Equal("2;4", picker.xOrders);
             }
         }
+
+        [Fact]
+        public void LinesPickedOneByOneShowInTheBoxAndOnlyTheyAreCounted()
+        {
+            Lib.Registery.UserRecord[UR._116] = "1";                                         // the picker's "به تفکیک" ticked before
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdMatterRemUnderOrderRem)main.OpenByMenu("تولید", "کسری مواد بر اساس سفارش مشتری");
+                var picker = Pick(f, 0, 3);                                                    // order 1's line of 60 cakes and order 3's 10
+                Assert.Equal(new[] { "شماره 1 - کیک", "شماره 3 - کیک" }, picker.tbCodeText.Lines.Select(l => l.Trim()));
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                f.btnShowClick();
+                var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory").spPrdMatterRemUnderOrderRem;
+                Assert.Equal(new[] { ("101", 140m, 40m), ("102", 70m, 20m) },                  // 70 cakes take 140 kg flour and 70 kg sugar
+                    t.Select(r => (r.xMatterCode, r.xOrderCount.Value, r.xShortageRem.Value)));
+            }
+        }
     }
 }
