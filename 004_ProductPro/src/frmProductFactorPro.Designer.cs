@@ -102,9 +102,17 @@ namespace ProductPro
             // Mono does not mirror a flow layout right to left: there the boxes flow from the right themselves.
             var rtlFlow = Lib.GUI.Mono ? System.Windows.Forms.FlowDirection.RightToLeft : System.Windows.Forms.FlowDirection.LeftToRight;
             groupBox1 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, FlowDirection = rtlFlow, Padding = new System.Windows.Forms.Padding(4) };
-            groupBox1.Controls.AddRange(new System.Windows.Forms.Control[] { label5, tbFactorNo, label8, tbDate, label15, tbPapaerNo, label6, cmxProductReceipt, btnShowList,
-                label9, cmxProductCode, label1, tbAmount, label14, cmxPrdDepot, label7, cmxDepot, label19, cmxCenter, chbCanRegSouDepotInDetails,
-                label11, tbSalaryPrice, label12, tbExpenseRate, lblArticle, tbArticleNo, label2, cmxUser, vshComboBoxPro1, vshDateTimeLabel1, vshDateTimeLabel2, checkBox1, tbAleki2 });
+            // A label and its field wrap as one, so that a line break never parts them.
+            System.Windows.Forms.FlowLayoutPanel Pair(params System.Windows.Forms.Control[] cs)
+            {
+                var pair = new System.Windows.Forms.FlowLayoutPanel { AutoSize = true, WrapContents = false, FlowDirection = rtlFlow, Margin = new System.Windows.Forms.Padding(0) };
+                pair.Controls.AddRange(cs);
+                return pair;
+            }
+            groupBox1.Controls.AddRange(new System.Windows.Forms.Control[] { Pair(label5, tbFactorNo), Pair(label8, tbDate), Pair(label15, tbPapaerNo),
+                Pair(label6, cmxProductReceipt, btnShowList), Pair(label9, cmxProductCode), Pair(label1, tbAmount), Pair(label14, cmxPrdDepot), Pair(label7, cmxDepot),
+                Pair(label19, cmxCenter), chbCanRegSouDepotInDetails, Pair(label11, tbSalaryPrice), Pair(label12, tbExpenseRate), Pair(lblArticle, tbArticleNo),
+                Pair(label2, cmxUser, vshComboBoxPro1), vshDateTimeLabel1, vshDateTimeLabel2, checkBox1, tbAleki2 });
 
             // materials
             xDepotNo = new Components.vshDataGridViewTextAndButtonAndLabelColumn { Name = "xDepotNo", DataPropertyName = "xDepotNo" };
@@ -148,8 +156,8 @@ namespace ProductPro
 
             // totals
             panel2 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, AutoSize = true, FlowDirection = rtlFlow };
-            panel2.Controls.AddRange(new System.Windows.Forms.Control[] { label10, tbSumPrice, label16, tbSumCostPrice, label17, mslPrice1, label3, tbExpense, label13, tbProductPriceSum,
-                label4, tbProductPrice, tbAleki, dgvFactorDerives });
+            panel2.Controls.AddRange(new System.Windows.Forms.Control[] { Pair(label10, tbSumPrice), Pair(label16, tbSumCostPrice), Pair(label17, mslPrice1), Pair(label3, tbExpense),
+                Pair(label13, tbProductPriceSum), Pair(label4, tbProductPrice), tbAleki, dgvFactorDerives });
 
             vshNavigator1 = new Lib.vshNavigator { Dock = System.Windows.Forms.DockStyle.Top, Bindingsrc = bsFactor, nvgtrDetails = nvgtrProductDetails, ShowRepeat = false, ShowSearch = false };
             vshNavigator1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { btnResetArticle });

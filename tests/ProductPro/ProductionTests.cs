@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -91,6 +92,26 @@ namespace Tests.ProductPro
                 Assert.Equal("رکورد 2 / 2", Priv.Get<ToolStripLabel>(Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails"), "lblPosition").Text);
                 f.Navigator.btnSave_Click(null, null);
                 Assert.Equal((2, 5m), ((int)PpDb.Scalar("select xRefAd_ from tProductFactor"), (decimal)PpDb.Scalar("select xAmount from tProductFactor")));
+            }
+        }
+
+        [Fact]
+        public void EachFieldOfTheDocumentStandsBesideItsLabelInTheWindow()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = main.OpenByMenu("تولید", "سند تولید - خروج مواد");
+                Rectangle At(string name) { var c = Priv.Get<Control>(f, name); return c.RectangleToScreen(c.ClientRectangle); }
+                var window = f.RectangleToScreen(f.ClientRectangle);
+                foreach (var (label, field) in new[] { ("label5", "tbFactorNo"), ("label8", "tbDate"), ("label15", "tbPapaerNo"), ("label6", "cmxProductReceipt"),
+                    ("label9", "cmxProductCode"), ("label1", "tbAmount"), ("label14", "cmxPrdDepot"), ("label7", "cmxDepot"), ("label11", "tbSalaryPrice"),
+                    ("label12", "tbExpenseRate"), ("lblArticle", "tbArticleNo"), ("label2", "cmxUser"), ("label10", "tbSumPrice"), ("label16", "tbSumCostPrice"),
+                    ("label17", "mslPrice1"), ("label3", "tbExpense"), ("label13", "tbProductPriceSum"), ("label4", "tbProductPrice") })
+                {
+                    Rectangle l = At(label), b = At(field);
+                    Assert.True(window.Contains(l) && window.Contains(b), label + " and its field lie in the window");
+                    Assert.True(l.Left >= b.Right && l.Left - b.Right < 12 && l.Top < b.Bottom && b.Top < l.Bottom, label + " stands right of its field, on its line");
+                }
             }
         }
     }
