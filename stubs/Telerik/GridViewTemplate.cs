@@ -68,8 +68,10 @@ namespace Telerik.WinControls.UI
             return l == null ? new List<object>() : l.Cast<object>().ToList();
         }
 
+        /// <summary>The columns shown, in the grid's columns. A level without headers stands under the master's headers: there a
+        /// column bound to no field (a spacer beside Telerik's indent, which the +/- cell draws here) takes no column.</summary>
         internal IEnumerable<GridViewDataColumn> Visible =>
-            Columns.Where(c => c.IsVisible).OrderBy(c => c.IsPinned ? 0 : 1).ToList();
+            Columns.Where(c => c.IsVisible && (ShowColumnHeaders || c.FieldName != null)).OrderBy(c => c.IsPinned ? 0 : 1).ToList();
 
         void OnListChanged(object sender, ListChangedEventArgs e) => Grid?.OnListChanged(this, e);
 

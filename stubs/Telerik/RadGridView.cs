@@ -270,7 +270,8 @@ namespace Telerik.WinControls.UI
         }
 
         /// <summary>The child items a relation gives a row: children of a self-referencing relation come
-        /// from the set the row itself came from, those of another template from that template's data.</summary>
+        /// from the set the row itself came from, those of another template from that template's data. A row
+        /// is never its own child (levels over one table: the master row's item is in the child level's set).</summary>
         IEnumerable<(GridViewTemplate template, List<object> items, List<object> scope, bool headers)> ChildGroups(GridViewRowInfo row)
         {
             var key = KeyOf(row.DataBoundItem);
@@ -285,7 +286,7 @@ namespace Telerik.WinControls.UI
                 }
                 else
                 {
-                    var set = Join(r, Items(r.ChildTemplate), true)[parentKey].ToList();
+                    var set = Join(r, Items(r.ChildTemplate), true)[parentKey].Where(i => !Equals(KeyOf(i), key)).ToList();
                     yield return (r.ChildTemplate, Roots(r.ChildTemplate, set), set, r.ChildTemplate.ShowColumnHeaders);
                 }
             }

@@ -59,8 +59,7 @@ namespace Tests.ProductPro2a
 
                 f.Navigator.btnEdit_Click(null, null);
                 Rad.Click(g, 0, r => (int)r["xProduct_"] == 1, null);
-                Rad.Click(g, 1, r => (int)r["xProduct_"] == 1, null);
-                Rad.Click(g, 2, r => (int)r["xMatter_"] == 5, "xIsParallel");   // cream is made beside its milk
+                Rad.Click(g, 1, r => (int)r["xMatter_"] == 5, "xIsParallel");   // cream is made beside its milk
                 Assert.Equal(9, (int)cake()["xTotalPW"]);                        // 5 + max(3, 4)
                 Assert.True((bool)cake()["xHasParallel"]);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,7 +22,7 @@ namespace Tests.ProductPro2a
             var grid = Inner(g);
             var r = grid.Rows.Cast<DataGridViewRow>().First(x => x.Tag is GridViewRowInfo && Priv.Get<int>(x.Tag, "Level") == level
                 && row(((DataRowView)Priv.Get<object>(x.Tag, "DataBoundItem")).Row));
-            var columns = Priv.Get<GridViewTemplate>(r.Tag, "Template").Columns.Where(c => c.IsVisible).OrderBy(c => c.IsPinned ? 0 : 1).ToList();
+            var columns = Priv.Get<IEnumerable<GridViewDataColumn>>(Priv.Get<GridViewTemplate>(r.Tag, "Template"), "Visible").ToList();
             int k = field == null ? 0 : columns.FindIndex(c => c.FieldName == field) + 1;
             Priv.Call(g, "Grid_CellClick", grid, new DataGridViewCellEventArgs(k, r.Index));
             Application.DoEvents();

@@ -85,5 +85,24 @@ namespace Tests.Telerik
                 Assert.False(inner.Columns[2].Frozen);
             }
         }
+
+        [Fact]
+        public void TimeEstimateShowsAProductsMaterialsUnderTheColumnsAndNotTheProductAgain()
+        {
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate, xAmount, xProductionWate) values (4, 1, '1403/02/01', 1, 5);
+                insert into tProductDetails (xProduct_, xMatter_, xDepot_, xAmount) values (1, 2, 1, 2), (1, 3, 1, 1)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdEstimationProductionWate)main.OpenByMenu("تولید", "برآورد زمان تولید");
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                var g = Priv.Get<RadGridView>(f, "dgvRequest");
+                Rad.Click(g, 0, r => true, null);                                    // the cake opens on its flour and sugar
+                Assert.Equal(new[] { ("201", 0), ("101", 1), ("102", 1) }, Rad.Rows(g).Select(r => ((string)r.Row["xMatterCode"], r.Level)));
+                var inner = Inner(g);
+                int k = ColumnOf(g, "xMatterCode");
+                Assert.Equal("کد کالا", inner.Columns[k].HeaderText);
+                Assert.Equal(new[] { "201", "101", "102" }, inner.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[k].Value));
+            }
+        }
     }
 }
