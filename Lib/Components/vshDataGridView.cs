@@ -68,6 +68,15 @@ namespace Components
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>Enter does not move down a row: the row stays current for the form's KeyDown and KeyPress handlers
+        /// (the next row is OrderColomns' to go to); a cell being edited is ended.</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyData != Keys.Enter) return base.ProcessDataGridViewKey(e);
+            if (IsCurrentCellInEditMode) EndEdit();
+            return true;
+        }
+
         /// <summary>Moves to the next column of OrderColomns; after the last one, to the first one of the next row.</summary>
         public void NavigateOrderColumns()
         {
@@ -75,6 +84,15 @@ namespace Components
             var cols = OrderColomns.Where(c => c.Visible && c.DataGridView == this).ToList();
             if (cols.Count == 0) return;
             int i = cols.IndexOf(Columns[CurrentCell.ColumnIndex]), row = CurrentCell.RowIndex;
+            // The cell is committed before the move, and a cell the form refuses stays in its edit: the form's handlers of the value
+            // may build the rows again (a detail line added through AddNew, Lib.GUI.FollowRelations), so a move begun before them
+            // goes to a row that is gone; and Mono's EndEdit ends the row's edit even when the cell is refused, which does the same
+            // under the open editor. The value is in the row then: the edit ends without committing it a second time.
+            if (IsCurrentCellInEditMode)
+            {
+                if (!CommitEdit(DataGridViewDataErrorContexts.Commit)) { if (EditingControl != null) EditingControl.Focus(); return; }
+                if (IsCurrentCellInEditMode && CurrentCell.RowIndex != NewRowIndex) { CancelEdit(); Focus(); }
+            }
             if (i < cols.Count - 1) GoTo(cols[i + 1].Index, row);
             else if (row < RowCount - 1) GoTo(cols[0].Index, row + 1);
             else if (AutoNavigateToNextControlOnLastRow && NextControl != null) NextControl.Focus();
