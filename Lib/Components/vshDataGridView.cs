@@ -186,8 +186,32 @@ namespace Components
         {
             if (validating) return;
             validating = true;
-            try { base.OnCellValidating(e); }
+            try
+            {
+                base.OnCellValidating(e);
+                if (!e.Cancel && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is vshDataGridViewTextBoxColumn c && c.CellKeyPress == CMP.CellKeyPress.MatterCode) TakeMatter(c, e);
+            }
             finally { validating = false; }
+        }
+
+        /// <summary>
+        /// A column of the item-code rule (CMP.CellKeyPress.MatterCode) takes a typed item code or barcode: its row gets that item
+        /// (the key xMatter_, xMatterName and xUnit_Name, where the row has them); a code of no item is refused, and its cell stays open.
+        /// </summary>
+        void TakeMatter(DataGridViewColumn c, DataGridViewCellValidatingEventArgs e)
+        {
+            string code = Convert.ToString(e.FormattedValue).Trim();
+            var row = e.RowIndex < Rows.Count ? Rows[e.RowIndex].DataBoundItem as System.Data.DataRowView : null;
+            if (code == "" || row == null || !row.Row.Table.Columns.Contains("xMatter_") || (code == Convert.ToString(row[c.DataPropertyName]) && row["xMatter_"] != DBNull.Value)) return;
+            var m = Accounting.Db.Table("select x_ as xMatter_, xMatterName, xUnit_Name from tMatter where isnull(xIsHeader, 0) = 0 and (xMatterCode = @c or xBarCode = @c)", "@c", code);
+            if (m.Rows.Count == 0)
+            {
+                Lib.MsgLib.Alarm("كد كالاي وارد شده وجود ندارد.");
+                e.Cancel = true;
+                return;
+            }
+            foreach (System.Data.DataColumn k in m.Columns)
+                if (row.Row.Table.Columns.Contains(k.ColumnName)) row[k.ColumnName] = m.Rows[0][k];
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)

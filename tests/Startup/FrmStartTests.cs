@@ -195,6 +195,27 @@ namespace Tests.Startup
         }
 
         [Fact]
+        public void EnterInTheDatabaseListGoesOnWithTheDatabaseSelected()
+        {
+            MakeCompanyDb("_TestStartupKeyA", "شرکت الف");
+            MakeCompanyDb("_TestStartupKeyB", "شرکت ب");
+            using (var f = Open())
+            {
+                Forward(f);
+                C<RadioButton>(f, "rbOtherServer").Checked = true;
+                Forward(f);
+                Forward(f);
+                var grid = C<DataGridView>(f, "dataGridView1");
+                var row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Index < grid.RowCount - 1 && ((string)r.Cells["dgvtbcDatabase"].Value).StartsWith("TestStartupKey"));
+                grid.CurrentCell = row.Cells["dgvtbcCompanyName"];
+                grid.Focus();
+                Tests.Controls.Keyboard.Type(f, "\r");
+                Assert.Equal("tpFinish", Page(f).Name);
+                Assert.Same(row.Cells["dgvtbcCredential"].Value, C<Credential>(f, "crd"));   // not the row below it
+            }
+        }
+
+        [Fact]
         public void ADetachedDatabaseInTheDataFolderIsFoundAttachedAndSaved()
         {
             var made = MakeCompanyDb("_TestStartupAttach", "شرکت پیوست");

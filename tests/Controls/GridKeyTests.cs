@@ -1,0 +1,59 @@
+using System.Windows.Forms;
+using Xunit;
+using PP = global::ProductPro;
+using PpDb = Tests.ProductPro.PpDb;
+
+namespace Tests.Controls
+{
+    /// <summary>Enter and typed keys in the production forms' item grids, from the main program's menu.</summary>
+    [Collection("Controls")]
+    public class GridKeyTests
+    {
+        const string Db = "_TestControlsPP";
+
+        [Fact]
+        public void ProductionDocumentLineTakesItsItemByCodeAndItsAmountByEnterAndIsSaved()
+        {
+            PpDb.Reset(Db);
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate, xAmount, xSalaryPrice, xHasExpense, xExpenseRate, xExpense, xSumFinishedPrice, xFinishedPrice)
+                          values (4, 1, '1403/02/01', 1, 500, cast(1 as bit), 10, 400, 4000, 4900);
+                        insert into tProductDetails (xProduct_, xMatter_, xDepot_, xAmount, xPriceType, xFinishedPrice, xFinishedPriceSum) values (1, 2, 1, 2, 0, 1000, 2000)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - خروج مواد");
+                f.Navigator.btnInsert_Click(null, null);
+                f.Navigator["xDate"] = "1403/03/01";
+                Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+                f.Navigator["xAmount"] = 10m;
+                Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails").btnInsert_Click(null, null);
+                Priv.Get<DataGridView>(f, "mslDatagrid1").Focus();
+                Keyboard.Type(f, "101\r20\r");        // flour's code, Enter, 20 kg, Enter (the line's rows are built again as it is committed)
+                var line = Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails");
+                Assert.Equal((2, "آرد", 20m), ((int)line["xMatter_"], (string)line["xMatterName"], (decimal)line["xAmount"]));
+                Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;   // the lines take the materials depot
+                Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
+                var saved = PpDb.Query("select xMatter_, xAmount from tProductFactorDetails").Rows[0];
+                Assert.Equal((2, 20m), ((int)saved["xMatter_"], (decimal)saved["xAmount"]));
+            }
+        }
+
+        [Fact]
+        public void AnalysisLineTakesARealItemCodeAfterAWrongOne()
+        {
+            PpDb.Reset(Db);
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                f.Navigator["xMatter_"] = 4;
+                var line = Priv.Get<Lib.vshNavigator>(f, "NvgtrDetails");
+                line.btnInsert_Click(null, null);
+                Priv.Get<DataGridView>(f, "mslDatagrid1").Focus();
+                Keyboard.Type(f, "999");
+                Assert.Equal("كد كالاي وارد شده وجود ندارد.", Keyboard.Answering(() => Keyboard.Type(f, "\r")));
+                Keyboard.Type(f, "\b\b\b101\r");
+                Assert.Equal((2, "آرد"), ((int)line["xMatter_"], (string)line["xMatterName"]));
+            }
+        }
+    }
+}
