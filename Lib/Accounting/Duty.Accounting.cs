@@ -117,6 +117,12 @@ namespace Accounting
             var ok = new Button { Text = "تایید", DialogResult = DialogResult.OK };
             buttons.Controls.Add(ok); AcceptButton = ok;
         }
+        /// <summary>Enter in the list is the OK button, as in the other pickers: the grid takes Enter as an input key and never hands it to AcceptButton.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter && grid.ContainsFocus && AcceptButton != null) { AcceptButton.PerformClick(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     /// <summary>The lines of a voucher.</summary>

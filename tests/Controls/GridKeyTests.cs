@@ -30,6 +30,14 @@ namespace Tests.Controls
                 Keyboard.Type(f, "101\r20\r");        // flour's code, Enter, 20 kg, Enter (the line's rows are built again as it is committed)
                 var line = Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails");
                 Assert.Equal((2, "آرد", 20m), ((int)line["xMatter_"], (string)line["xMatterName"], (decimal)line["xAmount"]));
+                line.btnInsert_Click(null, null);
+                Tests.ProductPro.Modal.Answer(() => Keyboard.Press(f, Keys.Add), d =>      // the numpad + opens the item list, where Enter picks the row
+                {
+                    var list = (Accounting.frmMatterList)d;
+                    list.grid.CurrentCell = list.grid.Rows[1].Cells[1];   // sugar
+                    Keyboard.Type(list, "\r");
+                });
+                Assert.Equal(3, (int)line["xMatter_"]);
                 Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;   // the lines take the materials depot
                 Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
                 var saved = PpDb.Query("select xMatter_, xAmount from tProductFactorDetails").Rows[0];

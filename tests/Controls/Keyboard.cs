@@ -22,6 +22,13 @@ namespace Tests.Controls
             return true;
         }
 
+        /// <summary>Presses a key that types no character.</summary>
+        public static void Press(Form form, Keys key)
+        {
+            Send(Focused(form), 0x100, (int)key);
+            Application.DoEvents();
+        }
+
         /// <summary>Types digits, Enter (\r) and Backspace (\b).</summary>
         public static void Type(Form form, string keys)
         {
