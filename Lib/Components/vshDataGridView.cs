@@ -92,6 +92,7 @@ namespace Components
             {
                 if (!CommitEdit(DataGridViewDataErrorContexts.Commit)) { if (EditingControl != null) EditingControl.Focus(); return; }
                 if (IsCurrentCellInEditMode && CurrentCell.RowIndex != NewRowIndex) { CancelEdit(); Focus(); }
+                if (row >= RowCount) return;   // the form dropped the row (an empty line left without an item)
             }
             if (i < cols.Count - 1) GoTo(cols[i + 1].Index, row);
             else if (row < RowCount - 1) GoTo(cols[0].Index, row + 1);
