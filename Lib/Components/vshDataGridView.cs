@@ -68,6 +68,15 @@ namespace Components
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>Enter does not move down a row: the row stays current for the form's KeyDown and KeyPress handlers
+        /// (the next row is OrderColomns' to go to); a cell being edited is ended.</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyData != Keys.Enter) return base.ProcessDataGridViewKey(e);
+            if (IsCurrentCellInEditMode) EndEdit();
+            return true;
+        }
+
         /// <summary>Moves to the next column of OrderColomns; after the last one, to the first one of the next row.</summary>
         public void NavigateOrderColumns()
         {
@@ -75,6 +84,16 @@ namespace Components
             var cols = OrderColomns.Where(c => c.Visible && c.DataGridView == this).ToList();
             if (cols.Count == 0) return;
             int i = cols.IndexOf(Columns[CurrentCell.ColumnIndex]), row = CurrentCell.RowIndex;
+            // The cell is committed before the move, and a cell the form refuses stays in its edit: the form's handlers of the value
+            // may build the rows again (a detail line added through AddNew, Lib.GUI.FollowRelations), so a move begun before them
+            // goes to a row that is gone; and Mono's EndEdit ends the row's edit even when the cell is refused, which does the same
+            // under the open editor. The value is in the row then: the edit ends without committing it a second time.
+            if (IsCurrentCellInEditMode)
+            {
+                if (!CommitEdit(DataGridViewDataErrorContexts.Commit)) { if (EditingControl != null) EditingControl.Focus(); return; }
+                if (IsCurrentCellInEditMode && CurrentCell.RowIndex != NewRowIndex) { CancelEdit(); Focus(); }
+                if (row >= RowCount) return;   // the form dropped the row (an empty line left without an item)
+            }
             if (i < cols.Count - 1) GoTo(cols[i + 1].Index, row);
             else if (row < RowCount - 1) GoTo(cols[0].Index, row + 1);
             else if (AutoNavigateToNextControlOnLastRow && NextControl != null) NextControl.Focus();
@@ -169,8 +188,32 @@ namespace Components
         {
             if (validating) return;
             validating = true;
-            try { base.OnCellValidating(e); }
+            try
+            {
+                base.OnCellValidating(e);
+                if (!e.Cancel && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is vshDataGridViewTextBoxColumn c && c.CellKeyPress == CMP.CellKeyPress.MatterCode) TakeMatter(c, e);
+            }
             finally { validating = false; }
+        }
+
+        /// <summary>
+        /// A column of the item-code rule (CMP.CellKeyPress.MatterCode) takes a typed item code or barcode: its row gets that item
+        /// (the key xMatter_, xMatterName and xUnit_Name, where the row has them); a code of no item is refused, and its cell stays open.
+        /// </summary>
+        void TakeMatter(DataGridViewColumn c, DataGridViewCellValidatingEventArgs e)
+        {
+            string code = Convert.ToString(e.FormattedValue).Trim();
+            var row = e.RowIndex < Rows.Count ? Rows[e.RowIndex].DataBoundItem as System.Data.DataRowView : null;
+            if (code == "" || row == null || !row.Row.Table.Columns.Contains("xMatter_") || (code == Convert.ToString(row[c.DataPropertyName]) && row["xMatter_"] != DBNull.Value)) return;
+            var m = Accounting.Db.Table("select x_ as xMatter_, xMatterName, xUnit_Name from tMatter where isnull(xIsHeader, 0) = 0 and (xMatterCode = @c or xBarCode = @c)", "@c", code);
+            if (m.Rows.Count == 0)
+            {
+                Lib.MsgLib.Alarm("كد كالاي وارد شده وجود ندارد.");
+                e.Cancel = true;
+                return;
+            }
+            foreach (System.Data.DataColumn k in m.Columns)
+                if (row.Row.Table.Columns.Contains(k.ColumnName)) row[k.ColumnName] = m.Rows[0][k];
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
