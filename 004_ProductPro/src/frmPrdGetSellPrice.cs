@@ -385,7 +385,7 @@ namespace ProductPro
                 this.dgvRequest.EndEdit();
                 // A detail row left without a material is dropped before the header edit ends, so
                 // empty grid rows are not saved.
-                if ((this.NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
+                if (((object)this.NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
                     this.bsProductDetails.RemoveCurrent();
             }
             this.bsPrdGetSellPrice.EndEdit();

@@ -848,7 +848,7 @@ namespace ProductPro
             if (Navigator.Editable)
             {
                 mslDatagrid1.EndEdit();
-                if ((NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
+                if (((object)NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
                     bsProductDetails.RemoveCurrent();
             }
 
@@ -899,11 +899,11 @@ namespace ProductPro
                 if (mslDatagrid1.EditingControl != null)
                 {
                     mslDatagrid1.EndEdit();
-                    if ((NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
+                    if (((object)NvgtrDetails["xMatter_"] ?? DBNull.Value) == DBNull.Value)
                         bsProductDetails.RemoveCurrent();
                 }
             
-                if ((NvgtrDetails["xMatter_"] ?? DBNull.Value) != DBNull.Value)
+                if (((object)NvgtrDetails["xMatter_"] ?? DBNull.Value) != DBNull.Value)
                 {
                     this.ControlArray[0].Focus();
                     Navigator.Editable = false;
