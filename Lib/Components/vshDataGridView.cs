@@ -24,6 +24,8 @@ namespace Components
         [DefaultValue(false)] public bool DeSelectAfterLostFocus { get; set; }
         [DefaultValue(false)] public bool AutoSizeHeight { get; set; }
         [DefaultValue(true)] public bool HandleInputKeyInEditingControl { get; set; } = true;
+        /// <summary>The insert of the navigator whose GridView this grid is (vshNavigator sets it).</summary>
+        internal Action InsertRow;
 
         /// <summary>The columns that Enter visits, in order.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -77,10 +79,11 @@ namespace Components
             return true;
         }
 
-        /// <summary>Moves to the next column of OrderColomns; after the last one, to the first one of the next row.</summary>
+        /// <summary>Moves to the next column of OrderColomns; after the last one, to the first one of the next row (after the last row,
+        /// to NextControl where AutoNavigateToNextControlOnLastRow is set, else to a new row of the grid's navigator, as in a grid of no rows).</summary>
         public void NavigateOrderColumns()
         {
-            if (CurrentCell == null) return;
+            if (CurrentCell == null) { if (RowCount == 0 && InsertRow != null && !ReadOnly) InsertRow(); return; }
             var cols = OrderColomns.Where(c => c.Visible && c.DataGridView == this).ToList();
             if (cols.Count == 0) return;
             int i = cols.IndexOf(Columns[CurrentCell.ColumnIndex]), row = CurrentCell.RowIndex;
@@ -97,6 +100,7 @@ namespace Components
             if (i < cols.Count - 1) GoTo(cols[i + 1].Index, row);
             else if (row < RowCount - 1) GoTo(cols[0].Index, row + 1);
             else if (AutoNavigateToNextControlOnLastRow && NextControl != null) NextControl.Focus();
+            else if (InsertRow != null && !ReadOnly) InsertRow();
         }
 
         /// <summary>Focuses the grid on the first order column (or first visible column) of the current row.</summary>
@@ -116,6 +120,21 @@ namespace Components
             // Mono does not open the editor of an EditOnEnter grid when the cell is moved in code.
             if (EditMode == DataGridViewEditMode.EditOnEnter && !IsCurrentCellInEditMode) BeginEdit(true);
             return true;
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance() => new BoundRows(this);
+        /// <summary>Mono takes a row removed in code (Rows.Remove) out of the grid only, and its item stays in the bound list (a form's empty
+        /// line dropped before the save was saved all the same): the item is removed from the list, as .NET does, and the grid follows.</summary>
+        class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView g) : base(g) { }
+            public override void Remove(DataGridViewRow row)
+            {
+                var g = DataGridView;
+                if (Lib.GUI.Mono && g.DataSource != null && row.DataBoundItem != null && g.BindingContext?[g.DataSource, g.DataMember] is CurrencyManager cm
+                    && row.Index < cm.Count && cm.List[row.Index] == row.DataBoundItem) cm.RemoveAt(row.Index);
+                else base.Remove(row);
+            }
         }
 
         public void DeSelect()

@@ -66,6 +66,7 @@ namespace Lib
         public Func<DataTable> PrepareExcelData { get; set; }
         DataGridView gridView;
         public DataGridView GridView { get => gridView; set { gridView = value; if (value != null) { value.MouseDown += Grid_MouseDown; value.CellContentClick += Grid_CellContentClick; }
+                if (value is Components.vshDataGridView g) g.InsertRow = () => { if (editable && btnInsert.Available && btnInsert.Enabled) btnInsert_Click(g, EventArgs.Empty); };
                 if (value != null && value.EditMode != DataGridViewEditMode.EditProgrammatically) gridEditMode = value.EditMode; ApplyEditable(); } }
         string clickWrote;
         void Grid_MouseDown(object s, MouseEventArgs e) => clickWrote = null;
@@ -194,7 +195,7 @@ namespace Lib
                 if (e.Cancel) return;
                 if (!value && HasChanges())
                 {
-                    if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { Save(); return; }
+                    if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { leaving = true; try { Save(); } finally { leaving = false; } return; }
                     CancelChanges();
                 }
                 SetEditable(value);
@@ -311,11 +312,16 @@ namespace Lib
             if (!Update(CommandKind.Delete)) CancelChanges(); else RefreshData();
         }
 
-        /// <summary>Saves the pending changes: BeforeSave, the form's UpdateAction, refill, AfterSave, then leaves edit mode.</summary>
+        bool leaving;
+        /// <summary>Saves the pending changes: BeforeEditableChange (a save leaves edit mode: the forms drop their empty lines there), BeforeSave,
+        /// the form's UpdateAction, refill, AfterSave, then leaves edit mode.</summary>
         public SaveResult Save()
         {
             try { EndEdit(); }
             catch (Exception ex) { MsgLib.Alarm(ex.Message); return SaveStatus = SaveResult.EditorError; }
+            var l = new CancelEventArgs();
+            if (editable && !leaving) BeforeEditableChange?.Invoke(this, l);
+            if (l.Cancel) return SaveStatus = SaveResult.NotSaved;
             var c = new CancelEventArgs();
             BeforeSave?.Invoke(this, c);
             if (c.Cancel) return SaveStatus = SaveResult.NotSaved;

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using PP = global::ProductPro;
@@ -42,6 +43,36 @@ namespace Tests.Controls
                 Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
                 var saved = PpDb.Query("select xMatter_, xAmount from tProductFactorDetails").Rows[0];
                 Assert.Equal((2, 20m), ((int)saved["xMatter_"], (decimal)saved["xAmount"]));
+            }
+        }
+
+        /// <summary>The production document's header as a user leaves it for its lines: materials-out, the cake's analysis, 10 cakes, depot chosen.</summary>
+        static PP.frmProductFactorPro OutDocument(MainProgram.frmMain main)
+        {
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate, xAmount, xSalaryPrice, xHasExpense, xExpenseRate, xExpense, xSumFinishedPrice, xFinishedPrice)
+                          values (4, 1, '1403/02/01', 1, 500, cast(1 as bit), 10, 400, 4000, 4900)");
+            var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - خروج مواد");
+            f.Navigator.btnInsert_Click(null, null);
+            f.Navigator["xDate"] = "1403/03/01";
+            Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+            f.Navigator["xAmount"] = 10m;
+            Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;
+            f.Validate();
+            Priv.Get<DataGridView>(f, "mslDatagrid1").Focus();
+            return f;
+        }
+
+        [Fact]
+        public void EnterInTheEmptyGridAndAfterTheLastColumnOfTheLastLineAddsALine()
+        {
+            PpDb.Reset(Db);
+            using (var main = PpDb.Main())
+            {
+                var f = OutDocument(main);
+                Keyboard.Type(f, "\r101\r20\r\r\r\r102\r5\r\r\r\r");     // Enter: a line; flour, 20 kg, waste, rate and price left: the next line; sugar, 5 kg; a last line left empty
+                Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
+                Assert.Equal("2:20;3:5", string.Join(";", PpDb.Query("select xMatter_, xAmount from tProductFactorDetails order by x_").Rows.Cast<System.Data.DataRow>()
+                    .Select(r => r[0] + ":" + decimal.Parse(r[1].ToString()).ToString("0"))));
             }
         }
 
