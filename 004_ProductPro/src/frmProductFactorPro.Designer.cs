@@ -136,6 +136,7 @@ namespace ProductPro
             btnResetArticle.Click += new System.EventHandler(ShowArticle);
             nvgtrProductDetails = new Lib.vshNavigator { Dock = System.Windows.Forms.DockStyle.Top, Bindingsrc = bsFactorDetails, GridView = mslDatagrid1, ShowNavigationButtons = false, ShowSave = false, ShowEdit = false, ShowRefresh = false, ShowPrint = false, ShowSearch = false, ShowRepeat = false };
             nvgtrProductDetails.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { btnInsertDetails });
+            nvgtrProductDetails.AfterInsert += delegate { SetDepot(Navigator["xDepot_"]); };   // a new line takes the header's materials depot
             groupBox2 = new System.Windows.Forms.GroupBox { Dock = System.Windows.Forms.DockStyle.Fill, Text = "مواد" };
             groupBox2.Controls.Add(mslDatagrid1); groupBox2.Controls.Add(nvgtrProductDetails);
 

@@ -77,6 +77,20 @@ namespace Tests.Controls
         }
 
         [Fact]
+        public void ALineTypedByCodeTakesTheHeadersMaterialsDepot()
+        {
+            PpDb.Reset(Db);
+            using (var main = PpDb.Main())
+            {
+                var f = OutDocument(main);
+                Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails").btnInsert_Click(null, null);
+                Keyboard.Type(f, "101\r20\r");
+                Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
+                Assert.Equal(1, (int)PpDb.Scalar("select xDepot_ from tProductFactorDetails"));
+            }
+        }
+
+        [Fact]
         public void AnalysisLineTakesARealItemCodeAfterAWrongOne()
         {
             PpDb.Reset(Db);
