@@ -121,6 +121,7 @@ namespace Lib
                 GUI.FollowRelations(this);
                 KeepListChoices(this);
                 LastRowFills(this);
+                EnterMovesOn();
                 LoadData();
                 SetPositionWithKey();
             }
@@ -154,6 +155,19 @@ namespace Lib
             var c = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
             try { fill(); } finally { Cursor.Current = c; }
+        }
+
+        /// <summary>Enter (Shift+Enter) in a box of ControlArray whose own handlers left the key moves to the next (previous) one, as the
+        /// forms expect (frmRegOrderPayment skips a box on Enter by NextControl, a tiny last box tbAleki saves when Enter reaches it);
+        /// not in grids, buttons or boxes of many lines. The handlers go after the form's own (a box of several, on each of its parts).</summary>
+        void EnterMovesOn()
+        {
+            void On(Control k, Control c)
+            {
+                c.KeyDown += (s, e) => { if ((e.KeyData & ~Keys.Shift) == Keys.Enter && !e.Handled && k.ContainsFocus && !(c is TextBoxBase t && t.Multiline)) { e.Handled = true; Step(k, e.Shift ? -1 : 1); } };
+                foreach (Control d in c.Controls) On(k, d);
+            }
+            foreach (var k in ControlArray ?? new List<Control>()) if (!(k is DataGridView || k is ButtonBase)) On(k, k);
         }
 
         public void FocusToFirstControl() { var c = ControlArray?.FirstOrDefault(k => k.CanFocus); c?.Focus(); }

@@ -91,6 +91,25 @@ namespace Tests.Controls
         }
 
         [Fact]
+        public void EnterAfterASalesOrderChosenByKeyMovesToTheProductWithTheOrdersAmountAndDate()
+        {
+            PpDb.Reset(Db);
+            PpDb.Exec(@"insert into tFactorTypeFlow (xFactorTypeSOU_, xFactorTypeDES_, xSourceTypeName) values (13, -2, N'سفارش فروش');
+                        insert into tFactor (xPeriod_, xNo, xDate, xFactorType_) values (1, 1, '1403/04/02', 13);
+                        insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (2, 4, 2, 5, 9000)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - خروج مواد");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Components.vshComboBoxPro>(f, "cmxProductReceipt").Focus();
+                Keyboard.Press(f, Keys.Down);
+                Keyboard.Type(f, "\r");
+                Assert.True(Priv.Get<PP.SelectProduct>(f, "cmxProductCode").ContainsFocus);
+                Assert.Equal((5m, "1403/04/02"), ((decimal)f.Navigator["xAmount"], f.Navigator["xDate"].ToString()));
+            }
+        }
+
+        [Fact]
         public void AnalysisLineTakesARealItemCodeAfterAWrongOne()
         {
             PpDb.Reset(Db);
