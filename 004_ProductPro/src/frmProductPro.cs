@@ -716,7 +716,7 @@ namespace ProductPro
                 return;
             // Enter in an untagged code cell is consumed. The tag set below lets CellValidating
             // tell an Enter confirmation apart from other ways of leaving the cell.
-            if (this.mslDatagrid1.EditingControl.Tag == "" && this.mslDatagrid1.CurrentCell.ColumnIndex == this.xMatterCode.Index)
+            if (this.mslDatagrid1.EditingControl?.Tag == "" && this.mslDatagrid1.CurrentCell.ColumnIndex == this.xMatterCode.Index)
                 e.Handled = true;
 
             if (this.mslDatagrid1.EditingControl != null)
