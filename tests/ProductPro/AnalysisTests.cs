@@ -44,6 +44,25 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void AnalysisTypedByKeysShowsItsTotalsAsSaved()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                Priv.Get<Control>(f, "tbSalary").Focus();
+                Tests.Controls.Keyboard.Type(f, "1000");
+                Priv.Get<DataGridView>(f, "mslDatagrid1").Focus();
+                Tests.Controls.Keyboard.Type(f, "101\r\r\r2\r");     // flour's code, Enter through its name and depot, 2 kg
+                Modal.Answer(() => Tests.Controls.Keyboard.Press(f, Keys.Control | Keys.Tab), Modal.Click(DialogResult.Yes));   // on to the last box, which saves
+                var p = PpDb.Query("select xSumFinishedPrice, xFinishedPrice from tProduct").Rows[0];
+                Assert.Equal((2000L, 3000L), ((long)p["xSumFinishedPrice"], (long)p["xFinishedPrice"]));
+                Assert.Equal(("2000", "3000"), (Priv.Get<Control>(f, "tbSumFinishedPrice").Text, Priv.Get<Control>(f, "tbPrice").Text));
+            }
+        }
+
+        [Fact]
         public void AnalysisIsSavedWithTotalsRepeatedAndFound()
         {
             using (var main = PpDb.Main())
