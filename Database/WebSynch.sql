@@ -134,7 +134,9 @@ BEGIN
 END $$;
 
 -- Linked web products whose price or stock on the shop differs from the item's (all of them with Manual),
--- for one web id or all (ida = -2). Stock is the item's remain (none below 0), or 0 when hidden.
+-- for one web id or all (ida = -2). Stock is the item's remain (none below 0), or 0 when hidden. The off
+-- price, which the caller sends as the sale price, is the sell price for an item with none (the shop keeps
+-- selling it at its regular price), and a shop product with no sale price sells at its regular price.
 CREATE OR REPLACE FUNCTION wMatterUpdate_Select(ida int, Manual boolean, UpdatePrice boolean, UpdateAmount boolean)
 RETURNS TABLE ("id" int, "xIsParent" boolean, "xManageStock" boolean, "xUsePrivateInv" boolean, "xShowRem" boolean, "xPrivateInv" numeric,
     "xRemain" numeric, "ParentId" int, "xSyncSysPrice" boolean, "xWebSellPrice" numeric, "xWebOFFPrice" numeric)
@@ -142,11 +144,11 @@ LANGUAGE sql AS $$
     SELECT * FROM (
         SELECT w.id, coalesce(w.xParentId, w.id) = w.id, coalesce(w.xManageStock, false), w.xUsePrivateInv, w.xShowRem, w.xPrivateInv,
             greatest(coalesce((SELECT sum(r."xAmountRem") FROM "vMatterRemain" r WHERE r."xMatter_" = w.x_), 0), 0) AS xRemain,
-            coalesce(w.xParentId, w.id), w.xSyncSysPrice, m."xSellPrice1"::numeric AS xWebSellPrice, m."xOffPrice"::numeric AS xWebOFFPrice
+            coalesce(w.xParentId, w.id), w.xSyncSysPrice, m."xSellPrice1"::numeric AS xWebSellPrice, coalesce(nullif(m."xOffPrice", 0), m."xSellPrice1")::numeric AS xWebOFFPrice
         FROM wMatter w JOIN "tMatter" m ON m.x_ = w.x_
         WHERE w.id > 0 AND NOT w.xNotFoundInWeb AND (ida <= 0 OR w.id = ida)) s
     WHERE Manual
-       OR (UpdatePrice AND NOT s.xsyncsysprice AND (SELECT coalesce(w.xRegularPrice, -1) <> s.xwebsellprice OR coalesce(w.xSalePrice, 0) <> s.xweboffprice FROM wMatter w WHERE w.id = s.id))
+       OR (UpdatePrice AND NOT s.xsyncsysprice AND (SELECT coalesce(w.xRegularPrice, -1) <> s.xwebsellprice OR coalesce(w.xSalePrice, w.xRegularPrice, 0) <> s.xweboffprice FROM wMatter w WHERE w.id = s.id))
        OR (UpdateAmount AND NOT s.xuseprivateinv AND (SELECT coalesce(w.xStockQuantity, -1) <> CASE WHEN s.xshowrem THEN trunc(s.xremain) ELSE 0 END FROM wMatter w WHERE w.id = s.id))
     ORDER BY s.id $$;
 

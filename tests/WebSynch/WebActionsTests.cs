@@ -33,6 +33,19 @@ namespace Tests.WebSynch
         }
 
         [Fact]
+        public void A_pass_with_off_prices_keeps_an_item_without_one_at_its_regular_price()
+        {
+            f.Query("update tMatter set xSellPrice1 = 13000, xOffPrice = 0 where x_ = (select x_ from wMatter where id = 101)");
+            f.Query("update tMatter set xSellPrice1 = 31000, xOffPrice = 25000 where x_ = (select x_ from wMatter where id = 102)");
+            f.W.UpdateOFFPriceInSynch = f.W.UpdateSellPriceInSynch = true;
+            f.W.SynchAllOnce();
+            f.W.UpdateOFFPriceInSynch = f.W.UpdateSellPriceInSynch = false;
+            Assert.Equal("1300", (string)f.Shop.Find("products", 101)["regular_price"]);
+            Assert.Equal("1300", (string)f.Shop.Find("products", 101)["price"]);
+            Assert.Equal("2500", (string)f.Shop.Find("products", 102)["price"]);
+        }
+
+        [Fact]
         public void Hide_and_show_stock()
         {
             f.W.SetNoRem(102);
