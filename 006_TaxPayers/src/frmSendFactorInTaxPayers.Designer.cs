@@ -163,6 +163,13 @@ namespace TaxPayers
                 if (!editValidated) editWritten = e.ProposedValue;
                 else if (editWritten != null) e.ProposedValue = editWritten;
             };
+            // A code cell shows "code title"; its editor holds the row's code, the text that the CellValidating handlers look up.
+            this.dgvRequest.EditingControlShowing += (s, e) =>
+            {
+                var c = dgvRequest.CurrentCell.OwningColumn;
+                if (c == xIntyName || c == xInpName || c == xSetmName || c == xInsNameDGVTBC)
+                    e.Control.Text = ((System.Data.DataRowView)dgvRequest.CurrentRow.DataBoundItem)[c.DataPropertyName.Replace("Name", "")].ToString();
+            };
             this.dgvRequest.CellValidated += (s, e) => editValidated = true;
             this.dgvRequest.CellBeginEdit += (s, e) => { editWritten = null; editValidated = false; };
             this.dgvRequest.CellEndEdit += (s, e) => { editWritten = null; editValidated = false; };

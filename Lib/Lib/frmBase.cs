@@ -235,7 +235,15 @@ namespace Lib
             if (navigator != null)
             {
                 if (keyData == (Keys.Control | Keys.S) && editing) { navigator.btnSave_Click(this, EventArgs.Empty); return true; }
-                if (keyData == Keys.F2 && ShowButton != null && ShowButton.Enabled && ShowButton is IButtonControl b) { b.PerformClick(); return true; }
+                if (keyData == Keys.F2 && ShowButton != null && ShowButton.Enabled && ShowButton is IButtonControl b)
+                {
+                    // .NET's PerformClick first validates the focused control (a grid ends the edit of its cell); Mono's does not, and the
+                    // show then reloaded the rows under the open editor, whose validation came after, on a row no longer there.
+                    for (Control c = ActiveControl; c != null; c = c.Parent)
+                        if (c is DataGridView g && g.IsCurrentCellInEditMode && !g.EndEdit()) return true;
+                    b.PerformClick();
+                    return true;
+                }
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
