@@ -97,17 +97,30 @@ namespace Duty
     }
 
     /// <summary>A pay of one order type: frmSahmeinPay of that type, opened by its key (frmFastPrayList) or by DutyLib.frmPayShowDialog.
-    /// A type with no marja is paid without a receipt (the form's "رسید لازم ندارد"), its orders picked with + on the lines; a type
+    /// A type with no marja is paid without a receipt (the form's "رسید لازم ندارد"), its orders picked with + on the lines, to the account
+    /// picked in its "حساب" (the pay's xCode_, which its voucher credits, as frmOrder's "حساب"); a type
     /// with counts (prayer and fast) takes the counts each line pays, the order's remaining counts when its order is picked.</summary>
     public class frmPay : frmSahmeinPay
     {
+        readonly Input.ds.dsPay ds;
+        readonly bool noMarja;
         public frmPay(int xPay_) : this(DutyLib.PayType(xPay_), xPay_) { }
         public frmPay(int type, int xPay_) : base(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay_, type)
         {
             var t = DutyLib.OrderType[type];
             var grid = (DataGridView)Controls.Find("mslDatagrid1", true)[0];
-            var ds = (Input.ds.dsPay)((BindingSource)((BindingSource)grid.DataSource).DataSource).DataSource;
-            if (!t.xHasMargae) ds.spSahmeinPay_Select.xSahmeinOtherColumn.DefaultValue = true;
+            ds = (Input.ds.dsPay)((BindingSource)((BindingSource)grid.DataSource).DataSource).DataSource;
+            if (noMarja = !t.xHasMargae)
+            {
+                ds.spSahmeinPay_Select.xSahmeinOtherColumn.DefaultValue = true;
+                var code = new Accounting.SelectCode { Name = "cmxCode", Location = new System.Drawing.Point(196, 39), Size = new System.Drawing.Size(200, 28), ReadOnly = true };
+                code.DataBindings.Add("SelectedValue", Navigator.Bindingsrc, "xCode_", true);
+                var marjae = Controls.Find("cmxMarjae", true)[0];
+                marjae.Parent.Controls.Add(new Label { Text = "حساب:", Location = new System.Drawing.Point(400, 39), AutoSize = true });
+                marjae.Parent.Controls.Add(code);
+                ControlArray.Insert(ControlArray.IndexOf(marjae) + 1, code);
+                Navigator.AfterEditableChange += (s, e) => code.ReadOnly = !Navigator.Editable;
+            }
             if (!t.xHasCount) return;
             string[] cols = { "xYCount", "xMCount", "xDCount", "xCount", "xMCount2", "xDCount2", "xCount2" },
                 heads = { "نماز: سال", "نماز: ماه", "نماز: روز", "نماز: تعداد", "روزه: ماه", "روزه: روز", "روزه: تعداد" };
@@ -122,6 +135,15 @@ namespace Duty
                 if (r.Rows.Count == 0) return;
                 for (int i = 0; i < cols.Length; i++) e.Row[cols[i]] = r.Rows[0][i];
             };
+        }
+
+        /// <summary>With no marja the marja list stays empty: its first row, current though none is chosen, gave the pay its account
+        /// (frmSahmeinPay's BeforeSave copies the current marja's) and its voucher credited that marja.</summary>
+        public override bool FillAction()
+        {
+            base.FillAction();
+            if (noMarja) ds.spMarjae_Combo.Clear();
+            return true;
         }
     }
 }

@@ -312,9 +312,9 @@ namespace Lib
             if (!Update(CommandKind.Delete)) CancelChanges(); else RefreshData();
         }
 
-        bool leaving;
+        bool leaving, guarantying;
         /// <summary>Saves the pending changes: BeforeEditableChange (a save leaves edit mode: the forms drop their empty lines there), BeforeSave,
-        /// the form's UpdateAction, refill, AfterSave, then leaves edit mode.</summary>
+        /// the form's UpdateAction, refill, AfterSave, then leaves edit mode (but for GuarantySave).</summary>
         public SaveResult Save()
         {
             try { EndEdit(); }
@@ -330,11 +330,12 @@ namespace Lib
             btnInsertIsClickedNow = false;
             RefreshData();
             AfterSave?.Invoke(this, EventArgs.Empty);
-            if (editable) SetEditable(false);
+            if (editable && !guarantying) SetEditable(false);
             return SaveStatus;
         }
-        /// <summary>Saves now when there are pending changes (a grid cell still being typed among them), so that the record has its key.</summary>
-        public SaveResult GuarantySave() { if (editable) EndEditSafe(); return editable && HasChanges() ? Save() : SaveResult.Saved; }
+        /// <summary>Saves now when there are pending changes (a grid cell still being typed among them), so that the record has its key; the edit
+        /// goes on (the payment dialogs take amounts after their cheques, which their callers save while the navigator is editable).</summary>
+        public SaveResult GuarantySave() { if (editable) EndEditSafe(); if (!editable || !HasChanges()) return SaveResult.Saved; guarantying = true; try { return Save(); } finally { guarantying = false; } }
 
         bool Update(CommandKind kind) => BaseForm != null ? BaseForm.UpdateAction(kind) : UpdateOrgans(pdats);
 

@@ -34,7 +34,7 @@ namespace Tests.Duty
         }
 
         /// <summary>A new prayer order of 10 prayers at 5000 from the menu's order form; its payment dialog opens (act works in it) and, confirmed, the order is saved.</summary>
-        static void PayNewOrder(System.Action<global::Duty.frmRegOrderPayment> act)
+        internal static void PayNewOrder(System.Action<global::Duty.frmRegOrderPayment> act)
         {
             var f = DutyDb.Open<global::Duty.frmOrder>("سفارش");
             var r = (global::Duty.Input.ds.dsOrder.spOrder_SelectRow)((DataRowView)f.Navigator.Bindingsrc.Current).Row;

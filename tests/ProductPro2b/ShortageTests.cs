@@ -104,7 +104,6 @@ namespace Tests.ProductPro2b
                 Priv.Get<ToolStripButton>(f, "toolStripButton1").PerformClick();                 // "محاسبه"
                 Assert.Equal(30m, PpDb.Scalar("select xCount from tProductDeficitProducts"));
                 Assert.Equal(new[] { 60m, 30m }, PpDb.Query("select xConsume from tProductDeficitDetails order by xMatter_").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
-                Assert.False(f.Navigator.Editable);
             }
         }
 
