@@ -103,6 +103,7 @@ namespace Duty
     public class frmPay : frmSahmeinPay
     {
         readonly Input.ds.dsPay ds;
+        readonly Control marjae;
         readonly bool noMarja;
         public frmPay(int xPay_) : this(DutyLib.PayType(xPay_), xPay_) { }
         public frmPay(int type, int xPay_) : base(Lib.ShowForms.Which.First, Lib.Util.xCurPeriod_.ToString(), xPay_, type)
@@ -110,12 +111,12 @@ namespace Duty
             var t = DutyLib.OrderType[type];
             var grid = (DataGridView)Controls.Find("mslDatagrid1", true)[0];
             ds = (Input.ds.dsPay)((BindingSource)((BindingSource)grid.DataSource).DataSource).DataSource;
+            marjae = Controls.Find("cmxMarjae", true)[0];
             if (noMarja = !t.xHasMargae)
             {
                 ds.spSahmeinPay_Select.xSahmeinOtherColumn.DefaultValue = true;
                 var code = new Accounting.SelectCode { Name = "cmxCode", Location = new System.Drawing.Point(196, 39), Size = new System.Drawing.Size(200, 28), ReadOnly = true };
                 code.DataBindings.Add("SelectedValue", Navigator.Bindingsrc, "xCode_", true);
-                var marjae = Controls.Find("cmxMarjae", true)[0];
                 marjae.Parent.Controls.Add(new Label { Text = "حساب:", Location = new System.Drawing.Point(400, 39), AutoSize = true });
                 marjae.Parent.Controls.Add(code);
                 ControlArray.Insert(ControlArray.IndexOf(marjae) + 1, code);
@@ -142,7 +143,7 @@ namespace Duty
         public override bool FillAction()
         {
             base.FillAction();
-            if (noMarja) ds.spMarjae_Combo.Clear();
+            if (noMarja) { ds.spMarjae_Combo.Clear(); marjae.Text = ""; }   // an editable box keeps its text when its list empties
             return true;
         }
     }

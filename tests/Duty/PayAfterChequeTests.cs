@@ -39,9 +39,11 @@ namespace Tests.Duty
             DutyDb.Exec("insert into tCode (xCode, xName) values ('3002', N'نمازگزار')");   // account 8
             Accounting.DataTier.RefreshCodeTable();
             var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");
+            string marja = null;
             DutyDb.Dialog(d => d is global::Duty.frmPay, d =>
             {
                 var p = (global::Duty.frmPay)d;
+                marja = p.Controls.Find("cmxMarjae", true)[0].Text;
                 ((global::Accounting.SelectCode)p.Controls.Find("cmxCode", true)[0]).SelectedValue = 8;
                 Priv.Get<Lib.vshNavigator>(p, "vshNavigator2").btnInsert_Click(null, null);   // a line, whose order + picks
                 DutyDb.Dialog(o => o is global::Duty.frmOrderRemain && o != f, o => ((Form)o).AcceptButton.PerformClick(), () => Keyboard.Press(p, Keys.Add));
@@ -50,7 +52,7 @@ namespace Tests.Duty
                 p.Navigator.btnSave_Click(null, null);
             }, () => Keyboard.Press(f, Keys.F3));
             var pay = DutyDb.Query("select xCode_, xMarjae_, xArticle_ from tPay where x_ = 3").Rows[0];
-            Assert.Equal(new object[] { 8, System.DBNull.Value }, new[] { pay[0], pay[1] });
+            Assert.Equal(new object[] { "", 8, System.DBNull.Value }, new[] { marja, pay[0], pay[1] });
             Assert.Equal(50000L, System.Convert.ToInt64(DutyDb.Scalar("select sum(xCredit) from tArticleDetails where xCode_ = 8 and xArticle_ = " + pay[2])));
         }
     }
