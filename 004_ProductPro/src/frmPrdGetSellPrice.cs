@@ -421,8 +421,7 @@ namespace ProductPro
             this.vshNavigator1["xOldPriceSum"] = SOP;
             this.lbSumOldPrice.Text = SOP.ToString();
             long SLB = 0;
-            // The last-buy sum is parsed as long, so a row holding a fractional value is treated
-            // as 0.
+            // The last-buy sum is parsed as long (the lines' sums are whole amounts).
             var sslb = Rows.Sum(x => long.TryParse(x["xLastBuyPriceSum"].ToString(), out SLB) ? SLB : 0).ToString();
             this.vshNavigator1["xSumLastBuyPrice"] = sslb;
             this.lblLastBuyPrice.Text = sslb.ToString();

@@ -309,6 +309,8 @@ namespace Lib
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Escape) { Close(); return true; }
+            // F2 is the button of the page shown (labelled so): "تأیید" on the filter page, "شرایط جستجو" on the result page
+            if (keyData == Keys.F2 && (tabControl?.SelectedIndex == 1 ? search : show) is IButtonControl b) { b.PerformClick(); return true; }
             return base.ProcessCmdKey(ref msg, keyData);
         }
     }

@@ -34,8 +34,9 @@ namespace Tests.ProductPro
                 f.Navigator["xIncPriceRate2"] = 0m;
                 f.Navigator.btnSave_Click(null, null);
 
-                var s = PpDb.Query("select xProduct_, xSumPrice, xSellPrice from tPrdGetSellPrice").Rows[0];
+                var s = PpDb.Query("select xProduct_, xSumPrice, xSellPrice, xSumLastBuyPrice from tPrdGetSellPrice").Rows[0];
                 Assert.Equal(4000m, s["xSumPrice"]);          // 2 kg x 1000 + 1 kg x 2000 at their last buy
+                Assert.Equal((4000L, "4000"), ((long)s["xSumLastBuyPrice"], Priv.Get<Label>(f, "lblLastBuyPrice").Text));   // "جمع مبلغ خرید" of the lines' last buys
                 Assert.Equal(9000L, s["xSellPrice"]);         // the product's sell price 1 to start with
                 Assert.Equal(2, Convert.ToInt32(PpDb.Scalar("select count(*) from tPrdGetSellPriceDetails")));
                 var header = Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPrice_Select[0];

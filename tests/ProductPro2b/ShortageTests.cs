@@ -141,6 +141,21 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void F2IsTheButtonOfThePageShown()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdMatterRemUnderOrderRem)main.OpenByMenu("تولید", "کسری مواد بر اساس سفارش مشتری");
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                var tabs = Priv.Get<TabControl>(f, "tabControl1");
+                Tests.Controls.Keyboard.Press(f, Keys.F2);                                          // "تأیید F2": the report
+                Assert.Equal((1, true), (tabs.SelectedIndex, Priv.Get<Panel>(f, "headerPanel").Visible));
+                Tests.Controls.Keyboard.Press(f, Keys.F2);                                          // "شرایط جستجو F2": back to the filter
+                Assert.Equal(0, tabs.SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void ProductionNeedTakesLastPeriodsSalesAndListsTheMaterialsToOrder()
         {
             var company = Db + "_" + Environment.TickCount % 100000;                        // a new name: the stand-in prepares a database once by its name

@@ -241,7 +241,7 @@ namespace ProductPro.def.ds
             public long? xPrice { get => Get<long?>(); set => Set(value); }
             public decimal? xPriceSum { get => Get<decimal?>(); set => Set(value); }
             public decimal? xOldPriceSum { get => Get<decimal?>(); set => Set(value); }
-            public decimal? xLastBuyPriceSum { get => Get<decimal?>(); set => Set(value); }
+            public long? xLastBuyPriceSum { get => Get<long?>(); set => Set(value); }   // whole rials, as the sheet's total parses it
         }
         public class spPrdGetSellPrice_InsertDetailsDataTable : TypedTable<spPrdGetSellPrice_InsertDetailsRow>
         { public spPrdGetSellPrice_InsertDetailsDataTable() : base("spPrdGetSellPrice_InsertDetails") { } }
