@@ -132,7 +132,11 @@ namespace Components
             {
                 var g = DataGridView;
                 if (Lib.GUI.Mono && g.DataSource != null && row.DataBoundItem != null && g.BindingContext?[g.DataSource, g.DataMember] is CurrencyManager cm
-                    && row.Index < cm.Count && cm.List[row.Index] == row.DataBoundItem) cm.RemoveAt(row.Index);
+                    && row.Index < cm.Count && cm.List[row.Index] == row.DataBoundItem)
+                {
+                    if (g.CurrentCell?.RowIndex == row.Index) g.CurrentCell = null;   // Mono leaves the row only once its item is gone, committing its open cell into it, and stays there
+                    cm.RemoveAt(row.Index);
+                }
                 else base.Remove(row);
             }
         }

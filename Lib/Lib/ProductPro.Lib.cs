@@ -38,12 +38,13 @@ namespace Lib
                     if (fi.GetValue(form) is BindingSource child && child.DataSource is BindingSource parent
                         && (TableOf(parent)?.ChildRelations.Cast<DataRelation>().FirstOrDefault(x => x.RelationName == child.DataMember) ?? Dropped(child, parent, grids)) is DataRelation relation)
                     {
-                        DataRow bound = null;
+                        DataRow bound = null; object key = null;
                         EventHandler find = (s, e) =>
                         {
                             if (!(Current(parent) is DataRowView r) || r.Row.RowState == DataRowState.Detached || r.Row.Table != relation.ParentTable) return;
-                            if ((child.List as DataView)?.Table == relation.ChildTable && bound == r.Row) return;
-                            bound = r.Row;
+                            // Mono's related list keeps the key it was made with (a new header's -1, which its save replaces by the database's)
+                            if ((child.List as DataView)?.Table == relation.ChildTable && bound == r.Row && Equals(key, r.Row[relation.ParentColumns[0]])) return;
+                            bound = r.Row; key = r.Row[relation.ParentColumns[0]];
                             // Mono binds a grid's columns once; a grid left bound while the source passes over the parent's list keeps its row there
                             var bound_ = grids.Where(g => g.DataSource == child).ToList();
                             foreach (var g in bound_) g.DataSource = null;
@@ -51,7 +52,7 @@ namespace Lib
                             foreach (var g in bound_) g.DataSource = child;
                         };
                         parent.CurrentChanged += find;
-                        parent.ListChanged += (s, e) => { if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged) find(s, e); };
+                        parent.ListChanged += (s, e) => find(s, e);
                         parent.CurrentItemChanged += find;
                         // and its grid shows a detail row added through AddNew twice once it is committed: the rows are built again from the list
                         child.ListChanged += (s, e) =>

@@ -287,7 +287,12 @@ namespace Lib
             try { gridView.CurrentCell = gridView.Rows[row].Cells[col.Index]; gridView.Focus(); gridView.EditingControl?.Focus(); } catch (InvalidOperationException) { }
         }
         public void btnEdit_Click(object sender, EventArgs e) { if (editable || CanUser.CanUpdate) Editable = !editable; }
-        public void btnSave_Click(object sender, EventArgs e) { btnSaveClicked = true; try { Save(); } finally { btnSaveClicked = false; } }
+        public void btnSave_Click(object sender, EventArgs e)
+        {
+            // A form that takes Ctrl+S for its own save (frmProductDetailsDeficit drops its empty lines first) takes the button too: frmBase hands it the key otherwise.
+            if (BaseForm?.Navigator == this && BaseForm.PrivateShortcuts?.FirstOrDefault(m => !m.IsSeparator && m.Keys == (Keys.Control | Keys.S))?.Handler is EventHandler own) { own(sender, e); return; }
+            btnSaveClicked = true; try { Save(); } finally { btnSaveClicked = false; }
+        }
         public void btnRefresh_Click(object sender, EventArgs e) => Refresh_();
         public void btnPrint_Click(object sender, EventArgs e)
         {
@@ -314,7 +319,7 @@ namespace Lib
 
         bool leaving;
         /// <summary>Saves the pending changes: BeforeEditableChange (a save leaves edit mode: the forms drop their empty lines there), BeforeSave,
-        /// the form's UpdateAction, refill, AfterSave, then leaves edit mode.</summary>
+        /// the form's UpdateAction, leaves edit mode (Mono commits a grid's open cell into the rows the refill takes away, and its grid stays on them), refill, AfterSave.</summary>
         public SaveResult Save()
         {
             try { EndEdit(); }
@@ -328,9 +333,9 @@ namespace Lib
             if (!Update(CommandKind.Save)) return SaveStatus = SaveResult.Failed;
             SaveStatus = SaveResult.Saved;
             btnInsertIsClickedNow = false;
+            if (editable) SetEditable(false);
             RefreshData();
             AfterSave?.Invoke(this, EventArgs.Empty);
-            if (editable) SetEditable(false);
             return SaveStatus;
         }
         /// <summary>Saves now when there are pending changes (a grid cell still being typed among them), so that the record has its key.</summary>

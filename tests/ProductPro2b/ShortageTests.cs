@@ -109,6 +109,27 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void DeficitSheetIsSavedEditedAndSavedAgainByItsButtonWithoutTheEmptyLine()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnInsert.PerformClick();
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                grid.Focus();
+                Tests.Controls.Keyboard.Type(f, "201\r60\r");                                     // the cake, 60, and Enter's empty line after it
+                f.Navigator.btnSave.PerformClick();                                                  // "ذخیره"
+                Assert.Equal((1, false), (grid.Rows.Count, f.Navigator.Editable));                  // the sheet's line still shown
+                f.Navigator.btnEdit.PerformClick();
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];
+                Tests.Controls.Keyboard.Type(f, "\b\b\b\b\b\b30\r");
+                Assert.Equal("", Tests.Controls.Keyboard.Answering(() => f.Navigator.btnSave.PerformClick()));
+                Assert.Equal(new[] { 30m }, PpDb.Query("select xCount from tProductDeficitProducts").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+            }
+        }
+
+        [Fact]
         public void OrderShortageListsEachMaterialsNeedLessStockForTwoPickedOrders()
         {
             PpDb.Exec(@"insert into tPerson (xName) values (N'مشتری الف');
