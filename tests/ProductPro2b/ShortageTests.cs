@@ -108,6 +108,26 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void DeficitSheetIsSavedEditedAndSavedAgainByItsButtonWithoutTheEmptyLine()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnInsert.PerformClick();
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                grid.Focus();
+                Tests.Controls.Keyboard.Type(f, "201\r60\r");                                     // the cake, 60, and Enter's empty line after it
+                f.Navigator.btnSave.PerformClick();                                                  // "ذخیره"
+                Assert.Equal((1, true), (grid.Rows.Count, f.Navigator.Editable));                   // the sheet's line still shown, in its edit
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];
+                Tests.Controls.Keyboard.Type(f, "\b\b\b\b\b\b30\r");
+                Assert.Equal("", Tests.Controls.Keyboard.Answering(() => f.Navigator.btnSave.PerformClick()));
+                Assert.Equal(new[] { 30m }, PpDb.Query("select xCount from tProductDeficitProducts").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+            }
+        }
+
+        [Fact]
         public void OrderShortageListsEachMaterialsNeedLessStockForTwoPickedOrders()
         {
             PpDb.Exec(@"insert into tPerson (xName) values (N'مشتری الف');
@@ -136,6 +156,21 @@ namespace Tests.ProductPro2b
                 var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsProductDetailsInventory").spPrdMatterRemUnderOrderRem;
                 Assert.Equal(new[] { ("101", 100m, 140m, 40m, -40m), ("102", 50m, 70m, 20m, -20m) },   // 70 cakes take 140 kg flour and 70 kg sugar
                     t.Select(r => (r.xMatterCode, r.xAmountRemain.Value, r.xOrderCount.Value, r.xShortageRem.Value, r.xFinalRem.Value)));
+            }
+        }
+
+        [Fact]
+        public void F2IsTheButtonOfThePageShown()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdMatterRemUnderOrderRem)main.OpenByMenu("تولید", "کسری مواد بر اساس سفارش مشتری");
+                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 1;
+                var tabs = Priv.Get<TabControl>(f, "tabControl1");
+                Tests.Controls.Keyboard.Press(f, Keys.F2);                                          // "تأیید F2": the report
+                Assert.Equal((1, true), (tabs.SelectedIndex, Priv.Get<Panel>(f, "headerPanel").Visible));
+                Tests.Controls.Keyboard.Press(f, Keys.F2);                                          // "شرایط جستجو F2": back to the filter
+                Assert.Equal(0, tabs.SelectedIndex);
             }
         }
 
