@@ -595,14 +595,16 @@ create table "tFactorListNotRegedInProduct" (x_ integer, "xFullName" varchar(300
   "xDepot_" integer, "xDate" varchar(10), "xReceiptAndCodeInfo" varchar(600), "xFactor_" integer, "xMatterCode" varchar(50), "xMatterName" varchar(300),
   "xUnit_Name" varchar(50), "xDepot_Name" varchar(100), "xAmountRem" numeric(18,3), "xReged" boolean);
 -- receipts (invoices of a flow's source type, e.g. customer orders) whose products have no production document of the kind yet, one row
--- per invoice or per invoice line (xWithDetails); xAmountRem what the documents that refer to it have not produced yet
+-- per invoice or per invoice line (xWithDetails); xAmountRem what the documents that refer to it have not produced yet. xJustNotReged leaves
+-- out the receipts that a document other than xProductFactor_ registered (the order pickers, giving none: every registered one); -1, as the
+-- production document passes it for every document it shows, leaves none out: a saved document's own receipt is there, marked xReged
 create or replace function "spFactorListNotRegedInProduct"(x_ integer, "xPrdFactorKind" integer, "xAll" boolean default false,
-  "xJustNotReged" boolean default true, "xProductFactor_" integer default -1, "xWithDetails" boolean default false)
+  "xJustNotReged" boolean default true, "xProductFactor_" integer default null, "xWithDetails" boolean default false)
 returns table(x_ integer, "xFactor_" integer, "xIsSelected" boolean, "xFactorInfo" varchar, "xDate" varchar, "xFullName" varchar, "xMatterCode" varchar,
   "xMatterName" varchar, "xAmount" numeric, "xUnit_Name" varchar, "xDepot_" integer, "xDepot_Name" varchar, "xAmountRem" numeric, "xReged" boolean)
 language sql as $$
   with f as (select f.*, coalesce(pe."xName", f."xDescription")::varchar as nm,
-      exists (select 1 from "tProductFactor" p where p."xRefAd_" = f.x_ and p.x_ <> coalesce($5, -1)) as reged
+      exists (select 1 from "tProductFactor" p where p."xRefAd_" = f.x_ and p.x_ is distinct from $5) as reged
     from "tFactor" f join "tFactorTypeFlow" w on w."xFactorTypeSOU_" = f."xFactorType_" and w."xFactorTypeDES_" = -$2
     left join "tPerson" pe on pe.x_ = f."xPerson_" where $1 <= 0 or f.x_ = $1),
   d as (select d.*, m."xMatterCode", m."xMatterName", m."xUnit_Name", dp."xDepot_Name", coalesce((select sum(p."xAmount") from "tProductFactor" p
@@ -612,11 +614,11 @@ language sql as $$
     select f.x_, f.x_, false, ('شماره ' || f."xNo")::varchar, f."xDate", f.nm, case when count(*) = 1 then min(d."xMatterCode") end,
       case when count(*) = 1 then min(d."xMatterName") end, sum(d."xAmount"), case when count(*) = 1 then min(d."xUnit_Name") end, min(d."xDepot_"),
       case when count(*) = 1 then min(d."xDepot_Name") end, sum(d."xAmount" - d.made), f.reged
-    from f join d on d."xFactor_" = f.x_ where not $6 and not ($4 and f.reged) group by f.x_, f."xNo", f."xDate", f.nm, f.reged
+    from f join d on d."xFactor_" = f.x_ where not $6 and not ($4 and f.reged and $5 is distinct from -1) group by f.x_, f."xNo", f."xDate", f.nm, f.reged
     union all
     select d.x_, f.x_, false, ('شماره ' || f."xNo" || ' - ' || coalesce(d."xMatterName", ''))::varchar, f."xDate", f.nm, d."xMatterCode", d."xMatterName",
       d."xAmount", d."xUnit_Name", d."xDepot_", d."xDepot_Name", d."xAmount" - d.made, f.reged
-    from f join d on d."xFactor_" = f.x_ where $6 and not ($4 and f.reged)
+    from f join d on d."xFactor_" = f.x_ where $6 and not ($4 and f.reged and $5 is distinct from -1)
     union all
     select o.x_, o."xFactor_", false, o."xFactorInfo", o."xDate", o."xFullName", o."xMatterCode", o."xMatterName", o."xAmount", o."xUnit_Name", o."xDepot_",
       o."xDepot_Name", o."xAmountRem", o."xReged" from "tFactorListNotRegedInProduct" o where $1 <= 0) q order by 5, 2, 1 $$;

@@ -160,7 +160,7 @@ namespace ProductPro
             panel2.Controls.AddRange(new System.Windows.Forms.Control[] { Pair(label10, tbSumPrice), Pair(label16, tbSumCostPrice), Pair(label17, mslPrice1), Pair(label3, tbExpense),
                 Pair(label13, tbProductPriceSum), Pair(label4, tbProductPrice), tbAleki, dgvFactorDerives });
 
-            vshNavigator1 = new Lib.vshNavigator { Dock = System.Windows.Forms.DockStyle.Top, Bindingsrc = bsFactor, nvgtrDetails = nvgtrProductDetails, ShowRepeat = false, ShowSearch = false };
+            vshNavigator1 = new Lib.vshNavigator { Dock = System.Windows.Forms.DockStyle.Top, Bindingsrc = bsFactor, nvgtrDetails = nvgtrProductDetails, ShowRepeat = false, ShowSearch = false, AskBeforeSave = true };
             vshNavigator1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { btnResetArticle });
             vshNavigator1.BeforeEditableChange += new System.ComponentModel.CancelEventHandler(vshNavigator1_BeforeEditableChange);
             vshNavigator1.AfterEditableChange += new System.EventHandler(vshNavigator1_AfterEditableChanged);

@@ -94,7 +94,7 @@ namespace Accounting
             if (Equals(v, value)) return;
             value = v;
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
-            foreach (Binding b in DataBindings) if (b.PropertyName == "SelectedValue" && b.BindingManagerBase?.Current != null) b.WriteValue();
+            foreach (Binding b in DataBindings) if (b.PropertyName == "SelectedValue" && b.BindingManagerBase?.Position >= 0) b.WriteValue();
         }
         public event EventHandler SelectedValueChanged;
         /// <summary>Loads the list once (from the database unless a list was given).</summary>

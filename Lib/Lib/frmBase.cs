@@ -105,6 +105,16 @@ namespace Lib
                 LastRowFills(k);
             }
         }
+        /// <summary>Mono's binding parses the empty text of a box bound to a number (a read-only voucher number of a new document, a rate left
+        /// empty) by the number's converter: an error that kept the focus in the box and stopped the save. An empty text writes DBNull.</summary>
+        static void EmptyTextIsNull(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                foreach (Binding b in k.DataBindings) b.Parse += (s, e) => { if (e.Value as string == "" && e.DesiredType.IsValueType) e.Value = DBNull.Value; };
+                EmptyTextIsNull(k);
+            }
+        }
         /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
         public new bool Validate()
         {
@@ -121,6 +131,7 @@ namespace Lib
                 GUI.FollowRelations(this);
                 KeepListChoices(this);
                 LastRowFills(this);
+                EmptyTextIsNull(this);
                 EnterMovesOn();
                 LoadData();
                 SetPositionWithKey();
