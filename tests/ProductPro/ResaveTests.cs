@@ -20,17 +20,24 @@ namespace Tests.ProductPro
                         insert into tProductDetails (xProduct_, xMatter_, xDepot_, xAmount, xPriceType, xFinishedPrice, xFinishedPriceSum) values (1, 2, 1, 2, 0, 1000, 2000), (1, 3, 1, 1, 0, 2000, 2000)");
         }
 
+        /// <summary>A new in-document from the menu: 10 cakes into the product depot, its overhead rate and voucher number left empty.</summary>
+        static PP.frmProductFactorPro NewInDocument(MainProgram.frmMain main)
+        {
+            var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - ورود محصول");
+            f.Navigator.btnInsert_Click(null, null);
+            f.Navigator["xDate"] = "1403/03/01";
+            Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 2;
+            Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+            f.Navigator["xAmount"] = 10m;
+            return f;
+        }
+
         [Fact]
         public void InDocumentTabbedThroughTheEmptyVoucherBoxIsSavedByCtrlS()
         {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - ورود محصول");
-                f.Navigator.btnInsert_Click(null, null);
-                f.Navigator["xDate"] = "1403/03/01";
-                Priv.Get<Accounting.SelectDepot>(f, "cmxPrdDepot").SelectedValue = 2;
-                Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
-                f.Navigator["xAmount"] = 10m;
+                var f = NewInDocument(main);
                 Priv.Get<Control>(f, "tbExpenseRate").Focus();
                 Keyboard.Press(f, Keys.Tab);                                   // into the read-only voucher number, empty on a new document
                 Assert.True(Priv.Get<Control>(f, "tbArticleNo").Focused);
@@ -38,6 +45,18 @@ namespace Tests.ProductPro
                 Assert.False(Priv.Get<Control>(f, "tbArticleNo").Focused);
                 Priv.Get<Control>(f, "tbArticleNo").Focus();
                 Assert.Equal("", Keyboard.Answering(() => Keyboard.Press(f, Keys.Control | Keys.S)));
+                Assert.Equal(10m, PpDb.Scalar("select xAmount from tProductFactor where xPrdFactorKind = 1"));
+            }
+        }
+
+        [Fact]
+        public void TabIntoTheLastBoxAsksAndSavesTheDocument()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewInDocument(main);
+                Priv.Get<Control>(f, "tbProductPrice").Focus();
+                Modal.Answer(() => Keyboard.Press(f, Keys.Tab), Modal.Click(DialogResult.Yes));   // tbAleki leaves edit mode: "تغییرات ذخیره شود؟"
                 Assert.Equal(10m, PpDb.Scalar("select xAmount from tProductFactor where xPrdFactorKind = 1"));
             }
         }
