@@ -183,6 +183,9 @@ namespace Components
         }
 
         DataGridViewCellEventArgs lastContentClick;
+        /// <summary>Mono leaves the current cell on no column (-1) of a row when a line added by Enter builds the rows again, and its leave of that
+        /// cell, on the next move, reads the cell -1: the move ended the program.</summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e) { if (e.ColumnIndex >= 0) base.OnCellLeave(e); }
         protected override void OnCellContentClick(DataGridViewCellEventArgs e) { lastContentClick = e; base.OnCellContentClick(e); }
         /// <summary>Mono raises no CellContentDoubleClick: a double click whose click was on the cell's content raises it, as .NET does.</summary>
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)

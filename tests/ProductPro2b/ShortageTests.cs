@@ -160,6 +160,27 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void SavedSheetWithEntersEmptyLineIsEditedAndSavedAgain()
+        {
+            PpDb.Exec(@"insert into tProductDeficit (xPeriod_, xNo, xDate, xDepot_) values (1, 1, '1403/05/10', 1);
+                        insert into tProductDeficitProducts (xProductDeficit_, xProduct_, xCount) values (1, 1, 10)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnEdit.PerformClick();
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                grid.Focus();
+                foreach (var count in new[] { "45", "50" })                                        // the count, Enter's empty line after it, "ذخیره"
+                {
+                    grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];   // Mono's move from the line Enter added ended the program
+                    Tests.Controls.Keyboard.Type(f, "\b\b\b\b\b\b" + count + "\r");
+                    f.Navigator.btnSave.PerformClick();
+                }
+                Assert.Equal(new[] { 50m }, PpDb.Query("select xCount from tProductDeficitProducts").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+            }
+        }
+
+        [Fact]
         public void F2IsTheButtonOfThePageShown()
         {
             using (var main = PpDb.Main())
