@@ -175,7 +175,7 @@ namespace Accounting
             var own = new RadioButton { Text = "چک خودی", Checked = true, AutoSize = true };
             var general = new RadioButton { Text = "چک دریافتی (خرج)", AutoSize = true };
             var ok = new Button { Text = "تایید", DialogResult = DialogResult.OK };
-            ok.Click += (s, e) => _ChgequeType = general.Checked ? frmCheque.ChequeType.General_Cheque : frmCheque.ChequeType.Normal;
+            ok.Click += (s, e) => _ChgequeType = general.Checked ? frmCheque.ChequeType.Normal : frmCheque.ChequeType.General_Cheque;   // as frmRegPayPayment reads it: Normal spends a received cheque
             p.Controls.AddRange(new Control[] { own, general, ok });
             Controls.Add(p); AcceptButton = ok;
         }

@@ -83,9 +83,9 @@ namespace Tests.Duty
             string sum = null;
             DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, p =>
             {
-                // F2: an own cheque is asked for, and the received cheque in hand is spent on the pay
-                DutyDb.Dialog(d => d is global::Accounting.frmSelectChequeType, d => ((Form)d).AcceptButton.PerformClick(),
-                    () => DutyDb.Dialog(d => d is global::Accounting.frmChequeIOList, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(p, "btnRegCheque_Click", null, null)));
+                // F2: "چک دریافتی (خرج)" is chosen, and the received cheque in hand is spent on the pay
+                DutyDb.Dialog(d => d is global::Accounting.frmSelectChequeType, d => { d.Controls[0].Controls.OfType<RadioButton>().Single(b => b.Text == "چک دریافتی (خرج)").Checked = true; ((Form)d).AcceptButton.PerformClick(); },
+                    () => DutyDb.Dialog(d => d is global::Accounting.frmChequeIOList || d is global::Accounting.frmCheque, d => ((Form)d).AcceptButton.PerformClick(), () => Priv.Call(p, "btnRegCheque_Click", null, null)));
                 sum = Priv.Get<Components.MslPrice>(p, "mslPrice2").Price;
             }, () => Priv.Call(f, "btnPayment_Click", null, null));
             Assert.Equal("300000", sum);
