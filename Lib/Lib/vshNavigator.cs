@@ -143,12 +143,13 @@ namespace Lib
         void Bs_ListChanged(object s, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) { SetPositionLable(); SetEnablityButtons(); } }
 
         DataRowView CurrentView => bindingsrc?.Current as DataRowView;
+        Dictionary<string, object> deleted;
         /// <summary>A column of the current row (DBNull when there is none); setting it writes the row. A check box of that column that
         /// the grid holds in edit (Mono opens one on a click of the box, whatever the EditMode) leaves its edit first, so that ending the
         /// grid's edit does not write back the value the box held before.</summary>
         public dynamic this[string column]
         {
-            get { var v = CurrentView; return v == null || !v.Row.Table.Columns.Contains(column) ? DBNull.Value : v[column]; }
+            get { if (deleted != null) return deleted.TryGetValue(column, out var d) ? d : DBNull.Value; var v = CurrentView; return v == null || !v.Row.Table.Columns.Contains(column) ? DBNull.Value : v[column]; }
             set
             {
                 var v = CurrentView; if (v == null) return;
@@ -314,8 +315,11 @@ namespace Lib
             if (!CanUser.CanDelete || CurrentView == null) return;
             if (editable) { gridView?.CancelEdit(); bindingsrc.RemoveCurrent(); return; }
             if (MsgLib.Question("رکورد جاری حذف شود؟") != DialogResult.Yes) return;
+            // The form's UpdateAction(Delete) reads the deleted record (its key for the voucher and the finished prices) as the current one.
+            deleted = CurrentView.Row.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => CurrentView[c.ColumnName], StringComparer.OrdinalIgnoreCase);
             bindingsrc.RemoveCurrent();
-            if (!Update(CommandKind.Delete)) CancelChanges(); else RefreshData();
+            bool done; try { done = Update(CommandKind.Delete); } finally { deleted = null; }
+            if (!done) CancelChanges(); else RefreshData();
         }
 
         bool leaving, guarantying;

@@ -70,6 +70,18 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void SavedDocumentIsDeletedWithItsVoucherAndTheFormGoesOn()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - خروج مواد", true);
+                Modal.Answer(() => f.Navigator.btnDelete_Click(null, null), Modal.Click(DialogResult.Yes));   // "رکورد جاری حذف شود؟"
+                Assert.Equal((0, 1), (Convert.ToInt32(PpDb.Scalar("select count(*) from tProductFactor")), Convert.ToInt32(PpDb.Scalar("select count(*) from tArticle"))));   // the electricity voucher stays
+                Assert.Equal(0, f.Navigator.Count);
+            }
+        }
+
+        [Fact]
         public void OutDocumentOfASalesOrderListsTheOrdersProductsAndTakesItsAmount()
         {
             PpDb.Exec(@"insert into tFactorTypeFlow (xFactorTypeSOU_, xFactorTypeDES_, xSourceTypeName) values (13, -2, N'سفارش فروش');
