@@ -140,10 +140,15 @@ namespace Lib
             }
         }
         void Bs_Changed(object s, EventArgs e) { SetPositionLable(); SetEnablityButtons(); AfterPositionChange?.Invoke(this, EventArgs.Empty); }
-        void Bs_ListChanged(object s, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) { SetPositionLable(); SetEnablityButtons(); } }
+        void Bs_ListChanged(object s, ListChangedEventArgs e) { Watch(); if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted) { SetPositionLable(); SetEnablityButtons(); } }
 
         DataRowView CurrentView => bindingsrc?.Current as DataRowView;
-        /// <summary>A column of the current row (DBNull when there is none); setting it writes the row. A check box of that column that
+        DataTable watched; DataRow changing;   // the list's table, and the row whose column it changed last
+        void Watch() { if ((bindingsrc?.List as DataView)?.Table is DataTable t && t != watched) { if (watched != null) watched.ColumnChanging -= Changing; (watched = t).ColumnChanging += Changing; } }
+        void Changing(object s, DataColumnChangeEventArgs e) => changing = e.Row;
+        /// <summary>A column of the current row (DBNull when there is none); setting it writes the row, or, while the table is changing a column
+        /// of another row (which holds its proposed values till then), that row: a ColumnChanged handler writes the row of its event (frmProductFactorPro's
+        /// line sums, as SetAmount or SetPrice changes every line, went to the current line). A check box of that column that
         /// the grid holds in edit (Mono opens one on a click of the box, whatever the EditMode) leaves its edit first, so that ending the
         /// grid's edit does not write back the value the box held before.</summary>
         public dynamic this[string column]
@@ -152,6 +157,7 @@ namespace Lib
             set
             {
                 var v = CurrentView; if (v == null) return;
+                if (changing != null && changing != v.Row && changing.HasVersion(DataRowVersion.Proposed)) { changing[column] = (object)value ?? DBNull.Value; return; }
                 if (gridView != null && gridView.IsCurrentCellInEditMode && gridView.EditingControl == null && gridView.CurrentCell.OwningColumn.DataPropertyName == column)
                     gridView.CancelEdit();
                 v[column] = (object)value ?? DBNull.Value;

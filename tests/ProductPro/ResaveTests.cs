@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using Keyboard = Tests.Controls.Keyboard;
@@ -86,6 +88,31 @@ namespace Tests.ProductPro
                 f.Navigator["xAmount"] = 4m;
                 Assert.Equal("", Keyboard.Answering(() => f.Navigator.btnSave_Click(null, null)));
                 Assert.Equal((1, 4m), ((int)PpDb.Scalar("select xProduct_ from tProductFactor"), (decimal)PpDb.Scalar("select xAmount from tProductFactor")));
+            }
+        }
+
+        [Fact]
+        public void ReopenedDocumentsAmountChangedWithItsFirstLineCurrentSumsEachLineAtItsOwnPrice()
+        {
+            PpDb.Exec("update tProductDetails set xFinishedPrice = 3000 where xMatter_ = 3");   // sugar dearer than flour: the lines' sums differ
+            using (var main = PpDb.Main())
+            {
+                var f = NewInDocument(main);
+                Priv.Get<Accounting.SelectDepot>(f, "cmxDepot").SelectedValue = 1;
+                Priv.Call(f, "toolStripButton1_Click", null, EventArgs.Empty);
+                f.Navigator.btnSave_Click(null, null);
+                f.Close();
+
+                f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", "سند تولید - ورود محصول");
+                f.Navigator.btnEdit_Click(null, null);
+                Priv.Get<BindingSource>(f, "bsFactorDetails").Position = 0;                    // the flour line current
+                Priv.Get<Control>(f, "tbAmount").Focus();
+                Keyboard.Type(f, "\b\b11");                                                   // 10 cakes made 11
+                Keyboard.Press(f, Keys.Tab);
+                f.Navigator.btnSave_Click(null, null);
+                Assert.Equal(new[] { 22000L, 33000L }, PpDb.Query("select xSum from tProductFactorDetails order by xMatter_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
+                Assert.Equal(55000L, PpDb.Scalar("select xSum from tProductFactor"));
+                Assert.Equal(55000L, PpDb.Scalar("select d.xCredit from tArticleDetails d join tArticle a on a.x_ = d.xArticle_ join tCode c on c.x_ = d.xCode_ where a.xKind = 21 and c.xCode = '1102'"));
             }
         }
     }
