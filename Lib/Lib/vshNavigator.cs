@@ -241,8 +241,16 @@ namespace Lib
         {
             if (ServerMode) { if (!editable) GetX(code); return; }
             if (bindingsrc == null) return;
+            // A new record left with no input is dropped (BindingSource's CancelNew), not kept for the save; the insert put it last, so the record before it is then current
+            if (NewLeftUntouched()) { bindingsrc.CancelEdit(); if (code == MovePrevious) return; }
             EndEditSafe();
             switch (code) { case MoveFirst: bindingsrc.MoveFirst(); break; case MovePrevious: bindingsrc.MovePrevious(); break; case MoveNext: bindingsrc.MoveNext(); break; default: bindingsrc.MoveLast(); break; }
+        }
+        /// <summary>The current row is a new one that holds its columns' defaults only (the focused box's typed value is written first).</summary>
+        bool NewLeftUntouched()
+        {
+            gridView?.EndEdit(); if (editable) BaseForm?.Validate();
+            return CurrentView is DataRowView v && v.IsNew && v.Row.Table.Columns.Cast<DataColumn>().All(c => c.Expression != "" || c.AutoIncrement || Equals(v.Row[c], c.DefaultValue));
         }
         void EndEditSafe() { try { EndEdit(); } catch (Exception) { } }
 

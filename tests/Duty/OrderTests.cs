@@ -110,6 +110,20 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void SavedOrderEditedFromTheMenusNewOrderIsSavedAlone()
+        {
+            Seed.Orders();
+            var f = DutyDb.Open<global::Duty.frmOrder>("سفارش");   // on a new order
+            f.Navigator.btnPrevious_Click(null, null);   // to the sahmein order
+            var c = f.Controls.Find("cxComments", true)[0];
+            c.Focus(); c.Text = "ویرایش";
+            f.Navigator.btnSave_Click(null, null);
+            var o = DutyDb.Query("select xPaperNo, xComments from tOrder order by x_").Rows.Cast<DataRow>().ToList();
+            Assert.Equal(new object[] { "1000", "1001" }, o.Select(k => k[0]));   // no order of the next receipt
+            Assert.Equal("ویرایش", o[1][1]);
+        }
+
+        [Fact]
         public void NewPrayerOrderIsSavedWithItsAmountAndVoucher()
         {
             using (var f = new global::Duty.frmOrder(-1, 1))
