@@ -120,6 +120,8 @@ namespace Duty
                 marjae.Parent.Controls.Add(new Label { Text = "حساب:", Location = new System.Drawing.Point(400, 39), AutoSize = true });
                 marjae.Parent.Controls.Add(code);
                 ControlArray.Insert(ControlArray.IndexOf(marjae) + 1, code);
+                DVCs[1] = new Lib.Datum.DVC(Navigator.Bindingsrc, "حساب", ds.spSahmeinPay_Select.Columns["xCode_"]);   // required in the marja's place
+                Navigator.BeforeSave += (s, e) => Lib.Datum.SetDVC(DVCs, Navigator.Bindingsrc, e);
                 Navigator.AfterEditableChange += (s, e) => code.ReadOnly = !Navigator.Editable;
             }
             if (!t.xHasCount) return;

@@ -556,6 +556,7 @@ namespace Duty
             frmOrderRemain frm = new frmOrderRemain(_Type) { CallForSelectOrder = true };
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
+            this.spOrder_ComboTableAdapter.Fill(this.dsSahmeinPay1.spOrder_Combo, this._Type);   // orders made since the form opened
             dsPay.spOrder_ComboRow r = this.dsSahmeinPay1.spOrder_Combo.First(x => x.xOrder_ == frm.xOrder_);
             if (r.xType_ != this._Type) return;
 

@@ -26,6 +26,21 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void SahmeinPayPicksAnOrderMadeAfterItOpened()
+        {
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            DutyDb.Exec(@"exec dbo.spOrder_Insert @xPeriod_=1, @xType_=10, @xPaperBook_=1, @xPaperNo='1001', @xDate='1403/01/06', @xCode_=4, @xOrderName=N'محمد',
+                @xMarjae_=1, @xCurrency_=1, @xStatus_=1, @xSahmImamPrice=800000, @xSahmSadatPrice=200000, @xCash=500000, @xCashCode_=1, @xUser_=1");   // made while the pay form is open
+            f.Navigator.btnInsert_Click(null, null);
+            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
+            nav2.btnInsert_Click(null, null);
+            DutyDb.Dialog(d => d is global::Duty.frmOrderRemain, d => Priv.Call(d, "btnOk_Click", null, null),
+                () => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')));
+            Assert.Equal(1, (int)nav2["xOrder_"]);
+            Assert.Equal(1000000L, (long)nav2["xPrice"]);
+        }
+
+        [Fact]
         public void SahmeinPayAddedWhileAnotherIsShownKeepsItsLines()
         {
             Seed.Orders();   // a sahmein pay the form opens on

@@ -55,5 +55,23 @@ namespace Tests.Duty
             Assert.Equal(new object[] { "", 8, System.DBNull.Value }, new[] { marja, pay[0], pay[1] });
             Assert.Equal(50000L, System.Convert.ToInt64(DutyDb.Scalar("select sum(xCredit) from tArticleDetails where xCode_ = 8 and xArticle_ = " + pay[2])));
         }
+
+        [Fact]
+        public void PrayerPayWithNoAccountIsNotSaved()
+        {
+            Seed.Orders();
+            var f = DutyDb.Open<global::Duty.frmOrderRemain>("مانده سفارشات");
+            string refused = null;
+            DutyDb.Dialog(d => d is global::Duty.frmPay, d =>
+            {
+                var p = (global::Duty.frmPay)d;
+                Priv.Get<Lib.vshNavigator>(p, "vshNavigator2").btnInsert_Click(null, null);
+                DutyDb.Dialog(o => o is global::Duty.frmOrderRemain && o != f, o => ((Form)o).AcceptButton.PerformClick(), () => Keyboard.Press(p, Keys.Add));
+                ((DataRowView)Priv.Get<BindingSource>(p, "bsPayDetails").Current)["xPrice"] = 50000L;
+                refused = DutyDb.Message(() => p.Navigator.btnSave_Click(null, null));   // "حساب" left empty
+            }, () => Keyboard.Press(f, Keys.F3));
+            Assert.Equal("«حساب» باید مقدار داشته باشد.", refused);
+            Assert.Equal(2L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tPay")));
+        }
     }
 }

@@ -167,6 +167,7 @@ namespace Tests.Duty
             {
                 var p = (global::Duty.frmPay)d;
                 noReceipt = Priv.Get<CheckBox>(p, "chbOther").Checked;   // the type has no marja
+                ((global::Accounting.SelectCode)p.Controls.Find("cmxCode", true)[0]).SelectedValue = 1;   // the pay's account in its place
                 Priv.Get<Lib.vshNavigator>(p, "vshNavigator2").btnInsert_Click(null, null);   // a new line, whose order + picks
                 DutyDb.Dialog(o => o is global::Duty.frmOrderRemain && o != f, o => ((Form)o).AcceptButton.PerformClick(), () => Cmd(Priv.Get<DataGridView>(p, "mslDatagrid1"), Keys.Add));
                 var line = (DataRowView)Priv.Get<BindingSource>(p, "bsPayDetails").Current;
