@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Components
@@ -107,10 +108,12 @@ namespace Components
             return date == "" || Num.IsPersianDate(date);
         }
 
+        /// <summary>Mono leaves a box bound to a list with no row at the designer's date (.NET empties it): that date is no row's, the
+        /// box does not refuse it (the cost-sharing form opened on a company with none kept "0000/01/01" and could not be closed).</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
-            if (e.Cancel || ReadOnly || Acceptable(Date)) return;
+            if (e.Cancel || ReadOnly || Acceptable(Date) || DataBindings.Count > 0 && DataBindings.Cast<Binding>().All(b => b.BindingManagerBase?.Count == 0)) return;
             e.Cancel = true;
             (tbYear.ReadOnly ? tbMonth : tbYear).SelectAll();
         }

@@ -59,6 +59,18 @@ namespace Tests.ProductPro2b
             }
         }
 
+        /// <summary>Opened from the menu with no sharing yet, the form's date boxes keep their designer date "0000/01/01"; the form closes.</summary>
+        [Fact]
+        public void FormOpenedWithNoSharingYetCloses()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                f.Close();
+                Assert.True(f.IsDisposed);
+            }
+        }
+
         [Fact]
         public void DocumentDialogHidesDocumentsSharedBeforeAndReturnsTheOneMarked()
         {
