@@ -202,7 +202,8 @@ namespace Lib
                 if (e.Cancel) return;
                 if (!value && HasChanges())
                 {
-                    if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { leaving = true; try { Save(); } finally { leaving = false; } return; }
+                    // Yes saves as the save button does (frmProductDetailsDeficit's own Ctrl+S save drops its empty lines and calculates, and keeps its edit), then leaves edit mode
+                    if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { leaving = true; try { btnSave_Click(this, EventArgs.Empty); } finally { leaving = false; } if (editable && SaveStatus == SaveResult.Saved) SetEditable(false); return; }
                     CancelChanges();
                 }
                 SetEditable(value);

@@ -181,6 +181,26 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void SheetSavedByYesToTheEditButtonsQuestionIsSavedAsByItsButton()
+        {
+            PpDb.Exec(@"insert into tProductDeficit (xPeriod_, xNo, xDate, xDepot_) values (1, 1, '1403/05/10', 1);
+                        insert into tProductDeficitProducts (xProductDeficit_, xProduct_, xCount) values (1, 1, 10)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+                f.Navigator.btnEdit.PerformClick();
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+                grid.Focus();
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];
+                Tests.Controls.Keyboard.Type(f, "\b\b\b\b\b\b45\r");                                   // the count, and Enter's empty line after it
+                Modal.Answer(() => f.Navigator.btnEdit.PerformClick(), Modal.Click(DialogResult.Yes));   // "تغییرات ذخیره شود؟"
+                Assert.False(f.Navigator.Editable);
+                Assert.Equal(new[] { 45m }, PpDb.Query("select xCount from tProductDeficitProducts").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+                Assert.Equal(new[] { 90m, 45m }, PpDb.Query("select xConsume from tProductDeficitDetails order by xMatter_").Rows.Cast<DataRow>().Select(r => (decimal)r[0]));
+            }
+        }
+
+        [Fact]
         public void F2IsTheButtonOfThePageShown()
         {
             using (var main = PpDb.Main())
