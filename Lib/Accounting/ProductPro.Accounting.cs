@@ -62,10 +62,10 @@ namespace Accounting
         protected readonly ComboBox combo = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDownList };
         BindingSource bs;
         object value;
-        bool loaded;
+        bool loaded, showing;
         protected virtual DataTable Load_() => new DataTable();
         protected virtual string Display => "xName";
-        public ListPicker() { Controls.Add(combo); Height = 25; combo.SelectedIndexChanged += (s, e) => { if (loaded) SetValue(combo.SelectedValue ?? DBNull.Value); }; }
+        public ListPicker() { Controls.Add(combo); Height = 25; combo.SelectedIndexChanged += (s, e) => { if (loaded && !showing) SetValue(combo.SelectedValue ?? DBNull.Value); }; }
         public bool AllowLeftEmpty { get; set; }
         public object CodeListFilter { get; set; }
         public int ComboCodeWidth { get; set; }
@@ -88,7 +88,9 @@ namespace Accounting
             get => value;
             set { SetValue(value); if (loaded) Show(value); }
         }
-        void Show(object v) { try { if (v is int) combo.SelectedValue = v; else combo.SelectedIndex = -1; } catch (Exception) { } }
+        /// <summary>Shows the value's row, or none (what the combo selects meanwhile is no choice). Mono's combo, set to none, moves its list to the first
+        /// row and so selects that row (a new record took the list's first product): set to none again, with the list there, it stays so.</summary>
+        void Show(object v) { showing = true; try { if (v is int) combo.SelectedValue = v; else { combo.SelectedIndex = -1; combo.SelectedIndex = -1; } } catch (Exception) { } finally { showing = false; } }
         void SetValue(object v)
         {
             if (Equals(v, value)) return;

@@ -51,6 +51,21 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void NewSheetAfterAShownOneHasNoProductTillOneIsPicked()
+        {
+            PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate) values (4, 2, '1403/02/01');
+                        insert into tPrdGetSellPrice (xNo, xDate, xProduct_) values (1, '1403/05/01', 2)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");   // shows the sheet of the list's second analysis
+                f.Navigator.btnInsert_Click(null, null);
+                Assert.Equal((DBNull.Value, null), ((object)f.Navigator["xProduct_"], Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedItem));
+                Modal.Answer(() => f.Navigator.btnSave_Click(null, null), Modal.Click(DialogResult.OK));   // «محصول» باید مقدار داشته باشد
+                Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tPrdGetSellPrice")));
+            }
+        }
+
+        [Fact]
         public void GroupItemsAreMarkedStopped()
         {
             using (var main = PpDb.Main())
