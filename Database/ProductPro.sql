@@ -118,10 +118,11 @@ language sql as $$ select p.x_, p."xMatter_", m."xMatterCode", m."xMatterName", 
   left join lateral (select null::integer as x_ union all select distinct f.x_ from "tFactor" f join "tFactorDetails" d on d."xFactor_" = f.x_
     where $2 = 0 and d."xMatter_" = p."xMatter_" and f."xFactorType_" in (select "xFactorTypeSOU_" from "tFactorTypeFlow" where "xFactorTypeDES_" < 0)) r on true
   where $2 = 0 or not coalesce(p."xIsDisabled", false) order by r.x_ nulls first, m."xMatterCode", p.x_ $$;
--- an analysis per unit of product: overhead and wage per unit
+-- an analysis per unit of product: overhead and wage per unit (the wage without the division's trailing zeros: the production
+-- document shows it times its amount as it is)
 create or replace function "spProduct_Select"(x_ integer) returns table(x_ integer, "xMatter_" integer, "xAmount" numeric, "xExpensePrice" numeric,
   "xSalaryPrice" numeric, "xExpenseRate" numeric, "xFinishedPrice" bigint)
-language sql as $$ select p.x_, p."xMatter_", p."xAmount", p."xExpense" / nullif(p."xAmount", 0), p."xSalaryPrice" / nullif(p."xAmount", 0),
+language sql as $$ select p.x_, p."xMatter_", p."xAmount", p."xExpense" / nullif(p."xAmount", 0), trim_scale(p."xSalaryPrice" / nullif(p."xAmount", 0)),
   case when p."xHasExpense" then p."xExpenseRate" else 0 end, p."xFinishedPrice" from "tProduct" p where p.x_ = $1 $$;
 -- the finished price of an analysis: each material at its price method, plus wage and overhead, per unit of product
 create or replace function "spProductCalcFinishedPrice"("xProduct_" integer, "xPeriod_" integer default 0) returns void language sql as $$

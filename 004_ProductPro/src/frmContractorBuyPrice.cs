@@ -259,7 +259,7 @@ namespace ProductPro
                     if (bsMaster.Current != null)
                     {
                         // -1 is passed when the row has no item yet.
-                        int Matterx_ = int.Parse(nvgtrDetails["xMatter_"] == DBNull.Value ? "-1" : nvgtrDetails["xMatter_"].ToString());
+                        int Matterx_ = int.Parse((object)nvgtrDetails["xMatter_"] == DBNull.Value ? "-1" : nvgtrDetails["xMatter_"].ToString());
                         frmMatterList frm = new frmMatterList(Matterx_);
 
                         frm.LoadedInFactor = true;

@@ -31,7 +31,7 @@ namespace ProductPro
             {
                 case 13://Enter Key
                     // A row without x_ opens nothing, but the key is still consumed.
-                    if (vshNavigator1["x_"] == System.DBNull.Value) return true;
+                    if ((object)vshNavigator1["x_"] == System.DBNull.Value) return true;
 
                     // The analysis list opens by x_ and the line-item view by xPrdGetSellPrice_.
                     // Both modes need their own column in the shared table.

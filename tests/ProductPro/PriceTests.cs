@@ -51,6 +51,27 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void EnterOnAListedSheetOpensItInEitherListMode()
+        {
+            PpDb.Exec(@"insert into tPrdGetSellPrice (xNo, xDate, xProduct_, xSumPrice) values (1, '1403/02/05', 1, 4000);
+                        insert into tPrdGetSellPriceDetails (xPrdGetSellPrice_, xMatter_, xAmount, xPrice, xPriceSum) values (1, 2, 2, 1000, 2000)");
+            using (var main = PpDb.Main())
+            {
+                var list = (PP.frmPrdGetSellPriceList)main.OpenByMenu("تولید", "فهرست تنظیم قیمت بر اساس آنالیز");
+                foreach (var (mode, grid) in new[] { ("rbPrd", "mslDatagrid1"), ("rbPrdDetails", "dgvRequest") })
+                {
+                    Priv.Get<RadioButton>(list, mode).Checked = true;
+                    var g = Priv.Get<DataGridView>(list, grid);
+                    g.Focus();
+                    object shown = null;
+                    Modal.Answer(() => { var m = Message.Create(g.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero); g.PreProcessMessage(ref m); },   // WM_KEYDOWN
+                        d => { shown = ((PP.frmPrdGetSellPrice)d).Navigator["x_"]; d.Close(); });
+                    Assert.Equal(1, shown);
+                }
+            }
+        }
+
+        [Fact]
         public void GroupItemsAreMarkedStopped()
         {
             using (var main = PpDb.Main())

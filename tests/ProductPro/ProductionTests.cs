@@ -108,6 +108,22 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void ChangedAmountShowsTheWageAsAWholeAmount()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - ورود محصول", true);            // its amount is typed
+                f.Navigator.btnEdit_Click(null, null);
+                var amount = Priv.Get<TextBox>(f, "tbAmount");
+                amount.Text = "12";                                                   // typed, and the box left
+                amount.DataBindings[0].WriteValue();
+                Assert.Equal("6000", Priv.Get<Components.MslPrice>(f, "tbSalaryPrice").Text);   // 12 x 500, the box's text without its separators
+                f.Navigator.btnSave_Click(null, null);
+                Assert.Equal(6000L, PpDb.Scalar("select xSalaryPrice from tProductFactor"));
+            }
+        }
+
+        [Fact]
         public void EachFieldOfTheDocumentStandsBesideItsLabelInTheWindow()
         {
             using (var main = PpDb.Main())

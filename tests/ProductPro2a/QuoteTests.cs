@@ -63,6 +63,26 @@ namespace Tests.ProductPro2a
                 f.Close();
             }
         }
+
+        [Fact]
+        public void PlusOnAFilledQuoteLineOpensTheItemList()
+        {
+            PpDb.Exec(@"insert into tContractorBuyPrice (xDate, xContractor_) values ('1403/05/01', 6);
+                        insert into tContractorBuyPriceDetails (xContractorBuyPrice_, xMatter_, xBuyPrice) values (1, 2, 1100)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmContractorBuyPrice)main.OpenByMenu("تولید", "استعلام قیمت از پیمانکار");
+                var grid = Priv.Get<Components.vshDataGridView>(f, "dgDetails");
+                f.Navigator.btnEdit_Click(null, null);
+                grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xMatterCodeDataGridViewTextBoxColumn").Index, 0];   // flour's code
+                grid.BeginEdit(true);
+                Form shown = null;
+                Modal.Answer(() => Priv.Call(f, "dgDetails_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d => { shown = d; Modal.Click(DialogResult.Cancel)(d); });
+                Assert.IsType<Accounting.frmMatterList>(shown);
+                Assert.Equal(2, (int)Priv.Get<Lib.vshNavigator>(f, "nvgtrDetails")["xMatter_"]);   // cancelled: the line keeps its flour
+                f.Close();
+            }
+        }
     }
 
     static class Db { public const string Name = "_TestPP2a"; }
