@@ -301,6 +301,9 @@ namespace Components
         }
         void BoundList_ListChanged(object sender, ListChangedEventArgs e)
         {
+            // Mono leaves the open editor on its old text when the row being edited is changed (a value put in by code), and commits that
+            // text: .NET refreshes the editor then.
+            if (Lib.GUI.Mono && e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == CurrentCellAddress.Y && IsCurrentCellInEditMode) RefreshEdit();
             if (rebinding || (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorDeleted
                 && e.ListChangedType != ListChangedType.PropertyDescriptorChanged)) return;
             rebinding = true;

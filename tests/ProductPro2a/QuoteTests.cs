@@ -80,6 +80,14 @@ namespace Tests.ProductPro2a
                 Modal.Answer(() => Priv.Call(f, "dgDetails_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d => { shown = d; Modal.Click(DialogResult.Cancel)(d); });
                 Assert.IsType<Accounting.frmMatterList>(shown);
                 Assert.Equal(2, (int)Priv.Get<Lib.vshNavigator>(f, "nvgtrDetails")["xMatter_"]);   // cancelled: the line keeps its flour
+                Modal.Answer(() => Priv.Call(f, "dgDetails_OnKeyPlusPress", null, new KeyPressEventArgs('+')), d =>   // sugar picked
+                {
+                    var list = (Accounting.frmMatterList)d;
+                    list.grid.CurrentCell = list.grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["x_"].Value == 3).Cells[1];
+                    list.DialogResult = DialogResult.OK;
+                });
+                f.Navigator.btnSave_Click(null, null);
+                Assert.Equal(3, PpDb.Scalar("select xMatter_ from tContractorBuyPriceDetails"));
                 f.Close();
             }
         }
