@@ -184,8 +184,10 @@ namespace Components
 
         DataGridViewCellEventArgs lastContentClick;
         /// <summary>Mono leaves the current cell on no column (-1) of a row when a line added by Enter builds the rows again, and its leave of that
-        /// cell, on the next move, reads the cell -1: the move ended the program.</summary>
+        /// cell, on the next move, reads the cell -1: the move ended the program. A click on a line that leaves the new line of the grid's navigator
+        /// (committed then, and the rows built again) enters the cell -1 of the clicked row first, which Mono reads the same way.</summary>
         protected override void OnCellLeave(DataGridViewCellEventArgs e) { if (e.ColumnIndex >= 0) base.OnCellLeave(e); }
+        protected override void OnCellEnter(DataGridViewCellEventArgs e) { if (e.ColumnIndex >= 0) base.OnCellEnter(e); }
         protected override void OnCellContentClick(DataGridViewCellEventArgs e) { lastContentClick = e; base.OnCellContentClick(e); }
         /// <summary>Mono raises no CellContentDoubleClick: a double click whose click was on the cell's content raises it, as .NET does.</summary>
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)

@@ -106,12 +106,15 @@ namespace Lib
             }
         }
         /// <summary>Mono's binding parses the empty text of a box bound to a number (a read-only voucher number of a new document, a rate left
-        /// empty) by the number's converter: an error that kept the focus in the box and stopped the save. An empty text writes DBNull.</summary>
+        /// empty) by the number's converter: an error that kept the focus in the box and stopped the save. An empty text writes DBNull.
+        /// Mono's binding also drops the formatting the designer turns on: a DBNull shown in a box's value-typed property (a new analysis's
+        /// overhead check box, which its cancel shows again) was an error that ended the program; the box keeps its value, as .NET's formatting does.</summary>
         static void EmptyTextIsNull(Control c)
         {
             foreach (Control k in c.Controls)
             {
                 foreach (Binding b in k.DataBindings) b.Parse += (s, e) => { if (e.Value as string == "" && e.DesiredType.IsValueType) e.Value = DBNull.Value; };
+                foreach (Binding b in k.DataBindings) b.Format += (s, e) => { if (e.Value == DBNull.Value && e.DesiredType.IsValueType) e.Value = TypeDescriptor.GetProperties(k)[b.PropertyName].GetValue(k); };
                 EmptyTextIsNull(k);
             }
         }

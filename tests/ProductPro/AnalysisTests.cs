@@ -90,5 +90,42 @@ namespace Tests.ProductPro
                 found.Close(); find.Close();
             }
         }
+
+        [Fact]
+        public void NewAnalysisWithALineCancelledByNoIsDropped()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                AddLine(f, 2, 2);
+                Modal.Answer(() => f.Navigator.btnEdit_Click(null, null), Modal.Click(DialogResult.No));   // ویرایش, «تغییرات ذخیره شود؟» No
+                Assert.False(f.Navigator.Editable);
+                Assert.Equal(0, Priv.Get<BindingSource>(f, "bsProductDetails").Count);
+                Assert.Equal(0, System.Convert.ToInt32(PpDb.Scalar("select (select count(*) from tProduct) + (select count(*) from tProductDetails)")));
+            }
+        }
+
+        [Fact]
+        public void LineClickedWhileOnTheGridsNewLineAfterEscIsEntered()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                AddLine(f, 2, 2);
+                Priv.Get<Lib.vshNavigator>(f, "NvgtrDetails").btnInsert_Click(null, null);   // the new line that Enter after the last column gives
+                var g = Priv.Get<DataGridView>(f, "mslDatagrid1");
+                Tests.Controls.Keyboard.Press(f, Keys.Escape);
+                int code = Priv.Get<DataGridViewColumn>(f, "xMatterCode").Index;
+                var r = g.GetCellDisplayRectangle(code, 0, false);
+                var at = (System.IntPtr)((r.Top + r.Height / 2) << 16 | (r.Left + 8));
+                Priv.Call(g, "WndProc", Message.Create(g.Handle, 0x201, (System.IntPtr)1, at));     // a click on the first line's code
+                Priv.Call(g, "WndProc", Message.Create(g.Handle, 0x202, System.IntPtr.Zero, at));
+                Assert.Equal((code, 0), (g.CurrentCell.ColumnIndex, g.CurrentCell.RowIndex));
+            }
+        }
     }
 }
