@@ -91,15 +91,22 @@ namespace Tests.ProductPro
             }
         }
 
+        /// <summary>A new analysis of the cake, from the menu, with a line of 2 kg flour, not saved.</summary>
+        static PP.frmProductPro NewAnalysisWithALine(MainProgram.frmMain main)
+        {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                AddLine(f, 2, 2);
+            return f;
+        }
+
         [Fact]
         public void NewAnalysisWithALineCancelledByNoIsDropped()
         {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
-                f.Navigator.btnInsert_Click(null, null);
-                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
-                AddLine(f, 2, 2);
+                var f = NewAnalysisWithALine(main);
                 Modal.Answer(() => f.Navigator.btnEdit_Click(null, null), Modal.Click(DialogResult.No));   // ویرایش, «تغییرات ذخیره شود؟» No
                 Assert.False(f.Navigator.Editable);
                 Assert.Equal(0, Priv.Get<BindingSource>(f, "bsProductDetails").Count);
@@ -112,10 +119,7 @@ namespace Tests.ProductPro
         {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
-                f.Navigator.btnInsert_Click(null, null);
-                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
-                AddLine(f, 2, 2);
+                var f = NewAnalysisWithALine(main);
                 Priv.Get<Lib.vshNavigator>(f, "NvgtrDetails").btnInsert_Click(null, null);   // the new line that Enter after the last column gives
                 var g = Priv.Get<DataGridView>(f, "mslDatagrid1");
                 Tests.Controls.Keyboard.Press(f, Keys.Escape);

@@ -159,17 +159,24 @@ namespace Tests.ProductPro2b
             }
         }
 
-        [Fact]
-        public void SavedSheetWithEntersEmptyLineIsEditedAndSavedAgain()
+        /// <summary>A saved sheet of 10 cakes, opened from the menu, in edit, with its grid focused.</summary>
+        static (PP.frmProductDetailsDeficit, Components.vshDataGridView) SavedSheetInEdit(MainProgram.frmMain main)
         {
             PpDb.Exec(@"insert into tProductDeficit (xPeriod_, xNo, xDate, xDepot_) values (1, 1, '1403/05/10', 1);
                         insert into tProductDeficitProducts (xProductDeficit_, xProduct_, xCount) values (1, 1, 10)");
+            var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
+            f.Navigator.btnEdit.PerformClick();
+            var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
+            grid.Focus();
+            return (f, grid);
+        }
+
+        [Fact]
+        public void SavedSheetWithEntersEmptyLineIsEditedAndSavedAgain()
+        {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
-                f.Navigator.btnEdit.PerformClick();
-                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
-                grid.Focus();
+                var (f, grid) = SavedSheetInEdit(main);
                 foreach (var count in new[] { "45", "50" })                                        // the count, Enter's empty line after it, "ذخیره"
                 {
                     grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];   // Mono's move from the line Enter added ended the program
@@ -183,14 +190,9 @@ namespace Tests.ProductPro2b
         [Fact]
         public void SheetSavedByYesToTheEditButtonsQuestionIsSavedAsByItsButton()
         {
-            PpDb.Exec(@"insert into tProductDeficit (xPeriod_, xNo, xDate, xDepot_) values (1, 1, '1403/05/10', 1);
-                        insert into tProductDeficitProducts (xProductDeficit_, xProduct_, xCount) values (1, 1, 10)");
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmProductDetailsDeficit)main.OpenByMenu("تولید", "کسری برنامه تولید");
-                f.Navigator.btnEdit.PerformClick();
-                var grid = Priv.Get<Components.vshDataGridView>(f, "dataGridView1");
-                grid.Focus();
+                var (f, grid) = SavedSheetInEdit(main);
                 grid.CurrentCell = grid[Priv.Get<DataGridViewColumn>(f, "xCount").Index, 0];
                 Tests.Controls.Keyboard.Type(f, "\b\b\b\b\b\b45\r");                                   // the count, and Enter's empty line after it
                 Modal.Answer(() => f.Navigator.btnEdit.PerformClick(), Modal.Click(DialogResult.Yes));   // "تغییرات ذخیره شود؟"
