@@ -109,11 +109,11 @@ namespace Components
         }
 
         /// <summary>Mono leaves a box bound to a list with no row at the designer's date (.NET empties it): that date is no row's, the
-        /// box does not refuse it (the cost-sharing form opened on a company with none kept "0000/01/01" and could not be closed).</summary>
+        /// box does not refuse it (the cost-sharing form opened on a company with none kept "0000/01/01" and could not be closed).
+        /// A refused date is refused before the Validating handlers, the binding's among them, take it.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            base.OnValidating(e);
-            if (e.Cancel || ReadOnly || Acceptable(Date) || DataBindings.Count > 0 && DataBindings.Cast<Binding>().All(b => b.BindingManagerBase?.Count == 0)) return;
+            if (ReadOnly || Acceptable(Date) || DataBindings.Count > 0 && DataBindings.Cast<Binding>().All(b => b.BindingManagerBase?.Count == 0)) { base.OnValidating(e); return; }
             e.Cancel = true;
             (tbYear.ReadOnly ? tbMonth : tbYear).SelectAll();
         }

@@ -108,22 +108,38 @@ namespace Lib
         /// <summary>Mono's binding parses the empty text of a box bound to a number (a read-only voucher number of a new document, a rate left
         /// empty) by the number's converter: an error that kept the focus in the box and stopped the save. An empty text writes DBNull.
         /// Mono's binding also drops the formatting the designer turns on: a DBNull shown in a box's value-typed property (a new analysis's
-        /// overhead check box, which its cancel shows again) was an error that ended the program; the box keeps its value, as .NET's formatting does.</summary>
+        /// overhead check box, which its cancel shows again) was an error that ended the program; it shows the type's empty value, as .NET's does.</summary>
         static void EmptyTextIsNull(Control c)
         {
             foreach (Control k in c.Controls)
             {
                 foreach (Binding b in k.DataBindings) b.Parse += (s, e) => { if (e.Value as string == "" && e.DesiredType.IsValueType) e.Value = DBNull.Value; };
-                foreach (Binding b in k.DataBindings) b.Format += (s, e) => { if (e.Value == DBNull.Value && e.DesiredType.IsValueType) e.Value = TypeDescriptor.GetProperties(k)[b.PropertyName].GetValue(k); };
+                foreach (Binding b in k.DataBindings) b.Format += (s, e) => { if (e.Value == DBNull.Value && e.DesiredType.IsValueType) e.Value = Activator.CreateInstance(e.DesiredType); };
                 EmptyTextIsNull(k);
             }
         }
-        /// <summary>Mono's ContainerControl.Validate does nothing: this writes the focused control's bindings, as .NET's validation of the active control does.</summary>
+        /// <summary>Mono's ContainerControl.Validate does nothing: this validates the focused control and its containers, as .NET's does (their
+        /// Validating handlers run and their bindings write), and is false, the focus kept, when one refuses (a date the date box does not take).
+        /// Called from a Validating handler (the sell-price sheet's product box, left, loads its lines and ends the edit), it only writes the bindings.</summary>
         public new bool Validate()
         {
-            for (var c = ActiveControl; c != null; c = (c as ContainerControl)?.ActiveControl)
+            bool raise = !new System.Diagnostics.StackTrace().GetFrames().Any(f => f.GetMethod() is var m && m.Name == "OnValidating" && m.DeclaringType == typeof(Control));
+            var c = ActiveControl;
+            while ((c as ContainerControl)?.ActiveControl is Control inner) c = inner;
+            for (; c != null && c != this; c = c.Parent)
+            {
+                var e = new CancelEventArgs();
+                if (raise && c.CausesValidation) Raise(c, "OnValidating", e);
+                if (e.Cancel) return false;
                 foreach (Binding b in c.DataBindings) b.WriteValue();
+                if (raise && c.CausesValidation) Raise(c, "OnValidated", EventArgs.Empty);
+            }
             return true;
+        }
+        static void Raise(Control c, string method, EventArgs e)
+        {
+            try { typeof(Control).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { e }); }
+            catch (System.Reflection.TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
         }
 
         protected override void OnLoad(EventArgs e)

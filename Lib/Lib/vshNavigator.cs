@@ -200,7 +200,7 @@ namespace Lib
                 var e = new CancelEventArgs();
                 BeforeEditableChange?.Invoke(this, e);
                 if (e.Cancel) return;
-                if (!value && HasChanges())
+                if (!value && (BaseForm?.Validate() == false || HasChanges()))   // the focused box's typed value (or a date it refuses) is a change too
                 {
                     // Yes saves as the save button does (frmProductDetailsDeficit's own Ctrl+S save drops its empty lines and calculates, and keeps its edit), then leaves edit mode
                     if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { leaving = true; try { btnSave_Click(this, EventArgs.Empty); } finally { leaving = false; } if (editable && SaveStatus == SaveResult.Saved) SetEditable(false); return; }
@@ -234,11 +234,17 @@ namespace Lib
             bindingsrc?.CancelEdit();
             foreach (var o in pdats) o.Table?.RejectChanges();
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
+            bindingsrc?.ResetBindings(false);   // the boxes show the rows as stored again
         }
 
         /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).
-        /// The detail navigator's edit ends too (its grid's line being typed, which a click on the toolbar leaves open).</summary>
-        public void EndEdit() { gridView?.EndEdit(); if (editable) BaseForm?.Validate(); bindingsrc?.EndEdit(); if (nvgtrDetails != null && nvgtrDetails != this) nvgtrDetails.EndEdit(); }
+        /// The detail navigator's edit ends too (its grid's line being typed, which a click on the toolbar leaves open). False, the edit kept, when the focused box refuses its value.</summary>
+        public bool EndEdit()
+        {
+            gridView?.EndEdit(); if (editable && CurrentView != null && BaseForm?.Validate() == false) return false;   // no row, no box to take in
+            bindingsrc?.EndEdit(); if (nvgtrDetails != null && nvgtrDetails != this) nvgtrDetails.EndEdit();
+            return true;
+        }
 
         // ---- buttons ----
         public void btnFirst_Click(object sender, EventArgs e) => Move(MoveFirst);
@@ -270,13 +276,13 @@ namespace Lib
             BeforeInsert?.Invoke(this, c);
             if (c.Cancel) return;
             if (!editable) { Editable = true; if (!editable) return; }
+            EndEdit();   // while the record shown is current (the product box of the sell-price sheet, left, loads its lines into it)
             if (ServerMode)
             {
                 gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; }
                 // The form holds one record at a time: the new one takes the place of the one shown (whose rows would else be saved with it).
                 if ((bindingsrc?.List as DataView)?.Table is DataTable shown) ClearWithChildren(shown);
             }
-            EndEdit();
             (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
             var added = bindingsrc?.AddNew();
             btnInsertIsClickedNow = true;
@@ -343,7 +349,7 @@ namespace Lib
         /// them), refill (GuarantySave's edit goes on then), AfterSave.</summary>
         public SaveResult Save()
         {
-            try { EndEdit(); }
+            try { if (!EndEdit()) return SaveStatus = SaveResult.NotSaved; }
             catch (Exception ex) { MsgLib.Alarm(ex.Message); return SaveStatus = SaveResult.EditorError; }
             var l = new CancelEventArgs();
             if (editable && !leaving) BeforeEditableChange?.Invoke(this, l);

@@ -28,7 +28,7 @@ namespace Tests.ProductPro
                 f.Navigator.btnInsert_Click(null, null);
                 var product = Priv.Get<PP.SelectProduct>(f, "cmxProductCode");
                 product.SelectedValue = 1;
-                Priv.Call(f, "cmxMatterCode_Validating", product, new CancelEventArgs());     // leaving the product box loads its materials
+                Priv.Call(product, "OnValidating", new CancelEventArgs());     // leaving the product box loads its materials
                 f.Navigator["xExpenseRate"] = 10m;
                 f.Navigator["xIncPriceRate1"] = 20m;
                 f.Navigator["xIncPriceRate2"] = 0m;
