@@ -205,6 +205,7 @@ namespace Lib
                     // Yes saves as the save button does (frmProductDetailsDeficit's own Ctrl+S save drops its empty lines and calculates, and keeps its edit), then leaves edit mode
                     if (AskBeforeSave && MsgLib.Question("تغییرات ذخیره شود؟") == DialogResult.Yes) { leaving = true; try { btnSave_Click(this, EventArgs.Empty); } finally { leaving = false; } if (editable && SaveStatus == SaveResult.Saved) SetEditable(false); return; }
                     CancelChanges();
+                    if (ServerMode && bindingsrc?.Count == 0) { SetEditable(false); RefreshData(); return; }   // a new record dropped: the one it took the place of is shown again
                 }
                 SetEditable(value);
             }

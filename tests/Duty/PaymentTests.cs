@@ -213,6 +213,26 @@ namespace Tests.Duty
             Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tOrderPaymentReturn")));
         }
 
+        /// <summary>An amount typed into the receipt, with the cursor still in its box, and ویرایش: «تغییرات ذخیره شود؟»; No shows it as stored, Yes stores it.</summary>
+        [Fact]
+        public void InstalmentReceiptAmountTypedThenEditIsAskedFor()
+        {
+            Seed.Orders();
+            DutyDb.Exec("exec dbo.spOrderPaymentReturn_Insert @xDate='1403/02/02', @xPeriod_=1, @xUser_=1, @xBankCode_=2, @xCode_=4, @xPrice=50000, @xOrder_=1, @xPaperNo='1002', @xComments=N''");
+            var f = DutyDb.Open<global::Duty.frmOrderPaymentReturn>("دریافت اقساط");
+            string Edit(string amount, string answer)
+            {
+                f.Navigator.btnEdit_Click(null, null);
+                Ctl<Components.MslPrice>(f, "tbPaymentPrice").Text = amount;
+                string asked = null;
+                DutyDb.Dialog(k => k.GetType().Name.Contains("MessageBox"), b => { asked = Priv.Get<string>(b, "msgbox_text"); b.Controls.OfType<Button>().First(k => k.Text == answer).PerformClick(); },
+                    () => f.Navigator.btnEdit_Click(null, null));
+                return asked + Priv.Get<Components.MslPrice>(f, "tbPaymentPrice").Price + "/" + DutyDb.Scalar("select xPrice from tOrderPaymentReturn");
+            }
+            Assert.Equal("تغییرات ذخیره شود؟50000/50000", Edit("55000", "No"));
+            Assert.Equal("تغییرات ذخیره شود؟60000/60000", Edit("60000", "Yes"));
+        }
+
         [Fact]
         public void InstalmentListShowsWhatIsLeftOfEachOrder()
         {

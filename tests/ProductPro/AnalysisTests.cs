@@ -114,6 +114,22 @@ namespace Tests.ProductPro
             }
         }
 
+        /// <summary>A new analysis, with its product and a line, cancelled by No: the form shows the analysis it took the place of, as stored.</summary>
+        [Fact]
+        public void NewAnalysisCancelledByNoShowsTheStoredOne()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewAnalysis(main);   // analysis 1: materials 4000
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                AddLine(f, 3, 5);
+                Modal.Answer(() => f.Navigator.btnEdit_Click(null, null), Modal.Click(DialogResult.No));   // ویرایش, «تغییرات ذخیره شود؟» No
+                Assert.Equal(("1", "4000"), (Priv.Get<Control>(f, "tbArticleNo").Text, Priv.Get<Components.MslPrice>(f, "tbSumFinishedPrice").Price));
+                Assert.Equal(2, Priv.Get<BindingSource>(f, "bsProductDetails").Count);
+            }
+        }
+
         [Fact]
         public void LineClickedWhileOnTheGridsNewLineAfterEscIsEntered()
         {
