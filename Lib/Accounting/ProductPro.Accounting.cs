@@ -65,7 +65,9 @@ namespace Accounting
         bool loaded, showing;
         protected virtual DataTable Load_() => new DataTable();
         protected virtual string Display => "xName";
-        public ListPicker() { Controls.Add(combo); Height = 25; combo.SelectedIndexChanged += (s, e) => { if (loaded && !showing) SetValue(combo.SelectedValue ?? DBNull.Value); }; }
+        /// <summary>A click on the list takes the focus, as a Windows combo's does: Mono's selects it only while its form holds the focus, which a
+        /// message box takes away (a product picked after a save refused for want of one was not left by Tab, so its lines were not loaded).</summary>
+        public ListPicker() { Controls.Add(combo); Height = 25; combo.MouseDown += (s, e) => combo.Focus(); combo.SelectedIndexChanged += (s, e) => { if (loaded && !showing) SetValue(combo.SelectedValue ?? DBNull.Value); }; }
         public bool AllowLeftEmpty { get; set; }
         public object CodeListFilter { get; set; }
         public int ComboCodeWidth { get; set; }

@@ -66,6 +66,36 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void SheetSavedByCtrlSRightAfterItsProductIsPickedHasItsLines()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
+                f.Navigator.btnInsert_Click(null, null);                 // the product box has the focus
+                Priv.Get<ComboBox>(Priv.Get<PP.SelectProduct>(f, "cmxProductCode"), "combo").SelectedIndex = 0;   // the list's first product, as a click picks it
+                Tests.Controls.Keyboard.Press(f, Keys.Control | Keys.S);
+                Assert.Equal((4000m, 2), ((decimal)PpDb.Scalar("select xSumPrice from tPrdGetSellPrice"), Convert.ToInt32(PpDb.Scalar("select count(*) from tPrdGetSellPriceDetails"))));
+            }
+        }
+
+        [Fact]
+        public void ProductPickedAfterARefusedSaveLoadsItsLinesOnTab()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
+                f.Navigator.btnInsert_Click(null, null);
+                Modal.Answer(() => f.Navigator.btnSave_Click(null, null), Modal.Click(DialogResult.OK));   // «محصول» باید مقدار داشته باشد
+                var combo = Priv.Get<ComboBox>(Priv.Get<PP.SelectProduct>(f, "cmxProductCode"), "combo");
+                Priv.Call(combo, "WndProc", Message.Create(combo.Handle, 0x201, (IntPtr)1, (IntPtr)(10 << 16 | 10)));   // a click on the product box opens its list
+                Priv.Call(combo, "WndProc", Message.Create(combo.Handle, 0x202, IntPtr.Zero, (IntPtr)(10 << 16 | 10)));
+                combo.SelectedIndex = 0; combo.DroppedDown = false;    // its first product clicked
+                Tests.Controls.Keyboard.Press(f, Keys.Tab);                  // (the message box had taken the focus: a click that left the box unfocused, Tab reached nothing)
+                Assert.Equal(2, Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPriceDetails_Select.Count);
+            }
+        }
+
+        [Fact]
         public void EnterOnAListedSheetOpensItInEitherListMode()
         {
             PpDb.Exec(@"insert into tPrdGetSellPrice (xNo, xDate, xProduct_, xSumPrice) values (1, '1403/02/05', 1, 4000);
