@@ -130,7 +130,7 @@ namespace Lib
             {
                 var e = new CancelEventArgs();
                 if (raise && c.CausesValidation) Raise(c, "OnValidating", e);
-                if (e.Cancel) return false;
+                if (e.Cancel) { c.Focus(); return false; }   // the box that refuses has the focus again (Mono does not give it back after the question)
                 foreach (Binding b in c.DataBindings) b.WriteValue();
                 if (raise && c.CausesValidation) Raise(c, "OnValidated", EventArgs.Empty);
             }

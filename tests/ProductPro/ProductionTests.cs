@@ -124,6 +124,24 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void YesToSaveWithADateTheBoxRefusesStoresNothingAndKeepsTheBoxFocused()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - ورود محصول", true);
+                f.Navigator.btnEdit_Click(null, null);
+                var date = Priv.Get<Components.vshDateTextbox>(f, "tbDate");
+                date.Focus();
+                date.Date = "1403/13/24";                                             // typed, the month 13
+                Modal.Answer(() => f.Navigator.btnEdit_Click(null, null), Modal.Click(DialogResult.Yes));   // ویرایش: «تغییرات ذخیره شود؟»
+                Assert.Equal(("1403/03/01", true, true), (PpDb.Scalar("select xDate from tProductFactor").ToString(), f.Navigator.Editable, date.ContainsFocus));
+                date.Date = "1403/03/24";
+                Priv.Call(f, "ProcessCmdKey", new Message(), Keys.Control | Keys.S);
+                Assert.Equal("1403/03/24", PpDb.Scalar("select xDate from tProductFactor").ToString());
+            }
+        }
+
+        [Fact]
         public void EachFieldOfTheDocumentStandsBesideItsLabelInTheWindow()
         {
             using (var main = PpDb.Main())
