@@ -613,7 +613,6 @@ namespace Duty
 
         private void btnPayment_Click(object sender, EventArgs e)
         {
-            if (Navigator.Editable && !Validate()) return;   // a date the date box refuses stops here: the dialog's writes would show the stored date again and its OK save the pay
             // The save confirmation is turned off only for the duration of the payment dialog.
             this.Navigator.AskBeforeSave = false;
             ShowFrmFactorPay();

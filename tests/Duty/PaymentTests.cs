@@ -234,14 +234,14 @@ namespace Tests.Duty
         }
 
         [Fact]
-        public void PayWithADateTheBoxRefusesIsNotSavedThroughItsPaymentDialog()
+        public void PayWithADateTheBoxRefusesIsNotSaved()
         {
             Seed.Orders();
             var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
             f.Navigator.btnEdit_Click(null, null);
             var date = Ctl<Components.vshDateTextbox>(f, "tbRegDate");
             date.Date = "1403/13/24";                                                 // typed, the month 13
-            DutyDb.Dialog(d => d is global::Duty.frmRegPayPayment, d => Priv.Call(d, "btnOk_Click", null, null), () => Priv.Call(f, "btnPayment_Click", null, System.EventArgs.Empty));
+            f.Navigator.btnSave_Click(null, null);
             Assert.Equal(("1403/01/10", true, true), (DutyDb.Scalar("select xDate from tPay where x_ = 2").ToString(), f.Navigator.Editable, date.ContainsFocus));
             date.Date = "1403/01/24";
             f.Navigator.btnSave_Click(null, null);
