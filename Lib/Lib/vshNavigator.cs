@@ -235,7 +235,6 @@ namespace Lib
             bindingsrc?.CancelEdit();
             foreach (var o in pdats) o.Table?.RejectChanges();
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
-            bindingsrc?.ResetBindings(false);   // the boxes show the rows as stored again
         }
 
         /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).

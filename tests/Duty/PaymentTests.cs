@@ -243,6 +243,9 @@ namespace Tests.Duty
             date.Date = "1403/13/24";                                                 // typed, the month 13
             f.Navigator.btnSave_Click(null, null);
             Assert.Equal(("1403/01/10", true, true), (DutyDb.Scalar("select xDate from tPay where x_ = 2").ToString(), f.Navigator.Editable, date.ContainsFocus));
+            DutyDb.Dialog(k => k.GetType().Name.Contains("MessageBox"), b => b.Controls.OfType<Button>().First(k => k.Text == "No").PerformClick(), () => f.Navigator.btnEdit_Click(null, null));
+            Assert.Equal(("1403/01/10", false), (date.Date, f.Navigator.Editable));   // No to «تغییرات ذخیره شود؟» shows the stored date
+            f.Navigator.btnEdit_Click(null, null);
             date.Date = "1403/01/24";
             f.Navigator.btnSave_Click(null, null);
             Assert.Equal("1403/01/24", DutyDb.Scalar("select xDate from tPay where x_ = 2").ToString());
