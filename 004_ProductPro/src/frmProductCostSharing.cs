@@ -25,6 +25,7 @@ namespace ProductPro
             dsProductCostSharing_Select1.spProductCostSharingDetails_Select.RowDeleting += new DataRowChangeEventHandler(spProductCostSharingDetails_Select_RowDeleting);
             Navigator = vshNavigator1;
             Navigator.pdats = pdats;
+            Navigator.AfterInsert += delegate { SetSumDetails(); };   // a new sharing shows its own total, not the last one's
             ControlArray = new List<Control>() { tbDate, tbDate1, tbDate2, tbComments, btnReg, dataGridView1 };
             vshDataGridView1.OrderColomns = new List<DataGridViewColumn>() { xCodeDataGridViewTextBoxColumn1, xSharedPriceDataGridViewTextBoxColumn, btnSelectFactor, btnSharePrice };
             string CurDate;

@@ -578,6 +578,8 @@ namespace ProductPro
 
         private void vshNavigator1_AfterInsert(object sender, EventArgs e)
         {
+            dsProductFactor1.spProductFactorCostShared.Clear();   // a new document has no shared costs: the last one's left its totals
+            SetSum();
             tbFactorNo.Select();
         }
         protected override void SetPositionWithKey()

@@ -91,6 +91,25 @@ namespace Tests.ProductPro
             }
         }
 
+        [Fact]
+        public void NewAnalysisAfterOneWithOverheadShowsTheBoxUntickedAndStoresItsTick()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewAnalysis(main);                                         // saved with overhead
+                f.Navigator.btnInsert_Click(null, null);
+                var box = Priv.Get<CheckBox>(f, "chbHasExpense");
+                Assert.False(box.Checked);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                AddLine(f, 2, 2);
+                box.Focus();
+                box.Checked = true;                                                // ticked by the user
+                f.Navigator.btnSave_Click(null, null);
+                var p = PpDb.Query("select xHasExpense, xExpense from tProduct where xNo = 2").Rows[0];
+                Assert.Equal((true, 200L), ((bool)p["xHasExpense"], (long)p["xExpense"]));   // 10% of 2 kg flour
+            }
+        }
+
         /// <summary>A new analysis of the cake, from the menu, with a line of 2 kg flour, not saved.</summary>
         static PP.frmProductPro NewAnalysisWithALine(MainProgram.frmMain main)
         {

@@ -21,7 +21,7 @@ namespace Tests.ProductPro
         }
 
         /// <summary>A new production document of the kind of the menu item, for 10 cakes from depot 1 into depot 2.</summary>
-        internal static PP.frmProductFactorPro NewDocument(MainProgram.frmMain main, string menu, bool loadMaterials)
+        internal static PP.frmProductFactorPro NewDocument(MainProgram.frmMain main, string menu, bool loadMaterials, bool save = true)
         {
             var f = (PP.frmProductFactorPro)main.OpenByMenu("تولید", menu);
             f.Navigator.btnInsert_Click(null, null);
@@ -31,7 +31,7 @@ namespace Tests.ProductPro
             Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
             f.Navigator["xAmount"] = 10m;
             if (loadMaterials) Priv.Call(f, "toolStripButton1_Click", null, EventArgs.Empty);
-            f.Navigator.btnSave_Click(null, null);
+            if (save) f.Navigator.btnSave_Click(null, null);
             return f;
         }
 
@@ -104,6 +104,20 @@ namespace Tests.ProductPro
                 Assert.Equal("رکورد 2 / 2", Priv.Get<ToolStripLabel>(Priv.Get<Lib.vshNavigator>(f, "nvgtrProductDetails"), "lblPosition").Text);
                 f.Navigator.btnSave_Click(null, null);
                 Assert.Equal((2, 5m), ((int)PpDb.Scalar("select xRefAd_ from tProductFactor"), (decimal)PpDb.Scalar("select xAmount from tProductFactor")));
+            }
+        }
+
+        [Fact]
+        public void NewDocumentShowsNoSharedCostOfTheDocumentShownBefore()
+        {
+            PpDb.Exec(@"insert into tProductFactor (xPeriod_, xPrdFactorKind, xNo, xDate, xProduct_, xAmount, xPrdDepot_, xSum, xProductPriceSum, xProductPrice)
+                          values (1, 1, 1, '1403/03/01', 1, 10, 2, 40000, 40500, 4050);
+                        insert into tProductCostSharing (xPeriod_, xDate) values (1, '1403/04/01');
+                        insert into tProductCostSharingDetails (xProductCostSharing_, xCode_, xProductFactor_, xPrice) values (1, 5, 1, 500)");
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - ورود محصول", true, false);   // opened on that document, 500 shared on it
+                Assert.Equal(("0", "40000"), (Priv.Get<Control>(f, "tbSumCostPrice").Text, Priv.Get<Control>(f, "tbProductPriceSum").Text));
             }
         }
 

@@ -72,6 +72,21 @@ namespace Tests.ProductPro2b
         }
 
         [Fact]
+        public void NewSharingShowsNoTotalOfTheSharingShownBefore()
+        {
+            PpDb.Exec(@"insert into tProductCostSharing (xPeriod_, xDate) values (1, '1403/04/01');
+                        insert into tProductCostSharingDetails (xProductCostSharing_, xCode_, xProductFactor_, xPrice) values (1, 5, 1, 500)");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                var total = Priv.Get<Control>(f, "tbSumSharedPrice");
+                Assert.Equal("500", total.Text);
+                f.Navigator.btnInsert_Click(null, null);
+                Assert.Equal("0", total.Text);
+            }
+        }
+
+        [Fact]
         public void DocumentDialogHidesDocumentsSharedBeforeAndReturnsTheOneMarked()
         {
             PpDb.Exec(@"insert into tProductCostSharing (xPeriod_, xDate) values (1, '1403/04/01');
