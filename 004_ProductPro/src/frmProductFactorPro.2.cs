@@ -578,7 +578,7 @@ namespace ProductPro
 
         private void vshNavigator1_AfterInsert(object sender, EventArgs e)
         {
-            dsProductFactor1.spProductFactorCostShared.Clear();   // a new document has no shared costs: the last one's left its totals
+            dsProductFactor1.spProductFactorCostShared.Clear();   // a new document has no shared costs: the last one's stayed in its grid and totals
             SetSum();
             tbFactorNo.Select();
         }
