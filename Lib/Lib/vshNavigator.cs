@@ -276,13 +276,13 @@ namespace Lib
             BeforeInsert?.Invoke(this, c);
             if (c.Cancel) return;
             if (!editable) { Editable = true; if (!editable) return; }
-            EndEdit();   // while the record shown is current (the product box of the sell-price sheet, left, loads its lines into it)
             if (ServerMode)
             {
                 gettingNew = true; try { GetX(MoveNew); } finally { gettingNew = false; }
                 // The form holds one record at a time: the new one takes the place of the one shown (whose rows would else be saved with it).
                 if ((bindingsrc?.List as DataView)?.Table is DataTable shown) ClearWithChildren(shown);
             }
+            EndEdit();
             (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
             var added = bindingsrc?.AddNew();
             btnInsertIsClickedNow = true;
