@@ -282,6 +282,7 @@ namespace Lib
                 // The form holds one record at a time: the new one takes the place of the one shown (whose rows would else be saved with it).
                 if ((bindingsrc?.List as DataView)?.Table is DataTable shown) ClearWithChildren(shown);
             }
+            else if (NewLeftUntouched()) bindingsrc.CancelEdit();   // as a move drops it: a new record with no input is not kept beside the one inserted
             EndEdit();
             (bindingsrc?.DataSource as BindingSource)?.EndEdit();   // a detail row needs its header in the table, as .NET's related lists see to
             var added = bindingsrc?.AddNew();

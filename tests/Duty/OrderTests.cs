@@ -139,6 +139,22 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void NewOrderFromTheMenusNewOrderIsSavedAlone()
+        {
+            Seed.Orders();
+            var f = DutyDb.Open<global::Duty.frmOrder>("سفارش");   // on a new order
+            f.Navigator.btnInsert_Click(null, null);   // جدید there
+            Assert.Equal(3, f.Navigator.Count);
+            var r = (global::Duty.Input.ds.dsOrder.spOrder_SelectRow)((DataRowView)f.Navigator.Bindingsrc.Current).Row;
+            r.xCount = 10; r.xPrice = 5000;
+            var c = f.Controls.Find("cxOrderName", true)[0];
+            c.Focus(); c.Text = "رضا";
+            f.Navigator.btnSave_Click(null, null);
+            Assert.Equal(new object[] { "علی", "محمد", "رضا" }, DutyDb.Query("select xOrderName from tOrder order by x_").Rows.Cast<DataRow>().Select(k => k[0]));
+            Assert.Equal(0L, System.Convert.ToInt64(DutyDb.Scalar("select count(*) from tArticle a where not exists (select 1 from tArticleDetails d where d.xArticle_ = a.x_)")));
+        }
+
+        [Fact]
         public void NewPrayerOrderIsSavedWithItsAmountAndVoucher()
         {
             using (var f = new global::Duty.frmOrder(-1, 1))
