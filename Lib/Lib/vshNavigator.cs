@@ -238,10 +238,10 @@ namespace Lib
         }
 
         /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).
-        /// The detail navigator's edit ends too (its grid's line being typed, which a click on the toolbar leaves open). False, the edit kept, when the focused box refuses its value.</summary>
+        /// The detail navigator's edit ends too (its grid's line being typed, which a click on the toolbar leaves open). False, the edit kept, when the grid's cell or the focused box refuses its value (a refused cell is not validated again as the focused box: its message once).</summary>
         public bool EndEdit()
         {
-            gridView?.EndEdit(); if (editable && CurrentView != null && BaseForm?.Validate() == false) return false;   // no row, no box to take in
+            if (gridView?.EndEdit() == false || editable && CurrentView != null && BaseForm?.Validate() == false) return false;   // no row, no box to take in
             bindingsrc?.EndEdit(); if (nvgtrDetails != null && nvgtrDetails != this) nvgtrDetails.EndEdit();
             return true;
         }

@@ -57,5 +57,18 @@ namespace Tests.TaxPayers
             Assert.False(g.IsCurrentCellInEditMode);
             Assert.Equal(3, g.Rows.Count);
         }
+
+        [Fact] // ذخیره at once on a refused code: its message once, nothing of the row stored, the edit kept
+        public void SaveOnARefusedCodeTellsItOnceAndStoresNothing()
+        {
+            Open("xInpName");
+            g.EditingControl.Text = "2";
+            Keyboard.Press(f, Keys.Tab);   // the pattern taken, on to the settlement
+            Keyboard.Type(f, "8");
+            string told = Keyboard.Answering(() => Priv.Get<Lib.vshNavigator>(f, "vshNavigator1").btnSave.PerformClick());
+            Assert.Equal("نوع تسویه وارد شده صحیح نیست.", told);
+            Assert.True(g.IsCurrentCellInEditMode);
+            Assert.Equal(0L, Convert.ToInt64(TaxPayersDb.Scalar("select count(*) from tTaxSend where xInp = 2")));
+        }
     }
 }
