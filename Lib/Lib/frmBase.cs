@@ -59,7 +59,12 @@ namespace Lib
             StartPosition = FormStartPosition.CenterScreen;
             Text = "frmBase";
         }
-        protected override void Dispose(bool disposing) { if (disposing) baseComponents.Dispose(); base.Dispose(disposing); }
+        /// <summary>Finalized (a dialog closed but not disposed), the form does nothing, as .NET's: Mono's Form.Dispose(false) cleared its owner and owned forms
+        /// and laid them out on the finalizer thread, where a font finalized first ended the program.</summary>
+        protected override void Dispose(bool disposing) { if (!disposing) return; baseComponents.Dispose(); base.Dispose(disposing); }
+        /// <summary>Mono's message boxes are forms owned by the dialog they were shown over, never disposed: the closed form gives them up, so that
+        /// a message box finalized with it does not lay it out on the finalizer thread.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); foreach (var f in OwnedForms) RemoveOwnedForm(f); }
         /// <summary>Mono's ListBox and ComboBox forget their choice when their list is reset (a refill, a filter); they take the list's current row again, as .NET's does.</summary>
         static void KeepListChoices(Control c)
         {

@@ -89,6 +89,28 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void PaymentDialogsClosedAfterAMessageAreFinalizedWithoutBeingLaidOut()
+        {
+            int ui = System.Threading.Thread.CurrentThread.ManagedThreadId;
+            bool elsewhere = false; string refused = null;
+            for (int i = 0; i < 3; i++)
+            {
+                PayNewOrder(p =>
+                {
+                    p.Layout += (s, e) => elsewhere |= System.Threading.Thread.CurrentThread.ManagedThreadId != ui;
+                    Ctl<Components.MslPrice>(p, "tbCash").Text = "20000";
+                    Ctl<Components.MslPrice>(p, "tbDisCount");
+                    refused = DutyDb.Message(() => Priv.Call(p, "btnOk_Click", null, null));   // no cash account: the message box is the dialog's
+                });   // closed (by the helper), never disposed, as frmOrder shows it
+                foreach (var w in DutyDb.Main.OwnedForms) w.Dispose();   // the order form that showed it
+            }
+            System.GC.Collect(); System.GC.WaitForPendingFinalizers();
+            Assert.Equal("حساب صندوق مشخص نشده است.", refused);
+            Assert.False(elsewhere);   // a finalizer laid a dialog out: with one of its fonts finalized first, that ended the program
+            Assert.NotNull(DutyDb.Open<global::Duty.frmOrder>("سفارش"));   // the main window goes on
+        }
+
+        [Fact]
         public void ChequeIsFoundByItsAmount()
         {
             Seed.Orders();
