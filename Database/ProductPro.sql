@@ -62,6 +62,9 @@ create or replace function "fGetPrdGetSellPriceNewNo"() returns integer language
 create or replace function "fMatterPriceByType"("xMatter_" integer, "xPriceType" integer, "xFixPrice" bigint, "xPeriod_" integer)
 returns bigint language sql as $$ select case $2 when 1 then $3 when 2 then (select "xLastBuyPrice" from "vMatterLastBuy" where "xMatter_" = $1)
   when 3 then (select "xSellPrice1" from "tMatter" where x_ = $1) else "fMatterAVGPrice"($1, '', $4) end $$;
+-- the company's period, as the program takes it: its setting xPeriod_, else the last period
+create or replace function "fCurPeriod"() returns integer language sql as $$ select coalesce((select p.x_ from "tPeriod" p join "_registry" r
+  on r."xValue" = p.x_::varchar where r."xRegister_Name" = 'xPeriod_' and r."xUser_" = 0 limit 1), (select max(x_) from "tPeriod")) $$;
 
 -- ---- analyses ----
 create or replace function "spProductPro_Select"(x_ integer) returns table(x_ integer, "xMatter_" integer, "xNo" integer, "xDate" varchar,
@@ -210,7 +213,7 @@ create or replace function "spPrdGetSellPrice_InsertDetails"("xProduct_" integer
   "xMatterCode" varchar, "xMatterName" varchar, "xUnit_Name" varchar, "xRatio" numeric, "xFinishedPrice" bigint, "xOldPrice" bigint,
   "xOldDate" varchar, "xOldPriceSum" numeric, "xLastBuyPrice" bigint, "xLastBuyDate" varchar)
 language sql as $$ select d."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", ((d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0))::numeric(18,6),
-  coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", 0), 0), o."xPrice", coalesce(o."xDate", ''),
+  coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", "fCurPeriod"()), 0), o."xPrice", coalesce(o."xDate", ''),
   o."xPrice" * (d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0), coalesce(b."xLastBuyPrice", m."xBuyPrice")::bigint, coalesce(b."xLastBuyDate", '')
   from "tProductDetails" d join "tProduct" p on p.x_ = d."xProduct_" join "tMatter" m on m.x_ = d."xMatter_"
   left join "vMatterLastBuy" b on b."xMatter_" = d."xMatter_"
@@ -450,7 +453,7 @@ language sql as $$
       and (coalesce($1, '') = '' or g."xMatterCode" = any(string_to_array(translate($1, '،,', ';;'), ';')))),
     d as (select d.x_, d."xProduct_", d."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", m."xSellPrice1", d."xAmount",
       (d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0) as r, b."xLastBuyPrice" as lb, b."xLastBuyDate" as lbd,
-      coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", 0), 0) as fp,
+      coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", "fCurPeriod"()), 0) as fp,
       coalesce(n."xPrice", b."xLastBuyPrice") as nb, coalesce(n."xDate", b."xLastBuyDate") as nbd
       from "tProductDetails" d join p on p.x_ = d."xProduct_" join "tMatter" m on m.x_ = d."xMatter_" left join "vMatterLastBuy" b on b."xMatter_" = d."xMatter_"
       left join lateral (select sd."xPrice", s."xDate" from "tPrdGetSellPriceDetails" sd join "tPrdGetSellPrice" s on s.x_ = sd."xPrdGetSellPrice_"

@@ -44,6 +44,48 @@ namespace Tests.ProductPro2b
             }
         }
 
+        /// <summary>Period 1 of the company, flour bought again at 1400 (average 1200), and a cake analysis made in the analysis form
+        /// with its lines at the form's default price method (average).</summary>
+        static void AnalysisAtAverage(MainProgram.frmMain main)
+        {
+            PpDb.Exec(@"insert into tPeriod (xName, xStartDate, xEndDate) values ('1403', '1403/01/01', '1403/12/29');
+                        insert into tSystemRecord (xName, xValue) values ('ProductPricer_Is_Enabled', '1');
+                        insert into tFactor (xPeriod_, xNo, xDate, xFactorType_) values (1, 2, '1403/03/10', 1);
+                        insert into tFactorDetails (xFactor_, xMatter_, xDepot_, xAmount, xPrice) values (2, 2, 1, 100, 1400)");
+            AnalysisTests.NewAnalysis(main).Close();
+        }
+
+        [Fact]
+        public void PriceStatusShowsTheFinishedPriceOfAnAnalysisAtAveragePrices()
+        {
+            using (var main = PpDb.Main())
+            {
+                AnalysisAtAverage(main);
+                var f = (PP.frmPrdLastProductPrices)main.OpenByMenu("تولید", "وضعیت قیمت محصول بر اساس آنالیز");
+                Priv.Get<Accounting.SelectMatterGoups>(f, "vshComboBoxPro1").xOrders = "1";
+                Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                var t = Priv.Get<PP.Output.ds.dsProductDetailsInventory>(f, "dsPrdMatterUnderOrderPointWithAnaliz1").spPrdLastProductPrices;
+                Assert.Equal(5340L, PpDb.Scalar("select xFinishedPrice from tProduct where x_ = 2"));   // 2 x 1200 + 2000, wage 500, overhead 440
+                Assert.Equal(5340L, t.Single(r => r.xPrd_ == -1 && r.xParentPrd_ == 2).xFinishedPrice.Value);
+            }
+        }
+
+        [Fact]
+        public void SellPriceSheetTakesTheAnalysissAveragePriceOfALine()
+        {
+            using (var main = PpDb.Main())
+            {
+                AnalysisAtAverage(main);
+                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
+                f.Navigator.btnInsert_Click(null, null);
+                var product = Priv.Get<PP.SelectProduct>(f, "cmxProductCode");
+                product.SelectedValue = 2;
+                Priv.Call(product, "OnValidating", new System.ComponentModel.CancelEventArgs());     // leaving the product box loads its materials
+                var lines = Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPrice_InsertDetails;
+                Assert.Equal(1200L, lines.Single(r => r.xMatterCode == "101").xFinishedPrice.Value);        // as the analysis's flour line
+            }
+        }
+
         [Fact]
         public void OrderPointShortageListsTheProductsUnderTheirPointWithTheirMaterials()
         {
