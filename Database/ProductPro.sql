@@ -228,7 +228,7 @@ create or replace function "spPrdGetSellPriceList"("xIsDetails" boolean) returns
   "xOldPriceSum" numeric, "xPriceSum" numeric)
 language sql as $$ select s.x_, s."xNo", s."xDate", m."xMatterCode", m."xMatterName", round(s."xSumPrice" * (100 + s."xExpenseRate") / 100, 2),
   s."xFinishedPrice", s."xCurSellPrice", s."xSellPrice",
-  case when s."xSumPrice" > 0 then round((s."xSellPrice" - s."xSumPrice" * (100 + s."xExpenseRate") / 100 * (1 + s."xDiscount" / 100)) * 100
+  case when s."xSumPrice" > 0 then round((s."xSellPrice" - s."xSumPrice" * (100 + s."xExpenseRate") / 100 * (1 + coalesce(s."xDiscount", 0) / 100)) * 100
     / (s."xSumPrice" * (100 + s."xExpenseRate") / 100), 2) else 0 end, s."xSumPrice", s."xExpenseRate",
   null::integer, s."xProduct_", null, null, null, null::numeric, null::bigint, null, null::bigint, null, null::bigint, null::numeric, null::numeric
   from "tPrdGetSellPrice" s left join "tProduct" p on p.x_ = s."xProduct_" left join "tMatter" m on m.x_ = p."xMatter_" where not $1

@@ -46,7 +46,7 @@ namespace Tests.ProductPro
                 var list = (PP.frmPrdGetSellPriceList)main.OpenByMenu("تولید", "فهرست تنظیم قیمت بر اساس آنالیز");
                 var row = Priv.Get<PP.def.ds.dsProduct>(list, "dsProduct1").spPrdGetSellPriceList.Single();
                 Assert.Equal("201", row.xMatterCode);
-                Assert.Equal(4400m, row.xSumPriceWithExpense);
+                Assert.Equal((4400m, (decimal?)104.55m), (row.xSumPriceWithExpense, row.xBenefitRate));   // the sheet has no discount: (9000 - 4400) / 4400
             }
         }
 
