@@ -367,15 +367,16 @@ create or replace function "spProductCostSharingPrices_Select"(x_ integer) retur
   "xFullName" varchar, "xSharedPrice" bigint)
 language sql as $$ select d."xProductCostSharing_", d."xCode_", c."xCode", c."xName", sum(d."xPrice")::bigint from "tProductCostSharingDetails" d
   left join "tCode" c on c.x_ = d."xCode_" where d."xProductCostSharing_" = $1 group by d."xProductCostSharing_", d."xCode_", c."xCode", c."xName" order by c."xCode" $$;
+-- the documents of a sharing; xPriceSumNoCost: the document's total without the shared costs and the overhead on them
 create or replace function "spProductCostSharingDetails_Select"("xWhich" integer, x_ integer) returns table(x_ integer, "xProductCostSharing_" integer,
   "xCode_" integer, "xProductFactor_" integer, "xMatterCode" varchar, "xProductInfo" varchar, "xAmount" numeric, "xPriceSumNoCost" bigint, "xPrice" bigint,
   "xPriceSum" bigint, "xProductPrice" bigint, "xArticleNo" integer)
 language sql as $$ select d.x_, d."xProductCostSharing_", d."xCode_", d."xProductFactor_", m."xMatterCode",
-  m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xAmount", f."xProductPriceSum" - coalesce(o.c, 0), d."xPrice", f."xProductPriceSum",
+  m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xAmount",
+  trunc(f."xExpenseRate" * (f."xSum" + f."xSumFactorExpense" + f."xSalaryPrice") / 100) + f."xSum" + f."xSumFactorExpense", d."xPrice", f."xProductPriceSum",
   f."xProductPrice", a."xNo"
   from "tProductCostSharingDetails" d join "tProductFactor" f on f.x_ = d."xProductFactor_" left join "tProduct" p on p.x_ = f."xProduct_"
   left join "tMatter" m on m.x_ = p."xMatter_" left join "tArticle" a on a.x_ = f."xArticle_"
-  left join lateral (select sum(o."xPrice") c from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_) o on true
   where d."xProductCostSharing_" = $2 order by d.x_ $$;
 -- (a shared amount changes its document's finished price at once)
 create or replace function "spProductCostSharingDetails_Insert"("xProductCostSharing_" integer, "xCode_" integer, "xProductFactor_" integer, "xPrice" bigint)
@@ -391,13 +392,13 @@ create or replace function "spProductCostSharingDetails_Delete"(x_ integer) retu
   delete from "tProductCostSharingDetails" d where d.x_ = $1 returning d."xProductFactor_" into old;
   perform "spProductFactorCalcFinishedPrice"(old); end $$;
 -- production documents of the period between the dates that a sharing can spread an expense account (xCode_) over; xPriceHasShared is
--- what other sharings already put on the document from that account
+-- what other sharings already put on the document from that account; xPriceSumNoCost as in spProductCostSharingDetails_Select
 create or replace function "spProductFactorListForCostSharing"("xPeriod_" integer, "xFromDate" varchar, "xToDate" varchar, "xCode_" integer default -2,
   "xProductCostSharing_" integer default -2)
 returns table(x_ integer, "xIsSelected" boolean, "xMatterCode" varchar, "xProductInfo" varchar, "xProductPrice" bigint, "xPriceSum" bigint, "xPriceSumNoCost" bigint,
   "xAmount" numeric, "xPriceHasShared" bigint, "xPrdLevel_" integer, "xIsFinalProduct" integer)
 language sql as $$ select f.x_, false, m."xMatterCode", m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xProductPrice", f."xProductPriceSum",
-  f."xProductPriceSum" - coalesce((select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_), 0), f."xAmount",
+  trunc(f."xExpenseRate" * (f."xSum" + f."xSumFactorExpense" + f."xSalaryPrice") / 100) + f."xSum" + f."xSumFactorExpense", f."xAmount",
   (select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_ and o."xCode_" = $4 and o."xProductCostSharing_" <> $5)::bigint,
   f."xPrdFactorKind", m."xIsFinalProduct"
   from "tProductFactor" f left join "tProduct" p on p.x_ = f."xProduct_" left join "tMatter" m on m.x_ = p."xMatter_"

@@ -34,28 +34,50 @@ namespace Tests.ProductPro2b
             return f;
         }
 
+        /// <summary>A new sharing of the electricity account's 3000 over both documents, saved; its account row checked on the way.</summary>
+        static PP.frmProductCostSharing SharedOverBoth(MainProgram.frmMain main)
+        {
+            var f = NewSharing(main);
+            var accounts = Priv.Get<BindingSource>(f, "bsspProductCostSharingPrices");
+            Assert.Equal(1, accounts.Count);
+            Assert.Equal(3000L, Convert.ToInt64(((DataRowView)accounts.Current)["xSharedPrice"]));
+
+            int select = Priv.Get<DataGridViewColumn>(f, "btnSelectFactor").Index, share = Priv.Get<DataGridViewColumn>(f, "btnSharePrice").Index;
+            Modal.Answer(() => Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(select, 0)), d =>
+            {
+                foreach (var r in Priv.Get<PP.Input.ds.dsProductFactor>(f, "dsProductCostSharing_Select1").spProductFactorListForCostSharing) r.xIsSelected = true;
+                Priv.Call(d, "btnOk_Click", null, EventArgs.Empty);
+            });
+            Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(share, 0));
+            f.Navigator.btnSave_Click(null, null);
+            return f;
+        }
+
         [Fact]
         public void AnExpenseBalanceIsSharedOverTwoProductionDocumentsAndTheirFinishedPricesChange()
         {
             using (var main = PpDb.Main())
             {
-                var f = NewSharing(main);
-                var accounts = Priv.Get<BindingSource>(f, "bsspProductCostSharingPrices");
-                Assert.Equal(1, accounts.Count);
-                Assert.Equal(3000L, Convert.ToInt64(((DataRowView)accounts.Current)["xSharedPrice"]));
-
-                int select = Priv.Get<DataGridViewColumn>(f, "btnSelectFactor").Index, share = Priv.Get<DataGridViewColumn>(f, "btnSharePrice").Index;
-                Modal.Answer(() => Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(select, 0)), d =>
-                {
-                    foreach (var r in Priv.Get<PP.Input.ds.dsProductFactor>(f, "dsProductCostSharing_Select1").spProductFactorListForCostSharing) r.xIsSelected = true;
-                    Priv.Call(d, "btnOk_Click", null, EventArgs.Empty);
-                });
-                Priv.Call(f, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(share, 0));
-                f.Navigator.btnSave_Click(null, null);
-
+                SharedOverBoth(main);
                 Assert.Equal(new[] { 2000L, 1000L }, PpDb.Query("select xPrice from tProductCostSharingDetails order by xProductFactor_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
                 Assert.Equal(new[] { 42000L, 21000L }, PpDb.Query("select xProductPriceSum from tProductFactor order by x_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
                 Assert.Equal(new[] { 4200L, 2100L }, PpDb.Query("select xProductPrice from tProductFactor order by x_").Rows.Cast<DataRow>().Select(r => (long)r[0]));
+            }
+        }
+
+        [Fact]
+        public void SharedDocumentShowsItsTotalBeforeTheSharing()
+        {
+            PpDb.Exec("update tProductFactor set xExpenseRate = 10 where x_ = 1; exec spProductFactorCalcFinishedPrice 1");   // 40000 and 10% overhead
+            using (var main = PpDb.Main())
+            {
+                var f = SharedOverBoth(main);
+                Assert.Equal(46268L, PpDb.Scalar("select xProductPriceSum from tProductFactor where x_ = 1"));   // 2062 shared, with its overhead
+                Assert.Equal(new[] { 44000L, 20000L }, Priv.Get<BindingSource>(f, "bsProductCostSharingDetails_Select").Cast<DataRowView>().Select(r => (long)r["xPriceSumNoCost"]));
+                f.Close();
+                var next = NewSharing(main);                                                          // and in the document list of the next sharing
+                Modal.Answer(() => Priv.Call(next, "vshDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(Priv.Get<DataGridViewColumn>(next, "btnSelectFactor").Index, 0)), d => d.Close());
+                Assert.Equal(new[] { 44000L, 20000L }, Priv.Get<PP.Input.ds.dsProductFactor>(next, "dsProductCostSharing_Select1").spProductFactorListForCostSharing.Select(r => r.xPriceSumNoCost.Value));
             }
         }
 
