@@ -62,6 +62,9 @@ create or replace function "fGetPrdGetSellPriceNewNo"() returns integer language
 create or replace function "fMatterPriceByType"("xMatter_" integer, "xPriceType" integer, "xFixPrice" bigint, "xPeriod_" integer)
 returns bigint language sql as $$ select case $2 when 1 then $3 when 2 then (select "xLastBuyPrice" from "vMatterLastBuy" where "xMatter_" = $1)
   when 3 then (select "xSellPrice1" from "tMatter" where x_ = $1) else "fMatterAVGPrice"($1, '', $4) end $$;
+-- the company's period, as the program takes it: its setting xPeriod_, else the last period
+create or replace function "fCurPeriod"() returns integer language sql as $$ select coalesce((select p.x_ from "tPeriod" p join "_registry" r
+  on r."xValue" = p.x_::varchar where r."xRegister_Name" = 'xPeriod_' and r."xUser_" = 0 limit 1), (select max(x_) from "tPeriod")) $$;
 
 -- ---- analyses ----
 create or replace function "spProductPro_Select"(x_ integer) returns table(x_ integer, "xMatter_" integer, "xNo" integer, "xDate" varchar,
@@ -210,7 +213,7 @@ create or replace function "spPrdGetSellPrice_InsertDetails"("xProduct_" integer
   "xMatterCode" varchar, "xMatterName" varchar, "xUnit_Name" varchar, "xRatio" numeric, "xFinishedPrice" bigint, "xOldPrice" bigint,
   "xOldDate" varchar, "xOldPriceSum" numeric, "xLastBuyPrice" bigint, "xLastBuyDate" varchar)
 language sql as $$ select d."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", ((d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0))::numeric(18,6),
-  coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", 0), 0), o."xPrice", coalesce(o."xDate", ''),
+  coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", "fCurPeriod"()), 0), o."xPrice", coalesce(o."xDate", ''),
   o."xPrice" * (d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0), coalesce(b."xLastBuyPrice", m."xBuyPrice")::bigint, coalesce(b."xLastBuyDate", '')
   from "tProductDetails" d join "tProduct" p on p.x_ = d."xProduct_" join "tMatter" m on m.x_ = d."xMatter_"
   left join "vMatterLastBuy" b on b."xMatter_" = d."xMatter_"
@@ -225,7 +228,7 @@ create or replace function "spPrdGetSellPriceList"("xIsDetails" boolean) returns
   "xOldPriceSum" numeric, "xPriceSum" numeric)
 language sql as $$ select s.x_, s."xNo", s."xDate", m."xMatterCode", m."xMatterName", round(s."xSumPrice" * (100 + s."xExpenseRate") / 100, 2),
   s."xFinishedPrice", s."xCurSellPrice", s."xSellPrice",
-  case when s."xSumPrice" > 0 then round((s."xSellPrice" - s."xSumPrice" * (100 + s."xExpenseRate") / 100 * (1 + s."xDiscount" / 100)) * 100
+  case when s."xSumPrice" > 0 then round((s."xSellPrice" - s."xSumPrice" * (100 + s."xExpenseRate") / 100 * (1 + coalesce(s."xDiscount", 0) / 100)) * 100
     / (s."xSumPrice" * (100 + s."xExpenseRate") / 100), 2) else 0 end, s."xSumPrice", s."xExpenseRate",
   null::integer, s."xProduct_", null, null, null, null::numeric, null::bigint, null, null::bigint, null, null::bigint, null::numeric, null::numeric
   from "tPrdGetSellPrice" s left join "tProduct" p on p.x_ = s."xProduct_" left join "tMatter" m on m.x_ = p."xMatter_" where not $1
@@ -364,15 +367,16 @@ create or replace function "spProductCostSharingPrices_Select"(x_ integer) retur
   "xFullName" varchar, "xSharedPrice" bigint)
 language sql as $$ select d."xProductCostSharing_", d."xCode_", c."xCode", c."xName", sum(d."xPrice")::bigint from "tProductCostSharingDetails" d
   left join "tCode" c on c.x_ = d."xCode_" where d."xProductCostSharing_" = $1 group by d."xProductCostSharing_", d."xCode_", c."xCode", c."xName" order by c."xCode" $$;
+-- the documents of a sharing; xPriceSumNoCost: the document's total without the shared costs and the overhead on them
 create or replace function "spProductCostSharingDetails_Select"("xWhich" integer, x_ integer) returns table(x_ integer, "xProductCostSharing_" integer,
   "xCode_" integer, "xProductFactor_" integer, "xMatterCode" varchar, "xProductInfo" varchar, "xAmount" numeric, "xPriceSumNoCost" bigint, "xPrice" bigint,
   "xPriceSum" bigint, "xProductPrice" bigint, "xArticleNo" integer)
 language sql as $$ select d.x_, d."xProductCostSharing_", d."xCode_", d."xProductFactor_", m."xMatterCode",
-  m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xAmount", f."xProductPriceSum" - coalesce(o.c, 0), d."xPrice", f."xProductPriceSum",
+  m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xAmount",
+  trunc(f."xExpenseRate" * (f."xSum" + f."xSumFactorExpense" + f."xSalaryPrice") / 100) + f."xSum" + f."xSumFactorExpense", d."xPrice", f."xProductPriceSum",
   f."xProductPrice", a."xNo"
   from "tProductCostSharingDetails" d join "tProductFactor" f on f.x_ = d."xProductFactor_" left join "tProduct" p on p.x_ = f."xProduct_"
   left join "tMatter" m on m.x_ = p."xMatter_" left join "tArticle" a on a.x_ = f."xArticle_"
-  left join lateral (select sum(o."xPrice") c from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_) o on true
   where d."xProductCostSharing_" = $2 order by d.x_ $$;
 -- (a shared amount changes its document's finished price at once)
 create or replace function "spProductCostSharingDetails_Insert"("xProductCostSharing_" integer, "xCode_" integer, "xProductFactor_" integer, "xPrice" bigint)
@@ -388,13 +392,13 @@ create or replace function "spProductCostSharingDetails_Delete"(x_ integer) retu
   delete from "tProductCostSharingDetails" d where d.x_ = $1 returning d."xProductFactor_" into old;
   perform "spProductFactorCalcFinishedPrice"(old); end $$;
 -- production documents of the period between the dates that a sharing can spread an expense account (xCode_) over; xPriceHasShared is
--- what other sharings already put on the document from that account
+-- what other sharings already put on the document from that account; xPriceSumNoCost as in spProductCostSharingDetails_Select
 create or replace function "spProductFactorListForCostSharing"("xPeriod_" integer, "xFromDate" varchar, "xToDate" varchar, "xCode_" integer default -2,
   "xProductCostSharing_" integer default -2)
 returns table(x_ integer, "xIsSelected" boolean, "xMatterCode" varchar, "xProductInfo" varchar, "xProductPrice" bigint, "xPriceSum" bigint, "xPriceSumNoCost" bigint,
   "xAmount" numeric, "xPriceHasShared" bigint, "xPrdLevel_" integer, "xIsFinalProduct" integer)
 language sql as $$ select f.x_, false, m."xMatterCode", m."xMatterName" || ' - سند ' || f."xNo" || ' - ' || f."xDate", f."xProductPrice", f."xProductPriceSum",
-  f."xProductPriceSum" - coalesce((select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_), 0), f."xAmount",
+  trunc(f."xExpenseRate" * (f."xSum" + f."xSumFactorExpense" + f."xSalaryPrice") / 100) + f."xSum" + f."xSumFactorExpense", f."xAmount",
   (select sum(o."xPrice") from "tProductCostSharingDetails" o where o."xProductFactor_" = f.x_ and o."xCode_" = $4 and o."xProductCostSharing_" <> $5)::bigint,
   f."xPrdFactorKind", m."xIsFinalProduct"
   from "tProductFactor" f left join "tProduct" p on p.x_ = f."xProduct_" left join "tMatter" m on m.x_ = p."xMatter_"
@@ -450,7 +454,7 @@ language sql as $$
       and (coalesce($1, '') = '' or g."xMatterCode" = any(string_to_array(translate($1, '،,', ';;'), ';')))),
     d as (select d.x_, d."xProduct_", d."xMatter_", m."xMatterCode", m."xMatterName", m."xUnit_Name", m."xSellPrice1", d."xAmount",
       (d."xAmount" + coalesce(d."xWaste", 0)) / nullif(p."xAmount", 0) as r, b."xLastBuyPrice" as lb, b."xLastBuyDate" as lbd,
-      coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", 0), 0) as fp,
+      coalesce("fMatterPriceByType"(d."xMatter_", d."xPriceType", d."xFinishedPrice", "fCurPeriod"()), 0) as fp,
       coalesce(n."xPrice", b."xLastBuyPrice") as nb, coalesce(n."xDate", b."xLastBuyDate") as nbd
       from "tProductDetails" d join p on p.x_ = d."xProduct_" join "tMatter" m on m.x_ = d."xMatter_" left join "vMatterLastBuy" b on b."xMatter_" = d."xMatter_"
       left join lateral (select sd."xPrice", s."xDate" from "tPrdGetSellPriceDetails" sd join "tPrdGetSellPrice" s on s.x_ = sd."xPrdGetSellPrice_"
