@@ -235,6 +235,7 @@ namespace Lib
             bindingsrc?.CancelEdit();
             foreach (var o in pdats) o.Table?.RejectChanges();
             if (bindingsrc?.DataSource is DataSet d) d.RejectChanges();
+            bindingsrc?.ResetBindings(false);   // Mono's CurrencyManager shows a changed row again only while its edit is open: a row whose boxes were left by Tab kept their dropped values
         }
 
         /// <summary>Ends the edit of the grid and the current row; while editing, the focused box's typed value goes in first (as .NET's EndCurrentEdit takes it).

@@ -251,6 +251,27 @@ namespace Tests.Duty
             Assert.Equal("1403/01/24", DutyDb.Scalar("select xDate from tPay where x_ = 2").ToString());
         }
 
+        /// <summary>A stored pay: «رسید لازم ندارد» ticked, the send and own amounts and the day typed, each left by Tab; ویرایش, No: the pay as stored, its remainder too.</summary>
+        [Fact]
+        public void PayChangesLeftByTabThenNoShowTheStoredPay()
+        {
+            Seed.Orders();
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnEdit_Click(null, null);
+            Ctl<CheckBox>(f, "chbOther").Checked = true;
+            Tests.Controls.Keyboard.Press(f, Keys.Tab);
+            var date = Priv.Get<Components.vshDateTextboxNew>(f, "tbRegDate");
+            foreach (var (box, text) in new[] { (Priv.Get<Control>(f, "tbSumPrice"), "300000"), (Priv.Get<Control>(f, "tbOwnPrice"), "50000"), (date.tbDay, "15") })
+            {
+                box.Focus(); (box as TextBox)?.SelectAll();
+                Tests.Controls.Keyboard.Type(f, text);
+                Tests.Controls.Keyboard.Press(f, Keys.Tab);
+            }
+            DutyDb.Dialog(k => k.GetType().Name.Contains("MessageBox"), b => b.Controls.OfType<Button>().First(k => k.Text == "No").PerformClick(), () => f.Navigator.btnEdit_Click(null, null));
+            Assert.Equal((false, "400000", "100000", "1403/01/10", "400000"), (Priv.Get<CheckBox>(f, "chbOther").Checked, Priv.Get<Components.MslPrice>(f, "tbSumPrice").Price,
+                Priv.Get<Components.MslPrice>(f, "tbOwnPrice").Price, date.Date, Priv.Get<Components.MslPrice>(f, "tbFinalPrice").Price));
+        }
+
         [Fact]
         public void InstalmentListShowsWhatIsLeftOfEachOrder()
         {
