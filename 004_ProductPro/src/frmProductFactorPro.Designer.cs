@@ -150,7 +150,7 @@ namespace ProductPro
             vshNavigator2 = new Lib.vshNavigator { Dock = System.Windows.Forms.DockStyle.Top, Bindingsrc = bsProductCostShared, ShowInsert = false, ShowEdit = false, ShowSave = false, ShowDelete = false, ShowRepeat = false, ShowSearch = false };
             radCollapsiblePanel1 = new Telerik.WinControls.UI.RadCollapsiblePanel { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 150 };
             radCollapsiblePanel1.Controls.Add(dgvRequest); radCollapsiblePanel1.Controls.Add(vshNavigator2);
-            dgvFactorDerives = new Components.vshDataGridView { DataSource = bsProductDerivesList, Visible = false };
+            dgvFactorDerives = new Components.vshDataGridView { DataSource = bsProductDerivesList, Visible = false, AllowUserToAddRows = false };   // a list to pick from: Mono's grid added a header row when a dropped new document left the list empty
             dgvFactorDerives.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dgvFactorDerives_RowHeaderMouseClick);
             bsFactorList.PositionChanged += new System.EventHandler(bsFactorList_PositionChanged);
             bsProductDerivesList.PositionChanged += new System.EventHandler(bsProductDerivesList_PositionChanged);

@@ -155,6 +155,23 @@ namespace Tests.ProductPro
             }
         }
 
+        /// <summary>A new document with its product and lines, ویرایش, No: the form shows the document shown before, as stored.</summary>
+        [Fact]
+        public void NewDocumentWithLinesCancelledByNoShowsTheStoredOne()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - خروج مواد", true);                // document 1: 10 cakes, two lines
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedValue = 1;
+                f.Navigator["xAmount"] = 5m;
+                Priv.Call(f, "toolStripButton1_Click", null, EventArgs.Empty);
+                Modal.Answer(() => f.Navigator.btnEdit_Click(null, null), Modal.Click(DialogResult.No));   // «تغییرات ذخیره شود؟»
+                Assert.Equal(("رکورد 1 / 1", "1", "10.000", 2), (Priv.Get<ToolStripLabel>(f.Navigator, "lblPosition").Text, Priv.Get<TextBox>(f, "tbFactorNo").Text,
+                    Priv.Get<TextBox>(f, "tbAmount").Text, Priv.Get<BindingSource>(f, "bsFactorDetails").Count));
+            }
+        }
+
         [Fact]
         public void EachFieldOfTheDocumentStandsBesideItsLabelInTheWindow()
         {
