@@ -99,7 +99,7 @@ namespace Tests.Duty
                 {
                     p.Layout += (s, e) => elsewhere |= System.Threading.Thread.CurrentThread.ManagedThreadId != ui;
                     Ctl<Components.MslPrice>(p, "tbCash").Text = "20000";
-                    Ctl<Components.MslPrice>(p, "tbDisCount");
+                    Ctl<Components.MslPrice>(p, "tbDisCount");                  // leaves the cash box
                     refused = DutyDb.Message(() => Priv.Call(p, "btnOk_Click", null, null));   // no cash account: the message box is the dialog's
                 });   // closed (by the helper), never disposed, as frmOrder shows it
                 foreach (var w in DutyDb.Main.OwnedForms) w.Dispose();   // the order form that showed it
