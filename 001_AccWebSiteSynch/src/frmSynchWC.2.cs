@@ -271,7 +271,7 @@ namespace AccWebSiteSynch
                    {
                        name = dr.xMatterName,
                        sale_price = decimal.TryParse(dr["xWebOFFPrice"].ToString(), out d) ? d : 0,
-                       price = decimal.TryParse(dr["xWebSellPrice"].ToString(), out d) ? d : 0,
+                       regular_price = decimal.TryParse(dr["xWebSellPrice"].ToString(), out d) ? d : 0,
                        stock_quantity = int.TryParse(dr["xRemain"].ToString(), out quantity) ? quantity : 0,
                        images = null,
                        type = "simple",
