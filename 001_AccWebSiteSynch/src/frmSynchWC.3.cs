@@ -144,6 +144,7 @@ namespace AccWebSiteSynch
                         parameters2["modified_after"] = ReadStartDate.ToString("o");
                         parameters2["order"] = "asc";
                         var All = new List<WooCommerceNET.WooCommerce.v3.Order>();
+                        bool PageReRead = false;
                         try
                         {
                             All = wc.Order.GetAll(parameters2).Result;
@@ -154,9 +155,11 @@ namespace AccWebSiteSynch
                             // Fallback when a whole page fails: the same range is re-read one
                             // order per request so a single bad order cannot block the page. With
                             // per_page 1, page n is the n-th order, so PageIndex 3 with pagesize
-                            // 100 re-reads pages 201 to 299. Orders read here only go into dfs and
-                            // are not staged or inserted.
-                            for (int i = 1; i < pagesize; i++)
+                            // 100 re-reads pages 201 to 300. Orders read here are staged with the
+                            // rest of the page.
+                            PageReRead = true;
+                            var PageOrders = new List<WooCommerceNET.WooCommerce.v3.Order>();
+                            for (int i = 1; i <= pagesize; i++)
                             {
                                 parameters2 = new Dictionary<string, string>();
                                 parameters2["per_page"] = "1";
@@ -166,6 +169,7 @@ namespace AccWebSiteSynch
                                 parameters2["modified_after"] = ReadStartDate.ToString("o");
                                 try
                                 {
+                                    All = null;
                                     All = wc.Order.GetAll(parameters2).Result;
                                 }
                                 catch (Exception)
@@ -174,14 +178,16 @@ namespace AccWebSiteSynch
                                 }
 
                                 if (All != null)
-                                    dfs.AddRange(All);
+                                    PageOrders.AddRange(All);
                             }
-                            PageIndex++;
-                            continue;
+                            All = PageOrders;
+                            // A re-read that returns nothing ends the loop.
+                            if (All.Count == 0)
+                                xFi = true;
                         }
                         // A page shorter than pagesize is the last one. The page is still
                         // processed before the loop exits.
-                        if (All.Count < pagesize)
+                        if (All.Count < pagesize && !PageReRead)
                             xFi = true;
                         dfs.AddRange(All);
 
@@ -305,20 +311,6 @@ namespace AccWebSiteSynch
                                         }
                                     }
                                 }
-
-                                if (item.meta_data != null)
-                                {
-                                    foreach (var item2 in item.meta_data.Where(x => x != null))
-                                    {
-                                        try
-                                        {
-                                            dtMainPTM.AddwFactorMetaTMPRow(item.id.Value, item2.key, item2.value.ToString());
-                                        }
-                                        catch
-                                        {
-                                        }
-                                    }
-                                }
                             }
                             catch (Exception ex)
                             {
@@ -378,8 +370,8 @@ namespace AccWebSiteSynch
                         {
                             // Every order on this page was skipped or failed, so nothing is
                             // staged. Together with continue, which bypasses the later increment,
-                            // PageIndex jumps by exactly 300 pages.
-                            PageIndex += 300;
+                            // PageIndex moves on by one page.
+                            PageIndex++;
                             SetLog("Continue Orders PageIndex:" + PageIndex, Log.LogKind.Normal);
                             continue;
                         }
@@ -521,7 +513,8 @@ namespace AccWebSiteSynch
                         }
                         catch
                         {
-                            for (int i = 1; i < pagesize; i++)
+                            var PageOrders = new List<WooCommerceNET.WooCommerce.v3.Order>();
+                            for (int i = 1; i <= pagesize; i++)
                             {
                                 if (IsDisposed)
                                     return;
@@ -543,10 +536,9 @@ namespace AccWebSiteSynch
                                 }
 
                                 if (ggak != null)
-                                    dfs.AddRange(ggak);
+                                    PageOrders.AddRange(ggak);
                             }
-                            PageIndex++;
-                            continue;
+                            ggak = PageOrders;
                         }
                         dfs.AddRange(ggak);
                         // The first non-empty page fixes FromOrderId. If the first page is empty,
@@ -560,10 +552,10 @@ namespace AccWebSiteSynch
                             try
                             {
                                 var persianCalendar = new System.Globalization.PersianCalendar();
-                                // The date goes through text and is parsed back with en-US
-                                // formatting, so the parse follows one fixed format regardless of
-                                // the machine culture.
-                                var dt2g = DateTime.Parse((item.date_created.HasValue ? item.date_created.Value : (item.date_modified.HasValue ? item.date_modified.Value : DateTime.Now)) + "", new System.Globalization.CultureInfo("en-US").DateTimeFormat);
+                                // The date goes through text and is written and parsed back with
+                                // en-US formatting, so the parse follows one fixed format regardless
+                                // of the machine culture.
+                                var dt2g = DateTime.Parse((item.date_created.HasValue ? item.date_created.Value : (item.date_modified.HasValue ? item.date_modified.Value : DateTime.Now)).ToString(new System.Globalization.CultureInfo("en-US").DateTimeFormat), new System.Globalization.CultureInfo("en-US").DateTimeFormat);
                                 string dt2HasDate = "";
                                 if (IsEnApplication == false)
                                 {
