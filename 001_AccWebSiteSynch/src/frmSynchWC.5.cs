@@ -44,7 +44,7 @@ namespace AccWebSiteSynch
                 if (!IsEnApplication)
                     xStartPeriodDate = persianCalendar.GetYear(date_created).ToString() + "/" + persianCalendar.GetMonth(date_created).ToString("00") + "/" + persianCalendar.GetDayOfMonth(date_created).ToString("00");
                 else
-                    date = date_created.ToString("yyyy/MM/dd");
+                    xStartPeriodDate = date_created.ToString("yyyy/MM/dd");
 
                 // The updates run only while wMatter has no rows, so the stored starting order id
                 // and date are set once and then kept. The selects always return the stored
