@@ -86,7 +86,7 @@ namespace Duty
                             : rbBank.Checked ? cmxBank.SelectedValue.ToString() 
                             : rbNo.Checked ? tbNo.Text 
                             : rbChequeOwner.Checked ? tbChequeowner.Text 
-                            : _ChequeType == Accounting.frmCheque.ChequeType.Receive ? tbBankAccount.Text : cmxAccount.SelectedText;
+                            : _ChequeType == Accounting.frmCheque.ChequeType.Receive ? tbBankAccount.Text : cmxAccount.Text;
             // Cheque owner is the only field matched by substring. Typing "Ali" gives
             // "xChequeOwner like '%Ali%'". Every other field needs an exact match.
             if (!rbChequeOwner.Checked)
@@ -429,7 +429,7 @@ namespace Duty
             this.cmxBank.ReadOnly = false;
             this.cmxBank.Size = new System.Drawing.Size(297, 24);
             this.cmxBank.TabIndex = 11;
-            this.cmxBank.ValueMember = "spStatus_Combo.x_";
+            this.cmxBank.ValueMember = "spBank_Combo.x_";
             this.cmxBank.WithEmptyRow = false;
             // 
             // scCode1
