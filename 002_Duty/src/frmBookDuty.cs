@@ -71,11 +71,11 @@ namespace Duty
         /// </summary>
         private void frmUser_Load(object sender, EventArgs e)
         {
-            // The navigator follows bsMainSource, but the grid and SetSum always read bsBookDuty.
+            // The navigator follows bsMainSource, the bsBookDuty that the grid and SetSum read.
             if (IsCode)
                 bsMainSource = bsBookDuty;
             else
-                bsMainSource = bsMatterBook;
+                bsMainSource = bsBookDuty;
             vshNavigator1.Bindingsrc = bsMainSource;
 
             Text = Header;
@@ -201,7 +201,7 @@ namespace Duty
 
         private void vshDataGridView1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Space || (sender as vshDataGridView).CurrentCell.ColumnIndex == dgvtbcSelect.Index) return;
+            if (e.KeyCode != Keys.Space || (sender as vshDataGridView).CurrentCell == null || (sender as vshDataGridView).CurrentCell.ColumnIndex == dgvtbcSelect.Index) return;
 
             SetSelectedSum();
             vshNavigator1.btnNext_Click(sender, e);
