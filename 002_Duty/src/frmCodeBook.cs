@@ -273,6 +273,7 @@ namespace Duty
             // CellContentClick, which toggles the mark itself, so handling it here as well would
             // toggle twice.
             if (e.KeyCode != Keys.Space ||
+            (sender as Components.vshDataGridView).CurrentCell == null ||
             (sender as Components.vshDataGridView).CurrentCell.ColumnIndex == dgvtbcSelect.Index)
                 return;
             SetSelectedSum();
