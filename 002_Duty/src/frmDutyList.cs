@@ -385,11 +385,21 @@ namespace Duty
     private void tbAccountNo_TextChanged(object sender, EventArgs e)
     {
       if (tbAccountNo.Text.Replace("'", "") != "")
-        bsDutyList.Filter = ColumnBasedOn + " like '%" + tbAccountNo.Text.Replace("'", "''") + "%' " + FilterAddon;
+        bsDutyList.Filter = ColumnBasedOn + " like '%" + EscapeLike(tbAccountNo.Text).Replace("'", "''") + "%' " + FilterAddon;
       else
         bsDutyList.Filter = "1=1 " + FilterAddon;
 
       bsCodeList_PositionChanged(sender, e);
+    }
+    private static string EscapeLike(string s)
+    {
+      System.Text.StringBuilder sb = new System.Text.StringBuilder();
+      foreach (char c in s)
+      {
+        if (c == '[' || c == ']' || c == '*' || c == '%') sb.Append('[').Append(c).Append(']');
+        else sb.Append(c);
+      }
+      return sb.ToString();
     }
     private void btnOK_Click(object sender, EventArgs e)
     {
@@ -421,12 +431,14 @@ namespace Duty
     }
     /// <summary>
     /// Typing on the grid or on a check box is redirected into the search box. SendKeys replays the
-    /// character after focus moves, so the first keystroke is not lost.
+    /// character after focus moves, so the first keystroke is not lost; a character that SendKeys
+    /// reads as syntax is put into the box directly.
     /// </summary>
     private void mslDatagrid1_KeyPress(object sender, KeyPressEventArgs e)
     {
       tbAccountNo.Select();
-      SendKeys.Send(e.KeyChar.ToString());
+      if ("+^%~(){}[]".IndexOf(e.KeyChar) >= 0) tbAccountNo.SelectedText = e.KeyChar.ToString();
+      else SendKeys.Send(e.KeyChar.ToString());
       e.Handled = true;
     }
     private void tbAccountNo_KeyDown(object sender, KeyEventArgs e)
