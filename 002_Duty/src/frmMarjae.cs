@@ -20,6 +20,7 @@ namespace Duty
 		}
 		public frmMarjae(int xState)
 		{
+			_State = xState;
 			InitializeComponent();
 			this.Navigator = vshNavigator1;
 			pdats.AddRange(new Datum.Organ[] { new Datum.Organ(dsMarjae1, "spMarjae_Select", sqldaPersonKind, true, null, null) });
