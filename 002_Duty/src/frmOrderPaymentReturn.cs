@@ -182,7 +182,7 @@ namespace Duty
             FReport.SetParameterValue("xGhamari", CalendarLib.showdatechengeghamari(int.Parse(tbDate.tbYear.Text), int.Parse(tbDate.tbMonth.Text), int.Parse(tbDate.tbDay.Text), int.Parse(Registery.UserRecord[Registery.UR.Ghamari])));
             FReport.SetParameterValue("xPriceLetter", Util.Num2Farsi(tbPaymentPrice.Price));
             FReport.SetParameterValue("x_", navigator["x_"]);
-            FReport.SetParameterValue("xCurrencyName", entity.xVisitorName);
+            FReport.SetParameterValue("xCurrencyName", entity.xCurrencyName);
 
             // If xOrder_ is empty or not numeric, TryParse leaves 0 and the query returns no order
             // rows.
