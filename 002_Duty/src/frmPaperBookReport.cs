@@ -101,15 +101,16 @@ namespace Duty
             // it is "xPaperNo>=100 and xPaperNo<=200". With From empty and To "200" it is "1=1
             // and xPaperNo<=200". With both empty, "1=1 " keeps every row.
             string s = "1=1 ";
-            if (tbFromNo.Text != String.Empty)
+            long nFromNo, nToNo;
+            if (long.TryParse(tbFromNo.Text, out nFromNo))
             {
                 // Assignment, not append: a From bound replaces the "1=1 " seed, so the To clause
                 // that follows still needs its leading " and ".
-                s = "xPaperNo>="+tbFromNo.Text;
+                s = "xPaperNo>="+nFromNo.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
-            if (tbToNo.Text != String.Empty)
+            if (long.TryParse(tbToNo.Text, out nToNo))
             {
-                s = s+ " and xPaperNo<="+tbToNo.Text;
+                s = s+ " and xPaperNo<="+nToNo.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             bsLetterBook.Filter = s;
             // The filter view starts disabled in Load and is enabled only when the filtered list
