@@ -224,7 +224,7 @@ namespace ProductPro
         private void SelectCodeNew_Enter(object sender, EventArgs e)
         {
             if (ReadOnly) return;
-            if (xOrders == "") btnShowList_Click(sender, e);
+            if (cntrs == "") btnShowList_Click(sender, e);
         }
 
         private bool frmCodeListIsLoading = false;
