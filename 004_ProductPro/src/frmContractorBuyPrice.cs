@@ -383,7 +383,7 @@ namespace ProductPro
                                         .Cast<def.ds.dsProduct.spMatter_ComboRow>().ToArray();
                             MatterCode = drCurMAr[0]["xMatterCode"].ToString();
                         }
-                        else
+                        else if (drCurMAr == null)
                         {
                             // When the code is unknown, the cell is cancelled and focus stays in
                             // the editor.
@@ -432,7 +432,7 @@ namespace ProductPro
                                 dgDetails.EditingControl.Tag = "";
                                 // The last remaining row is never removed here.
                                 if (dgDetails.RowCount <= 1) return;
-                                bsMaster.RemoveCurrent();
+                                bsDetails.RemoveCurrent();
                             }
                     }
                     if (drCurMAr.Length == 0) return;
