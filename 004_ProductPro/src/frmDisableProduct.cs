@@ -41,7 +41,7 @@ namespace ProductPro
 
             // The connection string is set at run time from the organisation settings.
             spPrdDisableProductTableAdapter.Connection.ConnectionString = Datum.Organ.GetConnectionStr();
-            // Answering Yes returns null. Any other answer returns only the rows whose xPrd_ is
+            // Answering Yes returns null. Any other answer returns only the rows whose xPPrd_ is
             // -1. CopyToDataTable throws when no row matches.
             Navigator.PrepareExcelData = () =>
             {
@@ -51,7 +51,7 @@ namespace ProductPro
                 }
                 else
                 {
-                    return dsProduct.spPrdDisableProduct.Where(x => x.xPrd_.ToString() == "-1").CopyToDataTable();
+                    return dsProduct.spPrdDisableProduct.Where(x => x["xPPrd_"].ToString() == "-1").CopyToDataTable();
                 }
 
             };
