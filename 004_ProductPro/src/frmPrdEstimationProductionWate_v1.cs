@@ -32,13 +32,13 @@ namespace ProductPro
             this.dgvRequest.Relations[1].ParentColumnNames.Add("xPrd_");
             this.spPrdEstimationProductionWateTableAdapter.Connection.ConnectionString = Lib.Datum.Organ.GetConnectionStr();
             // Answering Yes returns null, and answering No or Cancel returns only the root rows
-            // (xPrd_ -1). CopyToDataTable throws when no row matches.
+            // (xPPrd_ -1). CopyToDataTable throws when no row matches.
             this.Navigator.PrepareExcelData = () =>
             {
                 if (Lib.MsgLib.YesNoCancel("آیا ریز آنالیز محصولات نیز به فایل Excel منقل شود") == DialogResult.Yes)
                     return null;
                 return dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate
-                 .Where(x => x.xPrd_.ToString() == "-1").CopyToDataTable<dsProductDetailsInventory.spPrdEstimationProductionWateRow>();
+                 .Where(x => x.xPPrd_.ToString() == "-1").CopyToDataTable<dsProductDetailsInventory.spPrdEstimationProductionWateRow>();
             };
             dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate.ColumnChanging += SpPrdEstimationProductionWate_ColumnChanging;
             dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate.ColumnChanged += SpPrdEstimationProductionWate_ColumnChanged;
@@ -226,7 +226,7 @@ namespace ProductPro
         void DgvRequest_CellClick(object sender, GridViewCellEventArgs e)
         {
             if (!this.vshNavigator1.Editable) return;
-            if (e.ColumnIndex == this.gridViewTemplate1.Columns["xIsParallel"].Index)
+            if (e.Row is GridViewDataRowInfo && e.Row.ViewTemplate == this.gridViewTemplate1 && e.ColumnIndex == this.gridViewTemplate1.Columns["xIsParallel"].Index)
             {
                 e.Row.Cells[e.ColumnIndex].Value = !(bool)e.Row.Cells[e.ColumnIndex].Value;
                 this.dgvRequest.EndEdit();

@@ -26,6 +26,14 @@ namespace Telerik.WinControls.UI
 
         /// <summary>Cells by the template's column index.</summary>
         public GridViewCellInfoCollection Cells { get; }
+        public GridViewTemplate ViewTemplate => Template;
+    }
+
+    /// <summary>A row that shows a bound item (every shown row here is one).</summary>
+    public class GridViewDataRowInfo : GridViewRowInfo
+    {
+        internal GridViewDataRowInfo(RadGridView grid, GridViewTemplate template, object item, GridViewRowInfo parent, int level)
+            : base(grid, template, item, parent, level) { }
     }
 
     public class GridViewCellInfoCollection

@@ -298,7 +298,7 @@ namespace Telerik.WinControls.UI
             foreach (var item in t.Sorted(items))
             {
                 if (IsAncestor(parent, t, KeyOf(item))) continue;
-                var info = new GridViewRowInfo(this, t, item, parent, level) { Scope = scope };
+                var info = new GridViewDataRowInfo(this, t, item, parent, level) { Scope = scope };
                 var groups = ChildGroups(info).Where(g => g.items.Count > 0).ToList();
                 info.HasChildren = groups.Count > 0;
                 rows.Add(MakeRow(info, n++ % 2 == 1));
