@@ -158,11 +158,10 @@ namespace ProductPro
                 dgvRequest.EndEdit();
                 bsDetails.EndEdit();
             }
-            // The totals are read from spFactorListNotRegedInFactor, not from the table the grid
-            // shows, so marks made in this grid affect them only through whatever that table
-            // holds.
-            var ccc = dsFactor.spFactorListNotRegedInFactor.Where(x => x.xIsSelected);
-            tbSelectedCount.Text = ccc.Sum(x => x.xPriceSum).ToString(Lib.GUI.DecimalFormat);
+            // The totals are read from spProductFactorListForCostSharing, the table the grid
+            // shows, so marks made in this grid affect them directly.
+            var ccc = dsFactor.spProductFactorListForCostSharing.Where(x => x.xIsSelected);
+            tbSelectedCount.Text = ccc.Sum(x => x.xPriceSum ?? 0).ToString(Lib.GUI.DecimalFormat);
             lblCount.Text = "تعداد انتخاب شده:  " + ccc.Count().ToString();
         }
         private void tbAccountNo_TextChanged(object sender, EventArgs e)
