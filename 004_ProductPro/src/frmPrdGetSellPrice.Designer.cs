@@ -599,7 +599,7 @@ namespace ProductPro
             // lbSumOldPrice
             // 
             this.lbSumOldPrice.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lbSumOldPrice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsProduct, "xOldPriceSum", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "##0.;(##0.);0", new System.Globalization.CultureInfo("fa-IR")));
+            this.lbSumOldPrice.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsPrdGetSellPrice, "xOldPriceSum", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, null, "##0.;(##0.);0", new System.Globalization.CultureInfo("fa-IR")));
             this.lbSumOldPrice.Font = new System.Drawing.Font("B Yekan", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.lbSumOldPrice.ForeColor = System.Drawing.Color.Navy;
             this.lbSumOldPrice.IsBenefitPrice = false;
