@@ -190,12 +190,12 @@ namespace ProductPro
             try
             {
                 // The flag reloads the shared table in header or line-item form. ClearBeforeFill
-                // is true, so if the load fails the error is swallowed and the visible grid is
+                // is true, so if the load fails the error is shown and the visible grid is
                 // left empty.
                 this.spPrdGetSellPriceListTableAdapter.Fill(this.dsProduct1.spPrdGetSellPriceList, rbPrdDetails.Checked);
             }
-            catch
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); }
             // The navigator, the filter box and the filter view are pointed at the visible grid
             // after the fill. Enter, Up, Down and export therefore act on the rows the user sees.
             vshNavigator1.GridView = (rbPrdDetails.Checked == true ? (vshDataGridView)dgvRequest : mslDatagrid1);
