@@ -64,7 +64,9 @@ namespace ProductPro
 
                 // Answering No or Cancel exports only the product rows (xPrd_ = -1); answering Yes
                 // returns null and leaves the export to the navigator's own handling.
-                return dsPrdMatterUnderOrderPointWithAnaliz1.spPrdLastProductPrices.Where(x => x.xPrd_.ToString() == "-1").CopyToDataTable();
+                var table = dsPrdMatterUnderOrderPointWithAnaliz1.spPrdLastProductPrices.Clone();
+                dsPrdMatterUnderOrderPointWithAnaliz1.spPrdLastProductPrices.Where(x => x.xPrd_.ToString() == "-1").CopyToDataTable(table, LoadOption.OverwriteChanges);
+                return table;
             };
         }
         #endregion
