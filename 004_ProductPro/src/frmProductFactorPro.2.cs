@@ -25,7 +25,7 @@ namespace ProductPro
        
         /// <summary>
         /// Keeps a detail row's waste amount, waste rate and line sum consistent. Each branch runs
-        /// only when ColumnChanging set its flag, and clears the flag before writing back, so the
+        /// only when ColumnChanging set its flag, and clears the flag when it runs, so the
         /// writes it makes to other columns do not start the same recalculation again.
         /// </summary>
         private void spProductFactorProDetails_Select_ColumnChanged(object sender, DataColumnChangeEventArgs e)
@@ -35,10 +35,9 @@ namespace ProductPro
             {
                 if (xWasteChanged == true)
                 {
-                    // Cleared first because writing xWasteRate below raises ColumnChanged again;
-                    // with the flag still set, the rate branch would recompute the waste amount
-                    // from a rounded rate.
-                    xWasteChanged = false;
+                    // Kept set while xWasteRate is written below, so ColumnChanging does not raise
+                    // the rate flag and the rate branch does not recompute the waste amount from a
+                    // rounded rate.
                     decimal WasteAmountNew = 0;
                     decimal WasteRateNew = 0;
                     decimal WasteRateOld = 0;
@@ -62,6 +61,7 @@ namespace ProductPro
                             nvgtrProductDetails["xWasteRate"] = Math.Round(WasteRateNew, 3);
                         }
                     }
+                    xWasteChanged = false;
                     // The line sum charges the price for the amount plus its waste. Example: price
                     // 1000, amount 200, waste 5 gives 205000.
                     e.Row["xSum"] = xPrice * (xAmount + WasteAmountNew);
@@ -173,12 +173,12 @@ namespace ProductPro
         private void SetSum()
         {
             Int64 sum = 0;
-            Int64 priceTmp = 0;
+            decimal priceTmp = 0;
 
-            // Each line sum must parse as Int64. A sum with a fraction, or an empty one, counts as
-            // 0, so line sums with fractions drop out of the total.
-            sum = bsFactorDetails.List.Cast<DataRowView>().
-                Select(x => x.Row as ProductPro.Input.ds.dsProductFactor.spProductFactorProDetails_SelectRow).Sum(x => Int64.TryParse(x["xSum"].ToString(), out priceTmp) ? priceTmp : 0);
+            // Each line sum is parsed as a decimal. An empty sum counts as 0; the cast truncates
+            // any fraction of the total.
+            sum = (Int64)bsFactorDetails.List.Cast<DataRowView>().
+                Select(x => x.Row as ProductPro.Input.ds.dsProductFactor.spProductFactorProDetails_SelectRow).Sum(x => decimal.TryParse(x["xSum"].ToString(), out priceTmp) ? priceTmp : 0);
             Navigator["xSum"] = sum;
             tbSumPrice.Price = sum.ToString();
 
@@ -218,31 +218,31 @@ namespace ProductPro
 
         /// <summary>
         /// Only raises the flags that ColumnChanged acts on. Values that stay the same should not
-        /// start a recalculation. Amounts, prices and waste are compared by reference here, while
+        /// start a recalculation. Amounts, prices and waste are compared by value here, while
         /// the depot is compared by its text.
         /// </summary>
         private void spProductFactorProDetails_Select_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
             if (e.Column == dsProductFactor1.spProductFactorProDetails_Select.xWasteAmountColumn)
             {
-                if (e.Row["xWasteAmount"] != e.ProposedValue )
+                if (!object.Equals(e.Row["xWasteAmount"], e.ProposedValue))
                      xWasteChanged = true ;
             }
             if (e.Column == dsProductFactor1.spProductFactorProDetails_Select.xWasteRateColumn)
             {
-                if (e.Row["xWasteRate"] != e.ProposedValue)
+                if (!xWasteChanged && !object.Equals(e.Row["xWasteRate"], e.ProposedValue))
                     xWasteRateChanged = true;
             }
 
             if (e.Column == dsProductFactor1.spProductFactorProDetails_Select.xPriceColumn)
             {
-                if (e.Row["xPrice"] != e.ProposedValue)
+                if (!object.Equals(e.Row["xPrice"], e.ProposedValue))
                     PriceChanged = true;
             }
 
             if (e.Column == dsProductFactor1.spProductFactorProDetails_Select.xAmountColumn)
             {
-                if (e.Row["xAmount"] != e.ProposedValue)
+                if (!object.Equals(e.Row["xAmount"], e.ProposedValue))
                     AmountChanged = true;
             }
             if (e.Column == dsProductFactor1.spProductFactorProDetails_Select.xDepot_Column)
@@ -545,8 +545,8 @@ namespace ProductPro
             // the header changes.
             if(dsProductFactor1.spProductFactorPro_Select.Any(x=>x.RowState==DataRowState.Added||x.RowState==DataRowState.Detached))
             {
-                if (dsProductFactor1.spProductFactorPro_Select.First().RowState == DataRowState.Added ||
-                    dsProductFactor1.spProductFactorPro_Select.First().RowState== DataRowState.Detached  )
+                if (dsProductFactor1.spProductFactorPro_Select.Any(x => x.RowState == DataRowState.Added ||
+                    x.RowState == DataRowState.Detached))
                 {
                     this.spProductFactorPro_SelectTableAdapter.Update(this.dsProductFactor1.spProductFactorPro_Select);
                     this.spProductFactorProDetails_SelectTableAdapter.Update(this.dsProductFactor1.spProductFactorProDetails_Select);
@@ -655,7 +655,9 @@ namespace ProductPro
                 DataViewRowState.CurrentRows))
             {
                 // This filter needs xMatter_ to be set. A detail row with an empty material would
-                // make the filter expression invalid.
+                // make the filter expression invalid, so such a row is skipped.
+                if (xStuff["xMatter_"] == DBNull.Value)
+                    continue;
                 DataRow[] xPerStuff = dsProductFactor1.spProductProDetails_Select.Select("xMatter_ =" + xStuff["xMatter_"]);
                 if (xPerStuff.Length < 1)
                 {
