@@ -326,7 +326,7 @@ namespace ProductPro
 
                 // Recomputes the waste percentage from the entered waste quantity, rounded to
                 // three decimals. For example, a waste of 2 on an amount of 40 gives 5.000.
-                rWasteRate = Math.Round((Waste * 100) / Amount, 3);
+                rWasteRate = Amount != 0 ? Math.Round((Waste * 100) / Amount, 3) : WasteRate;
                 // The rate is written only when it differs. Writing it fires
                 // ColumnChanging/ColumnChanged again for xWasteRate, and without this check the
                 // waste and rate handlers could keep rewriting each other.
@@ -930,7 +930,7 @@ namespace ProductPro
             if (!Navigator.Editable)
                 return;
             string MatterCode = "";
-            if (dsProduct1.spProduct_Combo.Count > 0)
+            if (dsProduct1.spMatter_Combo.Count > 0)
             {
                 // The newest item is taken as the highest key after the refill, so the item just
                 // created gets selected.
@@ -1195,7 +1195,7 @@ namespace ProductPro
                                                                    : 0) == 0
                                                                   )
             {
-                rate = float.Parse(Registery.SystemRecord[Registery.SR.ProductPro_ExpenseRate].ToString());
+                float.TryParse(Registery.SystemRecord[Registery.SR.ProductPro_ExpenseRate].ToString(), out rate);
                 Navigator["xExpenseRate"] = rate;
                 this.tbExpenseRate.Text = rate.ToString();
             }
