@@ -201,6 +201,8 @@ namespace Startup
                     }
                     break;
                 case "tpSelectDb":
+                    if (dataGridView1.CurrentRow == null)
+                        return;
                     tabControl.SelectedTab = tpFinish;
                     // The hidden first column holds the cloned Credential that ShowDatabases
                     // stored for that row.
@@ -720,9 +722,9 @@ namespace Startup
                             select 0, 'xCompanyName', '" + tbCompany.Text.Replace("'", "''") + @"',1      union
                             select 0, 'xPeriod_', '" + xPeriod_ + @"',0  union
                             select 0, 'xCurPeriodStartDate', '" + CurYear + @"/01/01',0  union
-                            select 0, 'xCurPeriodEndDate', '" + CurYear + @"/01/01',0  union
+                            select 0, 'xCurPeriodEndDate', '" + CurYear + @"/12/29',0  union
                             select 0, 'xUserStartDate', '" + CurYear + @"/01/01',0  union
-                            select 0, 'xUserEndDate', '" + CurYear + @"/01/01',0  union
+                            select 0, 'xUserEndDate', '" + CurYear + @"/12/29',0  union
                             select 0, 'xPeriodName', 'دوره مالي " + CurYear + @"',0  
 
                     ";
