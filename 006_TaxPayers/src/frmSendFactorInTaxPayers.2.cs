@@ -88,6 +88,10 @@ namespace TaxPayers
                 long indati2m_unix = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeMilliseconds();
                 var factor = dsFactorAutoArticle1.spFactor4TaxPayerJS.First();
 
+                // Ins is forced to 1 only when rbNotRegedFactor is checked and the Ins column is
+                // hidden. Otherwise it comes from the row, and DBNull becomes 0.
+                fac.xIns = factor.xIns = (!(!rbNotRegedFactor.Checked || xInsNameDGVTBC.Visible)   ? 1 : (fac["xIns"] == DBNull.Value ? 0 : (int)fac["xIns"]));
+
                 long xTimeStamp = 0;
                 // For Ins 2 and 3 the invoice timestamp is set to 20 minutes before now. Otherwise
                 // it is the registration date, or the stored header date when that falls on a
@@ -123,10 +127,6 @@ namespace TaxPayers
                 factor.xInsp = fac.xInsp;
                 factor.xInty = fac.xInty = (fac["xInty"] == DBNull.Value ? 0 : (int)fac["xInty"]);
                 factor.xSetm = fac.xSetm = (fac["xSetm"] == DBNull.Value ? 0 : (int)fac["xSetm"]);
-
-                // Ins is forced to 1 only when rbNotRegedFactor is checked and the Ins column is
-                // hidden. Otherwise it comes from the row, and DBNull becomes 0.
-                fac.xIns = factor.xIns = (!(!rbNotRegedFactor.Checked || xInsNameDGVTBC.Visible)   ? 1 : (fac["xIns"] == DBNull.Value ? 0 : (int)fac["xIns"]));
 
                 // Ins 0 means no subject was chosen. The cell is marked yellow, a message is
                 // written to the row, and the invoice is skipped. Unregistered mode skips this
@@ -303,15 +303,15 @@ namespace TaxPayers
                     {
                         webInqueryDate = DateTime.Parse(fac["xWebInqueryDate"].ToString());
                     }
-                    // Any failure to record the send is swallowed. The grid below is still updated
-                    // as if the send was recorded.
+                    // A failure to record the send is reported with the invoice's tax id and
+                    // reference number. The grid below is still updated, since the invoice was sent.
                     try
                     {
                         spTaxSend_SelectTableAdapter.spTaxSend_InsertDetails(Util.xCurUser_, fac.xDataHeader, fac.xDataBody, taxNet.xUrl, taxNet.xPrivateKey, taxNet.xUserName, taxid, fac.xInty, fac.xInp, isVerifyFactor, "", fac["xUIID"].ToString(), fac["xRefrenceNumber"].ToString(), null, fac["xWebSendingMSG"].ToString(), fac["xWebInqueryMsg"].ToString(), webInqueryDate, fac.xSetm, fac.xCap, fac.xInsp, fac.xIns, fac.xRefx_, Util.xCurPeriod_, fac["xIrTaxId"].ToString(), fac.xSumPure, fac.x_);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        MsgLib.Alarm("ثبت اطلاعات ارسال در پایگاه داده انجام نشد." + "\nشماره منحصر به فرد مالیاتی: " + taxid + "\nشماره مرجع: " + fac["xRefrenceNumber"].ToString() + "\n" + ex.Message);
                     }
 
 
