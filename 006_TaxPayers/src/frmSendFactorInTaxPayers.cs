@@ -60,22 +60,26 @@ namespace TaxPayers
                 );
 
             // The header and body lookups feed the JSON build and the fill-in below. If one of
-            // these fills fails, its table stays as it was and the rest of the load goes on.
+            // these fills fails, the error is shown and the load stops.
             try
             {
                 spFactor4TaxPayerTableAdapter.Fill(dsFactorAutoArticle1.spFactor4TaxPayer, comboBox1.SelectedIndex);
             }
-            catch
+            catch (Exception ex)
             {
-
+                IsFillingData = false;
+                MsgLib.Alarm(ex.Message);
+                return;
             }
             try
             {
                 spFactorBody4TaxPayerTableAdapter.Fill(dsFactorAutoArticle1.spFactorBody4TaxPayer);
             }
-            catch
+            catch (Exception ex)
             {
-
+                IsFillingData = false;
+                MsgLib.Alarm(ex.Message);
+                return;
             }
             if (rbNotRegedFactor.Checked)
             {
@@ -388,10 +392,12 @@ namespace TaxPayers
                     navigator["xWebInqueryDate"] = DBNull.Value;
 
                 }
-                // A null response leaves an empty message here, replacing the error text set just
-                // above. The date is always the current time.
-                navigator["xWebInqueryMsg"] = rm != null ? rm.xMessage ?? "" : "";
-                navigator["xWebInqueryDate"] = DateTime.Now;
+                else
+                {
+                    // A response sets its message, or an empty one, and the current time.
+                    navigator["xWebInqueryMsg"] = rm.xMessage ?? "";
+                    navigator["xWebInqueryDate"] = DateTime.Now;
+                }
                 // The inquiry counts as successful when the response data has entries and either
                 // Success parses to true or Status is "SUCCESS" in any case. bool.Parse and the
                 // key lookups throw if those entries are missing or not in that form.
