@@ -172,6 +172,8 @@ namespace Tests.Duty
         public void AccountPickerReturnsTheAccountTypedInItsSearch()
         {
             var f = DutyDb.Open<global::Duty.frmDutyList>("فهرست حساب‌ها");
+            Priv.Call(f, "mslDatagrid1_KeyPress", null, new KeyPressEventArgs('['));   // typed on the list, it goes into the search
+            Assert.Equal("[", Priv.Get<TextBox>(f, "tbAccountNo").Text);
             Priv.Get<TextBox>(f, "tbAccountNo").Text = "علی";   // by the name on the account's rows
             Priv.Call(f, "btnOK_Click", null, null);
             Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -202,6 +204,9 @@ namespace Tests.Duty
                 f.Show();
                 Assert.Equal(2, Priv.Get<BindingSource>(f, "bsBookDuty").Count);
                 Assert.Equal(220000m, Priv.Get<global::Accounting.Hesab.ShowRemain>(f, "showRemain1").Number);
+                Priv.Get<BindingSource>(f, "bsBookDuty").Position = 0;
+                for (int i = 0; i < 2; i++) Priv.Call(f, "vshDataGridView1_KeyDown", Priv.Get<DataGridView>(f, "vshDataGridView1"), new KeyEventArgs(Keys.Space));
+                Assert.Equal(220000m, Priv.Get<global::Accounting.Hesab.ShowRemain>(f, "showRemain2").Number);   // Space marks a row and goes on to the next
             }
         }
 

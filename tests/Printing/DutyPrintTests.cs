@@ -107,6 +107,7 @@ namespace Tests.Printing
                 Assert.Equal("رسید دریافت اقساط سفارش", p.Title);
                 Assert.Equal("علی", p.Param("xOrderName"));
                 Assert.Equal("حسن", p.Param("xVisitorName"));
+                Assert.Equal("ریال", p.Param("xCurrencyName"));   // the order's currency
                 Assert.Equal(Lib.Util.Num2Farsi("150000"), p.Param("xPriceLetter"));
                 Assert.Equal("1445/10/13", p.Param("xGhamari"));   // 1403/02/02, 21 April 2024
                 var order = p["tOrder"].Rows.Cast<DataRow>().Single();
