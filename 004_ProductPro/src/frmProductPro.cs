@@ -289,7 +289,7 @@ namespace ProductPro
             }
             if (e.Column == this.dsProduct1.spProductProDetails_Select.xWasteRateColumn)
             {
-                if (e.Row["xWasteRate"] != e.ProposedValue)
+                if (!this.xWasteChanged && e.Row["xWasteRate"] != e.ProposedValue)
                     this.xWasteRateChanged = true;
             }
             if (e.Column == dsProduct1.spProductProDetails_Select.xPriceSumColumn)
@@ -314,7 +314,6 @@ namespace ProductPro
         {
             if (e.Column == this.dsProduct1.spProductProDetails_Select.xWasteColumn && this.xWasteChanged)
             {
-                this.xWasteChanged = false;
                 decimal Waste = 0;
                 decimal WasteRate = 0;
                 decimal rWasteRate = 0;
@@ -329,9 +328,11 @@ namespace ProductPro
                 rWasteRate = Amount != 0 ? Math.Round((Waste * 100) / Amount, 3) : WasteRate;
                 // The rate is written only when it differs. Writing it fires
                 // ColumnChanging/ColumnChanged again for xWasteRate, and without this check the
-                // waste and rate handlers could keep rewriting each other.
+                // waste and rate handlers could keep rewriting each other. xWasteChanged is still
+                // set then, so the rate handler leaves the typed waste as it is.
                 if(rWasteRate != WasteRate)
                     e.Row["xWasteRate"] = Math.Round(rWasteRate,3);
+                this.xWasteChanged = false;
 
             }
             // This block runs when the rate changed, and also whenever AmountChanged is still set,
