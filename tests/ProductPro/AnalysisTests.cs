@@ -110,6 +110,22 @@ namespace Tests.ProductPro
             }
         }
 
+        [Fact]
+        public void OverheadTickedWithNoRateInTheSettingsStartsAtZero()
+        {
+            PpDb.Exec("update tSystemRecord set xValue = '' where xName = 'ProductPro_ExpenseRate'");
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductPro)main.OpenByMenu("تولید", "آنالیز محصول");
+                f.Navigator.btnInsert_Click(null, null);
+                Priv.Get<Accounting.SelectMatter>(f, "cmxMatterCode").SelectedValue = 4;
+                var box = Priv.Get<CheckBox>(f, "chbHasExpense");
+                box.Focus();
+                box.Checked = true;
+                Assert.Equal("0", Priv.Get<Control>(f, "tbExpenseRate").Text);
+            }
+        }
+
         /// <summary>A new analysis of the cake, from the menu, with a line of 2 kg flour, not saved.</summary>
         static PP.frmProductPro NewAnalysisWithALine(MainProgram.frmMain main)
         {

@@ -122,6 +122,23 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void WasteTypedOnALineIsStoredAsTyped()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewDocument(main, "سند تولید - ورود محصول", true, false);
+                var bs = Priv.Get<BindingSource>(f, "bsFactorDetails");
+                bs.Position = 0;                                                      // the flour line
+                var line = ((DataRowView)bs.Current).Row;
+                line["xAmount"] = 700m;
+                line["xWasteAmount"] = 1m;                                            // a rate of 0.143 %
+                f.Navigator.btnSave_Click(null, null);
+                var d = PpDb.Query("select xWasteAmount, xSum from tProductFactorDetails where xMatter_ = 2").Rows[0];
+                Assert.Equal((1m, 701000L), ((decimal)d[0], (long)d[1]));
+            }
+        }
+
+        [Fact]
         public void ChangedAmountShowsTheWageAsAWholeAmount()
         {
             using (var main = PpDb.Main())
