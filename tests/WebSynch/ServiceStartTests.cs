@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using WebSiteSynchService;
 using Xunit;
 
 namespace Tests.WebSynch
@@ -41,6 +44,31 @@ namespace Tests.WebSynch
             Start("Secret=cs_test");
             env.Query("update tMatter set xSellPrice1 = 30000 where x_ = (select x_ from wMatter where id = 101)");
             Assert.True(Until(() => (string)env.Shop.Find("products", 101)["regular_price"] == "3000", 30), "price pushed with the saved flags and interval");
+        }
+
+        [Fact]
+        public void Orders_after_a_page_outside_the_period_and_a_page_with_a_bad_order_are_imported_with_their_meta_once()
+        {
+            env.Shop.Load("{\"orders\":[" + string.Join(",", Enumerable.Range(1, 100).Select(i => "{\"id\":" + i + ",\"date_created\":\"2025-06-01T10:00:00\"}"))
+                + ",{\"id\":1101,\"customer_id\":\"x\"},{\"id\":1102,\"date_created\":\"2024-07-01T10:00:00\",\"meta_data\":[{\"key\":\"k\",\"value\":\"v\"}]}]}");
+            Start("Link=" + env.Link + " Key=ck_test Secret=cs_test DbName=" + env.Db + " Period=1403 \"ConnectionString=" + env.Conn + "\" xInterval=2000 EnableAutoRegOrderFromWeb=true");
+            Assert.True(Until(() => Convert.ToInt64(env.Scalar("select count(*) from tFactor where xDescription = 'Web order 1102'")) == 1, 60), "order imported");
+            Assert.Equal(1L, Convert.ToInt64(env.Scalar("select count(*) from wFactorMetaTmp")));
+        }
+
+        [Fact]
+        public void A_full_read_in_another_culture_imports_a_page_with_a_bad_order_and_keeps_the_dates()
+        {
+            env.Shop.Load("{\"orders\":[" + string.Join(",", Enumerable.Range(1001, 150).Select(i => "{\"id\":" + i + ",\"date_created\":\"2024-07-01T10:00:00\"" + (i == 1050 ? ",\"customer_id\":\"x\"" : "") + "}")) + "]}");
+            var w = new WebActions();
+            w.SaveKeySecretLink(env.Link, "ck_test", "cs_test", env.Db, "Test", "1403", env.Conn);
+            w.frm.ReadyService();
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try { w.SynchFactor(true); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            Assert.Equal(151L, Convert.ToInt64(env.Scalar("select count(*) from tFactor")));
+            Assert.Equal("1403/03/12", env.Scalar("select xDate from wFactor where id = 201"));
         }
 
         void Start(string args)

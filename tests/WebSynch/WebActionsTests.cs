@@ -83,6 +83,7 @@ namespace Tests.WebSynch
             var id = Convert.ToInt32(f.Scalar("select id from wMatter where x_ = " + x));
             Assert.True(id > 0);
             Assert.Equal("Eraser", (string)f.Shop.Find("products", id)["name"]);
+            Assert.Equal("700", (string)f.Shop.Find("products", id)["regular_price"]);
         }
 
         [Fact]
