@@ -142,6 +142,7 @@ namespace Tests.Startup
                 Assert.Equal("1403/12/29", Assert.Single(period.Rows.Cast<System.Data.DataRow>())["xEndDate"]);
                 var reg = DataTier.GetTableData("select xValue from _registry where xRegister_Name = 'xPeriod_'", crd.ConnectionString);
                 Assert.Equal(period.Rows[0]["x_"].ToString(), reg.Rows[0][0]);
+                Assert.Equal("1403/12/29", DataTier.GetTableData("select xValue from _registry where xRegister_Name = 'xUserEndDate'", crd.ConnectionString).Rows[0][0]);
             }
         }
 
