@@ -236,6 +236,21 @@ namespace Tests.TaxPayers
             Assert.Equal(new[] { 1, 2 }, Ds.spTaxSend_Select.Select(r => r.xNo));
         }
 
+        [Fact] // T7: an unsent invoice goes as an original one, its tax id dated by its registration, whatever subject it had
+        public void AnUnsentInvoiceGoesAsAnOriginalOne()
+        {
+            TaxPayersDb.Exec("update tFactor set xRegistrationDate = '2024-03-25' where x_ = 2");
+            Show("rbShowAllState");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            TypeCode(Row(2), "xInsNameDGVTBC", "3");
+            Nav.btnSave_Click(null, EventArgs.Empty);
+            Show("rbNotRegedFactor");
+            Nav.btnEdit_Click(null, EventArgs.Empty);
+            Tick(2);
+            Click("btnSend");
+            Assert.Equal((new DateTimeOffset(new DateTime(2024, 3, 25)).ToUnixTimeSeconds() / 86400).ToString("X5"), Ds.spTaxSend_Select[Row(2)].xTaxId.Substring(6, 5));
+        }
+
         [Fact] // T3: an invoice refused, then sent again once its item has a tax-system id: its log shows both, each in its colour
         public void TheSendLogShowsARefusalAndASuccessInTheirColours()
         {
