@@ -32,13 +32,15 @@ namespace ProductPro
             this.dgvRequest.Relations[1].ParentColumnNames.Add("xPrd_");
             this.spPrdEstimationProductionWateTableAdapter.Connection.ConnectionString = Lib.Datum.Organ.GetConnectionStr();
             // Answering Yes returns null, and answering No or Cancel returns only the root rows
-            // (xPPrd_ -1). CopyToDataTable throws when no row matches.
+            // (xPPrd_ -1), an empty table when there are none.
             this.Navigator.PrepareExcelData = () =>
             {
                 if (Lib.MsgLib.YesNoCancel("آیا ریز آنالیز محصولات نیز به فایل Excel منقل شود") == DialogResult.Yes)
                     return null;
-                return dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate
-                 .Where(x => x.xPPrd_.ToString() == "-1").CopyToDataTable<dsProductDetailsInventory.spPrdEstimationProductionWateRow>();
+                var table = dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate.Clone();
+                dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate
+                 .Where(x => x.xPPrd_.ToString() == "-1").CopyToDataTable(table, LoadOption.OverwriteChanges);
+                return table;
             };
             dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate.ColumnChanging += SpPrdEstimationProductionWate_ColumnChanging;
             dsPrdMatterUnderOrderPointWithAnaliz1.spPrdEstimationProductionWate.ColumnChanged += SpPrdEstimationProductionWate_ColumnChanged;
