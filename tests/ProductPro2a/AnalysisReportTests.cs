@@ -51,7 +51,10 @@ namespace Tests.ProductPro2a
             using (var main = PpDb.Main())
             {
                 var f = (PP.frmPrdEstimationProductionWate)main.OpenByMenu("تولید", "برآورد زمان تولید");
+                Func<int> exportedRows = () => { string h = null; Modal.Answer(() => h = f.Navigator.ExportHtml(), Modal.Click(DialogResult.No)); return h.Split(new[] { "<td>" }, 0).Length / 14; };
+                Assert.Equal(0, exportedRows());                                   // "خروجی" before "نمایش": no rows, no crash
                 Priv.Call(f, "btnShow_Click", null, EventArgs.Empty);
+                Assert.Equal(3, exportedRows());                                   // the three analyses without their items
                 var g = Priv.Get<RadGridView>(f, "dgvRequest");
                 Func<DataRow> cake = () => Rad.Rows(g).First(r => r.Level == 0 && (int)r.Row["xProduct_"] == 1).Row;
                 Assert.Equal(new[] { 12, 7, 4 }, Rad.Rows(g).Select(r => (int)r.Row["xTotalPW"]));   // 5 + (3 + 4), 3 + 4, 4

@@ -35,9 +35,8 @@ namespace Tests.ProductPro2a
         {
             using (var host = new Host())
             {
-                host.Show();
                 Exception failed = null;
-                Modal.Answer(() => host.Picker.btnShowList_Click(null, null), d =>
+                Modal.Answer(() => host.Show(), h => { }, d =>                       // the host, then the list its picker opens when focused with no order
                 {
                     try
                     {
