@@ -54,12 +54,13 @@ namespace Tests.ProductPro
         public void NewSheetAfterAShownOneHasNoProductTillOneIsPicked()
         {
             PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate) values (4, 2, '1403/02/01');
-                        insert into tPrdGetSellPrice (xNo, xDate, xProduct_) values (1, '1403/05/01', 2)");
+                        insert into tPrdGetSellPrice (xNo, xDate, xProduct_, xOldPriceSum) values (1, '1403/05/01', 2, 1111)");
             using (var main = PpDb.Main())
             {
                 var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");   // shows the sheet of the list's second analysis
                 f.Navigator.btnInsert_Click(null, null);
                 Assert.Equal((DBNull.Value, null), ((object)f.Navigator["xProduct_"], Priv.Get<PP.SelectProduct>(f, "cmxProductCode").SelectedItem));
+                Assert.Equal("", Priv.Get<Control>(f, "lbSumOldPrice").Text);            // nor the shown sheet's old-price sum
                 Modal.Answer(() => f.Navigator.btnSave_Click(null, null), Modal.Click(DialogResult.OK));   // «محصول» باید مقدار داشته باشد
                 Assert.Equal(1, Convert.ToInt32(PpDb.Scalar("select count(*) from tPrdGetSellPrice")));
             }
