@@ -16,7 +16,7 @@ namespace Duty
 
         public int CurrentPosition = 0;
         public string SearchCondition = "";
-        Accounting.frmCheque.ChequeType _ChequeType = (Accounting.frmCheque.ChequeType)0;
+        Accounting.frmCheque.ChequeType _ChequeType = Accounting.frmCheque.ChequeType.Normal;
         List<Control> rbNavigation = null;
         int curRbIndex = 0;
         private System.ComponentModel.IContainer components = null;
@@ -75,7 +75,7 @@ namespace Duty
             // Delimiter around the value: date, cheque number, owner and bank account are quoted
             // as text, amount gets none, and code, book and bank ids get a space. For example,
             // cheque number 1234 gives "xChequeShomare = '1234'".
-            string TongH = ((rbCode1.Checked ? " " : rbCode2.Checked ? " " : rbDate.Checked ? "'" : rbPrice.Checked ? "" : rbNo.Checked ? "'" : rbBookNo.Checked ? " " : rbBank.Checked ? " " : "'"));
+            string Delimiter = ((rbCode1.Checked ? " " : rbCode2.Checked ? " " : rbDate.Checked ? "'" : rbPrice.Checked ? "" : rbNo.Checked ? "'" : rbBookNo.Checked ? " " : rbBank.Checked ? " " : "'"));
             // The value comes from whichever input belongs to the checked button. For bank
             // account, Receive cheques read the free text box and other types read the combo.
             string TextValue = rbCode1.Checked ? scCode1.SelectedValue.ToString() 
@@ -90,9 +90,9 @@ namespace Duty
             // Cheque owner is the only field matched by substring. Typing "Ali" gives
             // "xChequeOwner like '%Ali%'". Every other field needs an exact match.
             if (!rbChequeOwner.Checked)
-                SearchCondition = ColName + " = " + TongH + TextValue + TongH;
+                SearchCondition = ColName + " = " + Delimiter + TextValue + Delimiter;
             else
-                SearchCondition = ColName + " like " + TongH + "%" + TextValue + "%" + TongH;
+                SearchCondition = ColName + " like " + Delimiter + "%" + TextValue + "%" + Delimiter;
             // The search starts at row 0 for "from first", otherwise at the row that was current
             // when the dialog opened.
             CurrPos = Datum.ProSeek(bs, ColName, SearchCondition, rbFromFirst.Checked ? 0 : CurrentPosition);
