@@ -58,31 +58,21 @@ namespace Duty
             if (int.Parse(xPaymentReturn_) > 0)
             {
 
-                SqlParameter selectKeyParam = ((SqlParameter)(sqldaPaymentReturn.SelectCommand.Parameters["@x_"]));
-                SqlParameter detailsKeyParam = sqldaPaymentReturnDetails.SelectCommand.Parameters["@xOrderPaymentReturn_"];
-                string key = xPaymentReturn_;
-                object keyValue = key;
                 // The same key goes to the receipt select and the details select so both load the
                 // same receipt.
-                detailsKeyParam.Value = (object)key;
-                selectKeyParam.Value = keyValue;
+                sqldaPaymentReturnDetails.SelectCommand.Parameters["@xOrderPaymentReturn_"].Value = xPaymentReturn_;
+                sqldaPaymentReturn.SelectCommand.Parameters["@x_"].Value = xPaymentReturn_;
             }
 
-            SqlParameter periodParam = ((SqlParameter)(sqldaPaymentReturn.SelectCommand.Parameters["@xPeriod_"]));
             // The chained assignment gives both selects the same current period.
-            object periodValue = sqldaPaymentReturnDetails.SelectCommand.Parameters["@xPeriod_"].Value = (object)Util.xCurPeriod_;
-            periodParam.Value = periodValue;
-            SqlParameter insertUserParam = ((SqlParameter)(sqldaPaymentReturn.InsertCommand.Parameters["@xUser_"]));
+            sqldaPaymentReturn.SelectCommand.Parameters["@xPeriod_"].Value = sqldaPaymentReturnDetails.SelectCommand.Parameters["@xPeriod_"].Value = Util.xCurPeriod_;
             // Insert and update both send the current user as @xUser_; it is not mapped from a row
             // column.
-            object userValue = sqldaPaymentReturn.UpdateCommand.Parameters["@xUser_"].Value = (object)Util.xCurUser_;
-            insertUserParam.Value = userValue;
+            sqldaPaymentReturn.InsertCommand.Parameters["@xUser_"].Value = sqldaPaymentReturn.UpdateCommand.Parameters["@xUser_"].Value = Util.xCurUser_;
 
-            DataColumn creatorColumn = dsPaymentReturn1.spOrderPaymentReturn_Select.xUser_Creator_Column;
             // New rows get the current user as both creator and editor.
-            object defaultUser = dsPaymentReturn1.spOrderPaymentReturn_Select.xUser_Editor_Column.DefaultValue = (object)Util.xCurUser_;
-            creatorColumn.DefaultValue = defaultUser;
-            dsPaymentReturn1.spOrderPaymentReturn_Select.xDateColumn.DefaultValue = (object)Util.xCurDate;
+            dsPaymentReturn1.spOrderPaymentReturn_Select.xUser_Creator_Column.DefaultValue = dsPaymentReturn1.spOrderPaymentReturn_Select.xUser_Editor_Column.DefaultValue = Util.xCurUser_;
+            dsPaymentReturn1.spOrderPaymentReturn_Select.xDateColumn.DefaultValue = Util.xCurDate;
 
             // Checks run before each save in BeforeSave; the Persian captions are the field names
             // shown to the user.
@@ -100,7 +90,7 @@ namespace Duty
 
             ControlArray = new List<Control>() { tbPaperNo, tbDate, cmxOrder, tbPaymentPrice, cmxBankCode, tbComments, tbAleki };
 
-            dsPaymentReturn1.spOrderPaymentReturn_Select.xPeriod_Column.DefaultValue = (object)Util.xCurPeriod_;
+            dsPaymentReturn1.spOrderPaymentReturn_Select.xPeriod_Column.DefaultValue = Util.xCurPeriod_;
 
             string xDate = Util.xCurDate;
 
@@ -113,13 +103,13 @@ namespace Duty
             }
             else xDate = Util.xCurDate;
 
-            dsPaymentReturn1.spOrderPaymentReturn_Select.xDateColumn.DefaultValue = (object)xDate;
-            dsPaymentReturn1.spOrderPaymentReturnDetails_Select.xPriceColumn.DefaultValue = (object)0;
+            dsPaymentReturn1.spOrderPaymentReturn_Select.xDateColumn.DefaultValue = xDate;
+            dsPaymentReturn1.spOrderPaymentReturnDetails_Select.xPriceColumn.DefaultValue = 0;
 
             // Empty string means no preset order; otherwise new rows start on the given order.
             if (xOrder_ != "")
             {
-                dsPaymentReturn1.spOrderPaymentReturn_Select.xOrder_Column.DefaultValue = (object)xOrder_;
+                dsPaymentReturn1.spOrderPaymentReturn_Select.xOrder_Column.DefaultValue = xOrder_;
             }
         }
 
