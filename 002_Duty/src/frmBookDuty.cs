@@ -327,8 +327,6 @@ namespace Duty
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            int iKeyPressed = msg.WParam.ToInt32();
-            var intvalue = -1;
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

@@ -93,7 +93,7 @@ namespace Duty
                 dsBookCode1,"fCodeBook", this.sqldaBookCode,
                 false, null, null)});
 
-                this.sqldaBookCode.SelectCommand.Parameters["@xCode_"].Value = (int)x_;
+                this.sqldaBookCode.SelectCommand.Parameters["@xCode_"].Value = x_;
                 this.sqldaBookCode.SelectCommand.Parameters["@xPeriod_"].Value = Util.xCurPeriod_;
 
                 _Code = x_;
@@ -112,7 +112,7 @@ namespace Duty
                 dsBookCode1,"fMatterBook", this.sqldaMatterBook,
                 false, null, null)});
 
-                this.sqldaMatterBook.SelectCommand.Parameters["@xMatter_"].Value = (int)x_;
+                this.sqldaMatterBook.SelectCommand.Parameters["@xMatter_"].Value = x_;
                 this.sqldaMatterBook.SelectCommand.Parameters["@xPeriod_"].Value = Util.xCurPeriod_;
                 // The depot argument depends only on the global Util.xMtterRemainWithDepot
                 // setting. It is passed as the string "-1" or "-2" to an Int parameter.
