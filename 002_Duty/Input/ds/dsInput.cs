@@ -29,7 +29,7 @@ namespace Duty.Input.ds
 
     public class dsFindCheque : TypedDataSet
     {
-        public dsFindCheque() : base("dsFindCheque", new spBankAccount_ComboDataTable(), new spBank_ComboDataTable(), new spBank_ComboDataTable("spStatus_Combo"), new spCode_ComboDataTable()) { }
+        public dsFindCheque() : base("dsFindCheque", new spBankAccount_ComboDataTable(), new spBank_ComboDataTable(), new spCode_ComboDataTable()) { }
         public spBankAccount_ComboDataTable spBankAccount_Combo => Table<spBankAccount_ComboDataTable>();
         public spBank_ComboDataTable spBank_Combo => Table<spBank_ComboDataTable>();
         public class spBankAccount_ComboDataTable : TypedTable<spBankAccount_ComboRow> { public spBankAccount_ComboDataTable() : base("spBankAccount_Combo") { } }
