@@ -523,7 +523,7 @@ namespace ProductPro
         public override bool FillAction()
         {
             this.spFactorTypeFlow_ComboTableAdapter.Fill(dsProductFactor1.spFactorTypeFlow_Combo, 0);
-            this.spMatter_ComboTableAdapter.Fill(this.dsProductFactor1.spMatter_Combo,Util.xCurPeriod_,0,0,0,-2,false,-2);
+            this.spMatter_ComboTableAdapter.Fill(this.dsProductFactor1.spMatter_Combo,Util.xCurPeriod_,0,0,0,(int)Accounting.frmMatter.MatterKind.All,false,-2);
             this.spDepot_ComboTableAdapter.Fill(this.dsProductFactor1.spDepot_Combo,0,0);
             this.spProduct_ComboTableAdapter.Fill(this.dsProductFactor1.spProduct_Combo, 0, 0);
             this.secUser_ComboTableAdapter.Fill(this.dsProductFactor1.SecUser_Combo, 0, 0);

@@ -1159,7 +1159,7 @@ namespace ProductPro
                 dsProduct1.spMatter_Combo.First(x => x.x_ == xMatter_).Delete();
                 dsProduct1.spMatter_Combo.AcceptChanges();
             }
-            this.spMatter_ComboTableAdapter.Fill(dsProduct1.spMatter_Combo, Util.xCurPeriod_, 0, 0, 0, -2, false, xMatter_);
+            this.spMatter_ComboTableAdapter.Fill(dsProduct1.spMatter_Combo, Util.xCurPeriod_, 0, 0, 0, (int)frmMatter.MatterKind.All, false, xMatter_);
         }
 
         private void tbExpensePrice_Validated(object sender, EventArgs e)
