@@ -320,18 +320,18 @@ namespace ProductPro
                 int.TryParse(nvgtrPrds["xMatter_"].ToString(), out MatterId1);
 
                 DataRow[] rwsCmb = null;
-                string aa = "";
+                string MatterCode = "";
                 if (e.ColumnIndex != xMatterCodeDataGridViewTextBoxColumn.Index)
-                    aa = nvgtrPrds["xMatterCode"].ToString();
+                    MatterCode = nvgtrPrds["xMatterCode"].ToString();
                 else 
-                    aa = (((dataGridView1.EditingControl as vshDataGridViewTextAndButtonEditingControl)).textbox1.Text);
+                    MatterCode = (((dataGridView1.EditingControl as vshDataGridViewTextAndButtonEditingControl)).textbox1.Text);
 
                 // Single quotes are doubled so that the code is a valid DataTable.Select literal.
-                rwsCmb = dsProductDetailsDeficit1.spProduct_Combo.Select("xMatterCode = '" + aa.Replace("'", "''") + "'");
+                rwsCmb = dsProductDetailsDeficit1.spProduct_Combo.Select("xMatterCode = '" + MatterCode.Replace("'", "''") + "'");
 
                 if (rwsCmb.Length < 1)
                 {
-                    if (aa != "")
+                    if (MatterCode != "")
                     {
                         Lib.MsgLib.Alarm("کد کالای وارد شده وجود ندارد.");
                         e.Cancel = true;

@@ -81,18 +81,18 @@ namespace ProductPro
                 {
                     xWasteRateChanged = false;
                     decimal WasteAmountNew = 0;
-                    decimal WasterRateNew = 0;
+                    decimal WasteRateNew = 0;
                     decimal WasteAmountOld = 0;
                     decimal xAmount=0;
 
-                    decimal.TryParse(e.Row["xWasteRate"].ToString(), out WasterRateNew);
+                    decimal.TryParse(e.Row["xWasteRate"].ToString(), out WasteRateNew);
                     decimal.TryParse(e.Row["xWasteAmount"].ToString(), out WasteAmountOld);
                     decimal.TryParse(e.Row["xAmount"].ToString(), out xAmount);
 
                     // Example: a rate of 2.5 on an amount of 200 gives 200 * 2.5 / 100 = 5.
                     // Writing xWasteAmount then raises ColumnChanged only if ColumnChanging saw a
                     // different value.
-                    WasteAmountNew = WasterRateNew * xAmount / 100;
+                    WasteAmountNew = WasteRateNew * xAmount / 100;
                     if (WasteAmountNew != WasteAmountOld)
                     {
                         e.Row["xWasteAmount"] = WasteAmountNew;
@@ -204,13 +204,13 @@ namespace ProductPro
             Int64 ProductPriceSum = ExpensePrice + sum + sumCost + xFactorExpense;
 
             tbProductPriceSum.Price = ProductPriceSum.ToString();
-            decimal xAleki = 0;
-            decimal.TryParse(Navigator["xAmount"].ToString(), out xAleki);
+            decimal ProductAmount = 0;
+            decimal.TryParse(Navigator["xAmount"].ToString(), out ProductAmount);
             Int64 ProductPrice = 0;
             // A zero or unreadable product amount gives a unit price of 0 rather than dividing by
             // zero.
-            if (xAleki != 0)
-                ProductPrice = (Int64)(ProductPriceSum / xAleki);
+            if (ProductAmount != 0)
+                ProductPrice = (Int64)(ProductPriceSum / ProductAmount);
 
             tbProductPrice.Price = ProductPrice.ToString();
             bsFactorDetails.EndEdit();
@@ -663,11 +663,11 @@ namespace ProductPro
                 {
                     continue;
                 }
-                decimal x3= 0;
+                decimal UnitAmount= 0;
 
-                decimal.TryParse(xPerStuff[0]["xAmount"].ToString(), out x3);
+                decimal.TryParse(xPerStuff[0]["xAmount"].ToString(), out UnitAmount);
                 // Example: 0.4 per unit for 50 units gives 20.
-                xStuff["xAmount"] = x3  * Amount;
+                xStuff["xAmount"] = UnitAmount  * Amount;
                 
             }
 
