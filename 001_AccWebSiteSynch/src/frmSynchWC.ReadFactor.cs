@@ -23,7 +23,7 @@ namespace AccWebSiteSynch
 
             OperationPercent = 0;
 
-            int ii = 100;
+            int FullPercent = 100;
             var wc = new WooCommerceNET.WooCommerce.v3.WCObject(rest);
             List<WooCommerceNET.WooCommerce.v3.Order> dfs = new List<WooCommerceNET.WooCommerce.v3.Order>();
             int XLastOrderId = 1;
@@ -41,7 +41,7 @@ namespace AccWebSiteSynch
             // of the newest wFactor row already stored in the window, so a run resumes where the
             // last one stopped. When xWebPanelRegRemInStartPeriod is 0, the registry start order
             // id and start date are reset to the period start as a side effect of this query.
-            DataTable ds35 = DataTier.GetTableData(@"declare @xStartDate datetime, @xEndDate datetime, @xStartPeriod char(10), @xEndPeriod char(10), @xReadAll bit, @xLastOrderDate datetime, @RegOrderBeforeStartOrderId bit, @xWebPanelRegRemInStartPeriod bit, @xStDate char(10)
+            DataTable ReadWindow = DataTier.GetTableData(@"declare @xStartDate datetime, @xEndDate datetime, @xStartPeriod char(10), @xEndPeriod char(10), @xReadAll bit, @xLastOrderDate datetime, @RegOrderBeforeStartOrderId bit, @xWebPanelRegRemInStartPeriod bit, @xStDate char(10)
                                                 set @xReadAll = " + (ReadAll && ReadRegedOrder ? "1" : "0") + (!IsEnApplication ? @" select @xStartDate = dbo._ToGregorian(xStartDate), @xEndDate = dbo._ToGregorian(xEndDate), @xStDate = xStartdate, @xStartPeriod = xStartDate, @xEndPeriod = xEndDate from tPeriod" : @" select @xStartDate = xStartDate, @xEndDate = xEndDate, @xStDate = xStartdate from tPeriod") + @"
                                                 select  @xWebPanelRegRemInStartPeriod = dbo.fGetSystemRecord('xWebPanelRegRemInStartPeriod')
                                                 select  @RegOrderBeforeStartOrderId = dbo.fGetSystemRecord('xWebPanelRegOrderBeforeStartOrderId')
@@ -70,10 +70,10 @@ namespace AccWebSiteSynch
 
             DataTable dt2;
 
-            ReadStartDate = (DateTime)ds35.Rows[0]["xStartDate"];
-            ReadEndDate = (DateTime)ds35.Rows[0]["xEndDate"];
-            StartPeriod = ds35.Rows[0]["xStartPeriod"];
-            EndPeriod = ds35.Rows[0]["xEndPeriod"];
+            ReadStartDate = (DateTime)ReadWindow.Rows[0]["xStartDate"];
+            ReadEndDate = (DateTime)ReadWindow.Rows[0]["xEndDate"];
+            StartPeriod = ReadWindow.Rows[0]["xStartPeriod"];
+            EndPeriod = ReadWindow.Rows[0]["xEndPeriod"];
 
 
 
@@ -108,9 +108,9 @@ namespace AccWebSiteSynch
                     parameters2["order"] = "asc";
                     // A one-item page sorted ascending returns the lowest id changed since the
                     // start date. It is only the lower bound used for the progress figure.
-                    var Alll = wc.Order.GetAll(parameters2).Result;
-                    if (Alll.Count > 0)
-                        FromOrderId = (int)Alll.First().id;
+                    var LowestIdOrder = wc.Order.GetAll(parameters2).Result;
+                    if (LowestIdOrder.Count > 0)
+                        FromOrderId = (int)LowestIdOrder.First().id;
                     else
                         FromOrderId = 0;
 
@@ -122,9 +122,9 @@ namespace AccWebSiteSynch
                     parameters2["order"] = "desc";
                     // The same query sorted descending returns the highest id. Both the stop test
                     // and the progress figure depend on it.
-                    var Alll4 = wc.Order.GetAll(parameters2).Result;
-                    if (Alll4.Count > 0)
-                        MaxOrderID = (int)Alll4.First().id;
+                    var HighestIdOrder = wc.Order.GetAll(parameters2).Result;
+                    if (HighestIdOrder.Count > 0)
+                        MaxOrderID = (int)HighestIdOrder.First().id;
                     else
                         MaxOrderID = 0;
 
@@ -434,21 +434,21 @@ namespace AccWebSiteSynch
                         {
                             xFi = true;
                             xreadend = true;
-                            OperationPercent = ii;
+                            OperationPercent = FullPercent;
                         }
                         else
                         {
                             if (All.Last().id.Value > FromOrderId)
                                 OperationPercent = (int)(((int)(((int)All.Last().id.Value) - (int)FromOrderId) * 100) / ((int)MaxOrderID - FromOrderId));
                             else
-                                OperationPercent = ii;
+                                OperationPercent = FullPercent;
                         }
                         // Reading stops once the last id of the page reaches the highest id found
                         // at the start. Orders created later are left for the next run.
                         if (!All.Any() || All.Last().id.Value >= MaxOrderID)
                         {
                             xreadend = true;
-                            OperationPercent = ii;
+                            OperationPercent = FullPercent;
                         }
                         ConnectionError = false;
                         PageIndex++;
@@ -486,9 +486,9 @@ namespace AccWebSiteSynch
                     parameters["order"] = "desc";
                     // Reads the highest id in the window to bound the loop and the progress
                     // figure.
-                    var Alll = wc.Order.GetAll(parameters).Result;
-                    if (Alll.Count > 0)
-                        MaxOrderID = (int)Alll.First().id;
+                    var HighestIdOrder = wc.Order.GetAll(parameters).Result;
+                    if (HighestIdOrder.Count > 0)
+                        MaxOrderID = (int)HighestIdOrder.First().id;
                     else
                         MaxOrderID = 0;
                     while (!xreadend)
@@ -506,10 +506,10 @@ namespace AccWebSiteSynch
                         parameters["after"] = ReadStartDate.ToString("o");
                         parameters["before"] = ReadEndDate.ToString("o");
 
-                        List<WooCommerceNET.WooCommerce.v3.Order> ggak = new List<WooCommerceNET.WooCommerce.v3.Order>();
+                        List<WooCommerceNET.WooCommerce.v3.Order> OrdersOfPage = new List<WooCommerceNET.WooCommerce.v3.Order>();
                         try
                         {
-                            ggak = wc.Order.GetAll(parameters).Result;
+                            OrdersOfPage = wc.Order.GetAll(parameters).Result;
                         }
                         catch
                         {
@@ -527,27 +527,27 @@ namespace AccWebSiteSynch
                                 parameters["before"] = ReadEndDate.ToString("o");
                                 try
                                 {
-                                    ggak = null;
-                                    ggak = wc.Order.GetAll(parameters).Result;
+                                    OrdersOfPage = null;
+                                    OrdersOfPage = wc.Order.GetAll(parameters).Result;
                                 }
                                 catch (Exception)
                                 {
 
                                 }
 
-                                if (ggak != null)
-                                    PageOrders.AddRange(ggak);
+                                if (OrdersOfPage != null)
+                                    PageOrders.AddRange(OrdersOfPage);
                             }
-                            ggak = PageOrders;
+                            OrdersOfPage = PageOrders;
                         }
-                        dfs.AddRange(ggak);
+                        dfs.AddRange(OrdersOfPage);
                         // The first non-empty page fixes FromOrderId. If the first page is empty,
                         // the last stored id is used instead.
-                        if (ggak.Count > 0 && FromOrderId == 0)
-                            FromOrderId = (int)ggak.First().id.Value;
-                        else if (ggak.Count == 0 && FromOrderId == 0)
+                        if (OrdersOfPage.Count > 0 && FromOrderId == 0)
+                            FromOrderId = (int)OrdersOfPage.First().id.Value;
+                        else if (OrdersOfPage.Count == 0 && FromOrderId == 0)
                             FromOrderId = XLastOrderId + 0;
-                        foreach (var item in ggak)
+                        foreach (var item in OrdersOfPage)
                         {
                             try
                             {
@@ -676,7 +676,7 @@ namespace AccWebSiteSynch
                         }
 
 
-                        SetLog("Inserting Orders " + ggak.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
+                        SetLog("Inserting Orders " + OrdersOfPage.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
                         IsInsertingFactor = true;
                         DataTier.GetTableData("delete from wFactorTMP");
                         SqlBulkCopy copy = new SqlBulkCopy(DataTier.Connection, SqlBulkCopyOptions.FireTriggers);
@@ -711,33 +711,33 @@ namespace AccWebSiteSynch
                         copy.Close();
                         try
                         {
-                            SetLog("Convert Orders To Factor:" + ggak.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
+                            SetLog("Convert Orders To Factor:" + OrdersOfPage.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
                             dt2 = DataTier.GetTableData("exec dbo.wFactorTotFactor @id = -2",
                                DataTier.Connection, 1000);
 
-                            SetLog("Finished Processing Orders:" + ggak.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
+                            SetLog("Finished Processing Orders:" + OrdersOfPage.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
                         }
                         catch (Exception ex)
                         {
                         }
                         IsInsertingFactor = false;
-                        if (ggak.Count == 0)
+                        if (OrdersOfPage.Count == 0)
                         {
                             xreadend = true;
-                            OperationPercent = ii;
+                            OperationPercent = FullPercent;
                         }
                         else
                         {
 
-                            if (ggak.Last().id.Value >= MaxOrderID)
-                                OperationPercent = ii;
+                            if (OrdersOfPage.Last().id.Value >= MaxOrderID)
+                                OperationPercent = FullPercent;
                             else
-                                OperationPercent = (int)(((int)ggak.Last().id.Value - FromOrderId) * 100) / (int)(MaxOrderID - FromOrderId);
+                                OperationPercent = (int)(((int)OrdersOfPage.Last().id.Value - FromOrderId) * 100) / (int)(MaxOrderID - FromOrderId);
                         }
-                        if (!ggak.Any() || ggak.Last().id.Value >= MaxOrderID)
+                        if (!OrdersOfPage.Any() || OrdersOfPage.Last().id.Value >= MaxOrderID)
                         {
                             xreadend = true;
-                            OperationPercent = ii;
+                            OperationPercent = FullPercent;
                         }
                         ConnectionError = false;
                         PageIndex++;
