@@ -168,12 +168,10 @@ namespace AccWebSiteSynch
         {
             try
             {
-                var user = Key;
-                var pass = Secret;
                 using (var client = new HttpClient())
                 {
                     // Basic auth is built from "key:secret" in ASCII.
-                    var authToken = Encoding.ASCII.GetBytes(user + ":" + pass);
+                    var authToken = Encoding.ASCII.GetBytes(Key + ":" + Secret);
                     client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(authToken));
                     // per_page=1 keeps the credential probe to a single product.
                     var product = client.GetAsync(Link + "/products?per_page=1");
@@ -204,11 +202,9 @@ namespace AccWebSiteSynch
         {
             try
             {
-                var user = key;
-                var pass = secret;
                 using (var client = new HttpClient())
                 {
-                    var authToken = Encoding.ASCII.GetBytes(user + ":" + pass);
+                    var authToken = Encoding.ASCII.GetBytes(key + ":" + secret);
                     client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Convert.ToBase64String(authToken));
 
                     var result = client.GetAsync(link + "/products?per_page=1");
