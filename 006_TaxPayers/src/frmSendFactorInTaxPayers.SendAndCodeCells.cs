@@ -478,7 +478,6 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsInty[pos] as DataRowView).Row;
-                        string IntValue = row["xIntValue"].ToString();
                         SetName(xIntyName.Index, "xIntyName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tInty, "xInty");
                     }
                     else
@@ -505,7 +504,6 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsInp[pos] as DataRowView).Row;
-                        string IntValue = row["xIntValue"].ToString();
                         SetName(xInpName.Index, "xInpName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tInp, "xInp");
                     }
                     else
@@ -531,7 +529,6 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsSetm[pos] as DataRowView).Row;
-                        string IntValue = row["xIntValue"].ToString();
                         SetName(xSetmName.Index, "xSetmName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tSetm, "xSetm");
                     }
                     else
@@ -558,7 +555,6 @@ namespace TaxPayers
                         else
                         {
                             var row = (bsIns[pos] as DataRowView).Row;
-                            string IntValue = row["xIntValue"].ToString();
                             SetName(xInsNameDGVTBC.Index, "xInsName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tIns, "xIns");
                         }
                     }

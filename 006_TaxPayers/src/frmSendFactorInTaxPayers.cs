@@ -30,7 +30,7 @@ namespace TaxPayers
 
             // The loop below moves bsLetterBook.Position for every row. While this flag is set,
             // vshNavigator1_AfterPositionChange returns at once, so it does not reload the log and
-            // JSON tables once per row. It must be cleared again before line 128.
+            // JSON tables once per row. It must be cleared again before that handler is called below.
             IsFillingData = true;
 
             ClearDetails(sender, e);
@@ -205,7 +205,7 @@ namespace TaxPayers
         private void انتخابهمهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             foreach (DataGridViewRow mi in dgvRequest.Rows)
-                (mi as DataGridViewRow).Cells[colConfirm].Value = true;
+                mi.Cells[colConfirm].Value = true;
             this.bsLetterBook.EndEdit();
         }
 
@@ -213,14 +213,14 @@ namespace TaxPayers
             (object sender, EventArgs e)
         {
             foreach (DataGridViewRow mi in dgvRequest.SelectedRows)
-                (mi as DataGridViewRow).Cells[colConfirm].Value = true;
+                mi.Cells[colConfirm].Value = true;
             this.bsLetterBook.EndEdit();
         }
 
         private void ردهمهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             foreach (DataGridViewRow mi in dgvRequest.Rows)
-                (mi as DataGridViewRow).Cells[colConfirm].Value = false;
+                mi.Cells[colConfirm].Value = false;
             this.bsLetterBook.EndEdit();
         }
 
@@ -228,7 +228,7 @@ namespace TaxPayers
             (object sender, EventArgs e)
         {
             foreach (DataGridViewRow mi in dgvRequest.SelectedRows)
-                (mi as DataGridViewRow).Cells[colConfirm].Value = false;
+                mi.Cells[colConfirm].Value = false;
             this.bsLetterBook.EndEdit();
         }
 
@@ -328,8 +328,7 @@ namespace TaxPayers
             {
                 this.spTaxSend_SelectTableAdapter.Update(rRows);
             }
-            bool b = true;
-            return b;
+            return true;
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -419,11 +418,7 @@ namespace TaxPayers
         public string DataTableToJsonWithJsonNet(System.Data.DataTable table)
         {
 
-            string JsonString = string.Empty;
-
-            JsonString = Newtonsoft.Json.JsonConvert.SerializeObject(table);
-
-            return JsonString;
+            return Newtonsoft.Json.JsonConvert.SerializeObject(table);
 
         }
 
