@@ -23,10 +23,10 @@ namespace TaxPayers
         {
             bool filling = IsFillingData;
             IsFillingData = true;
-            dsFactorAutoArticle1.spTaxSend_Select.Clear();
-            dsFactorAutoArticle1.spTaxSend_LogSelect.Clear();
-            dsFactorAutoArticle1.spFactor4TaxPayerJS.Clear();
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.Clear();
+            dsTaxSend1.spTaxSend_Select.Clear();
+            dsTaxSend1.spTaxSend_LogSelect.Clear();
+            dsTaxSend1.spFactor4TaxPayerJS.Clear();
+            dsTaxSend1.spFactorBody4TaxPayerJS.Clear();
             IsFillingData = filling;
         }
 
@@ -39,15 +39,15 @@ namespace TaxPayers
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.dsFactorAutoArticle1 = new dsTaxSend();
-            this.bsLetterBook = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "spTaxSend_Select" };
-            this.bsLog = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "spTaxSend_LogSelect" };
-            this.bsHeader = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "spFactor4TaxPayerJS" };
-            this.bsBody = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "spFactorBody4TaxPayerJS" };
-            this.bsInty = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "tInty" };
-            this.bsInp = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "tInp" };
-            this.bsSetm = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "tSetm" };
-            this.bsIns = new BindingSource(this.components) { DataSource = this.dsFactorAutoArticle1, DataMember = "tIns" };
+            this.dsTaxSend1 = new dsTaxSend();
+            this.bsLetterBook = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "spTaxSend_Select" };
+            this.bsLog = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "spTaxSend_LogSelect" };
+            this.bsHeader = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "spFactor4TaxPayerJS" };
+            this.bsBody = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "spFactorBody4TaxPayerJS" };
+            this.bsInty = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "tInty" };
+            this.bsInp = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "tInp" };
+            this.bsSetm = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "tSetm" };
+            this.bsIns = new BindingSource(this.components) { DataSource = this.dsTaxSend1, DataMember = "tIns" };
             this.spTaxSend_SelectTableAdapter = new spTaxSend_SelectTableAdapter();
             this.spFactor4TaxPayerTableAdapter = new spFactor4TaxPayerTableAdapter();
             this.spFactorBody4TaxPayerTableAdapter = new spFactorBody4TaxPayerTableAdapter();
@@ -135,7 +135,7 @@ namespace TaxPayers
                 ردسطرهایمنتخبToolStripMenuItem, new ToolStripSeparator(), فاکتورToolStripMenuItem, سندحسابداریToolStripMenuItem });
             this.dgvRequest.ContextMenuStrip = this.cmnMenuReg;
 
-            this.vshNavigator1 = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = this.bsLetterBook, GridView = this.dgvRequest, ds = this.dsFactorAutoArticle1 };
+            this.vshNavigator1 = new vshNavigator { Dock = DockStyle.Top, Bindingsrc = this.bsLetterBook, GridView = this.dgvRequest, ds = this.dsTaxSend1 };
             this.filterView1.Navigator = this.vshNavigator1;
 
             // events
@@ -155,7 +155,7 @@ namespace TaxPayers
             // its EndEdit validates nothing. So what a handler (SetName: "code title") writes into the cell being edited is what the
             // edit leaves there (it was the typed code, or empty after a lookup), and the cell is not validated again.
             this.dgvRequest.CellValidating += (s, e) => { if (editWritten == null) DgvRequest_CellValidating(s, e); };
-            this.dsFactorAutoArticle1.spTaxSend_Select.ColumnChanging += (s, e) =>
+            this.dsTaxSend1.spTaxSend_Select.ColumnChanging += (s, e) =>
             {
                 var c = dgvRequest.CurrentCell;
                 if (!GUI.Mono || !dgvRequest.IsCurrentCellInEditMode || c.OwningColumn.DataPropertyName != e.Column.ColumnName
@@ -200,7 +200,7 @@ namespace TaxPayers
         private bool editValidated;
         private Main taxNet;
         private const string colConfirm = "xIsSelected";
-        private dsTaxSend dsFactorAutoArticle1;
+        private dsTaxSend dsTaxSend1;
         private BindingSource bsLetterBook, bsLog, bsHeader, bsBody, bsInty, bsInp, bsSetm, bsIns;
         private spTaxSend_SelectTableAdapter spTaxSend_SelectTableAdapter;
         private spFactor4TaxPayerTableAdapter spFactor4TaxPayerTableAdapter;

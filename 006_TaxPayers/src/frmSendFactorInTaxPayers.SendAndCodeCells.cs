@@ -59,7 +59,7 @@ namespace TaxPayers
 
 
             bool? isSelectedForSend = false;
-            foreach (var fac in dsFactorAutoArticle1.spTaxSend_Select.Where(x => x.xSelectForSendWeb == true))
+            foreach (var fac in dsTaxSend1.spTaxSend_Select.Where(x => x.xSelectForSendWeb == true))
             {
                 // Find this invoice's row in the binding list. First throws if the row is not in
                 // the list.
@@ -86,7 +86,7 @@ namespace TaxPayers
                 DateTime indati2m = DateTime.Now;
                 PersianCalendar pc = new PersianCalendar();
                 long indati2m_unix = new DateTimeOffset(DateTime.UtcNow).ToUnixTimeMilliseconds();
-                var factor = dsFactorAutoArticle1.spFactor4TaxPayerJS.First();
+                var factor = dsTaxSend1.spFactor4TaxPayerJS.First();
 
                 // Ins is forced to 1 only when rbNotRegedFactor is checked and the Ins column is
                 // hidden. Otherwise it comes from the row, and DBNull becomes 0.
@@ -198,7 +198,7 @@ namespace TaxPayers
                 // lines because of the position change above.
                 List<InvoiceBody> invoiceBody = new List<InvoiceBody>();
 
-                foreach (var fac1 in dsFactorAutoArticle1.spFactorBody4TaxPayerJS)
+                foreach (var fac1 in dsTaxSend1.spFactorBody4TaxPayerJS)
                 {
                     // Zero currency fee, exchange rate and currency values are sent as null. A
                     // blank unit code is sent as null.
@@ -294,8 +294,8 @@ namespace TaxPayers
                     }
 
                     // Keep JSON snapshots of the header and body tables as they were sent.
-                    fac["xDataHeader"] = DataTableToJsonWithJsonNet(dsFactorAutoArticle1.spFactor4TaxPayerJS);
-                    fac["xDataBody"] = DataTableToJsonWithJsonNet(dsFactorAutoArticle1.spFactorBody4TaxPayerJS);
+                    fac["xDataHeader"] = DataTableToJsonWithJsonNet(dsTaxSend1.spFactor4TaxPayerJS);
+                    fac["xDataBody"] = DataTableToJsonWithJsonNet(dsTaxSend1.spFactorBody4TaxPayerJS);
                     DateTime? webInqueryDate = null;
                     // The inquiry date is read back from the row. It stays null when no inquiry
                     // date was stored.
@@ -378,7 +378,7 @@ namespace TaxPayers
                     return;
 
                 vshNavigator1["xInty"] = form.SelectedRow["xIntValue"].ToString();
-                SetName(xIntyName.Index, "xIntyName", form.SelectedRow["xIntValue"].ToString(), dsFactorAutoArticle1.tInty, "xInty");
+                SetName(xIntyName.Index, "xIntyName", form.SelectedRow["xIntValue"].ToString(), dsTaxSend1.tInty, "xInty");
 
                 vshNavigator1.GridView.EndEdit();
                 bsLetterBook.EndEdit();
@@ -394,7 +394,7 @@ namespace TaxPayers
                     return;
 
                 vshNavigator1["xInp"] = form.SelectedRow["xIntValue"].ToString();
-                SetName(xInpName.Index, "xInpName", form.SelectedRow["xIntValue"].ToString(), dsFactorAutoArticle1.tInp, "xInp");
+                SetName(xInpName.Index, "xInpName", form.SelectedRow["xIntValue"].ToString(), dsTaxSend1.tInp, "xInp");
 
                 vshNavigator1.GridView.EndEdit();
                 bsLetterBook.EndEdit();
@@ -410,7 +410,7 @@ namespace TaxPayers
                     return;
 
                 vshNavigator1["xSetm"] = form.SelectedRow["xIntValue"].ToString();
-                SetName(xSetmName.Index, "xSetmName", form.SelectedRow["xIntValue"].ToString(), dsFactorAutoArticle1.tSetm, "xSetm");
+                SetName(xSetmName.Index, "xSetmName", form.SelectedRow["xIntValue"].ToString(), dsTaxSend1.tSetm, "xSetm");
 
                 vshNavigator1.GridView.EndEdit();
                 bsLetterBook.EndEdit();
@@ -434,7 +434,7 @@ namespace TaxPayers
                     return;
 
                 vshNavigator1["xIns"] = form.SelectedRow["xIntValue"].ToString();
-                SetName(xInsNameDGVTBC.Index, "xInsName", form.SelectedRow["xIntValue"].ToString(), dsFactorAutoArticle1.tIns, "xIns");
+                SetName(xInsNameDGVTBC.Index, "xInsName", form.SelectedRow["xIntValue"].ToString(), dsTaxSend1.tIns, "xIns");
 
                 vshNavigator1.GridView.EndEdit();
                 bsLetterBook.EndEdit();
@@ -478,7 +478,7 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsInty[pos] as DataRowView).Row;
-                        SetName(xIntyName.Index, "xIntyName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tInty, "xInty");
+                        SetName(xIntyName.Index, "xIntyName", row["xIntValue"].ToString(), dsTaxSend1.tInty, "xInty");
                     }
                     else
                     {
@@ -504,7 +504,7 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsInp[pos] as DataRowView).Row;
-                        SetName(xInpName.Index, "xInpName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tInp, "xInp");
+                        SetName(xInpName.Index, "xInpName", row["xIntValue"].ToString(), dsTaxSend1.tInp, "xInp");
                     }
                     else
                     {
@@ -529,7 +529,7 @@ namespace TaxPayers
                             return;
                         }
                         var row = (bsSetm[pos] as DataRowView).Row;
-                        SetName(xSetmName.Index, "xSetmName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tSetm, "xSetm");
+                        SetName(xSetmName.Index, "xSetmName", row["xIntValue"].ToString(), dsTaxSend1.tSetm, "xSetm");
                     }
                     else
                     {
@@ -555,7 +555,7 @@ namespace TaxPayers
                         else
                         {
                             var row = (bsIns[pos] as DataRowView).Row;
-                            SetName(xInsNameDGVTBC.Index, "xInsName", row["xIntValue"].ToString(), dsFactorAutoArticle1.tIns, "xIns");
+                            SetName(xInsNameDGVTBC.Index, "xInsName", row["xIntValue"].ToString(), dsTaxSend1.tIns, "xIns");
                         }
                     }
                     else

@@ -51,7 +51,7 @@ namespace TaxPayers
             // Send state is passed as 1 for unsent, 2 for sent and 3 for all. The combo index is
             // the environment (0 = sandbox, otherwise production), as set from the stored setting
             // in button2_Click.
-            spTaxSend_SelectTableAdapter.Fill(dsFactorAutoArticle1.spTaxSend_Select,
+            spTaxSend_SelectTableAdapter.Fill(dsTaxSend1.spTaxSend_Select,
                 rbNotRegedFactor.Checked ? 1 : rbRegedFactor.Checked ? 2 : 3,
                 Util.xCurPeriod_,
                 comboBox1.SelectedIndex,
@@ -63,7 +63,7 @@ namespace TaxPayers
             // these fills fails, the error is shown and the load stops.
             try
             {
-                spFactor4TaxPayerTableAdapter.Fill(dsFactorAutoArticle1.spFactor4TaxPayer, comboBox1.SelectedIndex);
+                spFactor4TaxPayerTableAdapter.Fill(dsTaxSend1.spFactor4TaxPayer, comboBox1.SelectedIndex);
             }
             catch (Exception ex)
             {
@@ -73,7 +73,7 @@ namespace TaxPayers
             }
             try
             {
-                spFactorBody4TaxPayerTableAdapter.Fill(dsFactorAutoArticle1.spFactorBody4TaxPayer);
+                spFactorBody4TaxPayerTableAdapter.Fill(dsTaxSend1.spFactorBody4TaxPayer);
             }
             catch (Exception ex)
             {
@@ -83,13 +83,13 @@ namespace TaxPayers
             }
             if (rbNotRegedFactor.Checked)
             {
-                foreach (var _m in this.dsFactorAutoArticle1.spTaxSend_Select)
+                foreach (var _m in this.dsTaxSend1.spTaxSend_Select)
                 {
                     // CopyToDataTable throws on an empty sequence. The body is checked with Any
                     // first because an invoice may have no lines; the header has no such check.
-                    _m.xDataHeader = DataTableToJsonWithJsonNet(this.dsFactorAutoArticle1.spFactor4TaxPayer.Where(x => x.xRefx_ == _m.xRefx_).CopyToDataTable());
-                    if (this.dsFactorAutoArticle1.spFactorBody4TaxPayer.Any(x => x.xRefx_ == _m.xRefx_))
-                        _m.xDataBody = DataTableToJsonWithJsonNet(this.dsFactorAutoArticle1.spFactorBody4TaxPayer.Where(x => x.xRefx_ == _m.xRefx_).CopyToDataTable());
+                    _m.xDataHeader = DataTableToJsonWithJsonNet(this.dsTaxSend1.spFactor4TaxPayer.Where(x => x.xRefx_ == _m.xRefx_).CopyToDataTable());
+                    if (this.dsTaxSend1.spFactorBody4TaxPayer.Any(x => x.xRefx_ == _m.xRefx_))
+                        _m.xDataBody = DataTableToJsonWithJsonNet(this.dsTaxSend1.spFactorBody4TaxPayer.Where(x => x.xRefx_ == _m.xRefx_).CopyToDataTable());
                 }
             }
             for (int j = 0; j < bsLetterBook.Count; j++)
@@ -103,7 +103,7 @@ namespace TaxPayers
                 {
                     // First throws if the unsent row has no matching header row in
                     // spFactor4TaxPayer.
-                    dsTaxSend.spFactor4TaxPayerRow mth = this.dsFactorAutoArticle1.spFactor4TaxPayer.First(x => x.xRefx_ == dr.xRefx_);
+                    dsTaxSend.spFactor4TaxPayerRow mth = this.dsTaxSend1.spFactor4TaxPayer.First(x => x.xRefx_ == dr.xRefx_);
 
                     // Only empty cells are filled from the invoice data, so a type, pattern or
                     // subject the user has already chosen is kept. Each SetName call refreshes the
@@ -111,17 +111,17 @@ namespace TaxPayers
                     if (dr["xInty"] == DBNull.Value)
                     {
                         dr.xInty = mth.xInty;
-                        SetName(this.xIntyName.Index, "xIntyName", dr.xInty.ToString(), dsFactorAutoArticle1.tInty, "xInty");
+                        SetName(this.xIntyName.Index, "xIntyName", dr.xInty.ToString(), dsTaxSend1.tInty, "xInty");
                     }
                     if (dr["xInp"] == DBNull.Value)
                     {
                         dr.xInp = mth.xInp;
-                        SetName(this.xInpName.Index, "xInpName", dr.xInp.ToString(), dsFactorAutoArticle1.tInp, "xInp");
+                        SetName(this.xInpName.Index, "xInpName", dr.xInp.ToString(), dsTaxSend1.tInp, "xInp");
                     }
                     if (dr["xIns"] == DBNull.Value)
                     {
                         dr.xIns = mth.xIns;
-                        SetName(this.xInsNameDGVTBC.Index, "xInsName", dr.xIns.ToString(), dsFactorAutoArticle1.tIns, "xIns");
+                        SetName(this.xInsNameDGVTBC.Index, "xInsName", dr.xIns.ToString(), dsTaxSend1.tIns, "xIns");
                     }
                     // Settlement is reloaded whenever cash plus credit no longer adds up to the
                     // net total. For example, with a net total of 1000, cash 600 and credit 300
@@ -130,7 +130,7 @@ namespace TaxPayers
                     if (dr["xSetm"] == DBNull.Value || (dr.xCap + dr.xInsp != dr.xSumPure))
                     {
                         dr.xSetm = mth.xSetm;
-                        SetName(this.xSetmName.Index, "xSetmName", dr.xSetm.ToString(), dsFactorAutoArticle1.tSetm, "xSetm");
+                        SetName(this.xSetmName.Index, "xSetmName", dr.xSetm.ToString(), dsTaxSend1.tSetm, "xSetm");
                         dr.xInsp = mth.xInsp;
                         dr.xCap = mth.xCap;
                     }
@@ -141,10 +141,10 @@ namespace TaxPayers
                // invoice data, so the detail tabs show what would be sent now.
                if (!this.rbShowAllState.Checked)
                 {
-                    var t1 = this.dsFactorAutoArticle1.spFactor4TaxPayer.Where(x => x.xRefx_ == dr.xRefx_).CopyToDataTable();
+                    var t1 = this.dsTaxSend1.spFactor4TaxPayer.Where(x => x.xRefx_ == dr.xRefx_).CopyToDataTable();
                     dr.xDataHeader = DataTableToJsonWithJsonNet(t1);
-                    if (this.dsFactorAutoArticle1.spFactorBody4TaxPayer.Any(x => x.xRefx_ == dr.xRefx_))
-                        dr.xDataBody = DataTableToJsonWithJsonNet(this.dsFactorAutoArticle1.spFactorBody4TaxPayer.Where(x => x.xRefx_ == dr.xRefx_).CopyToDataTable());
+                    if (this.dsTaxSend1.spFactorBody4TaxPayer.Any(x => x.xRefx_ == dr.xRefx_))
+                        dr.xDataBody = DataTableToJsonWithJsonNet(this.dsTaxSend1.spFactorBody4TaxPayer.Where(x => x.xRefx_ == dr.xRefx_).CopyToDataTable());
                 }
             }
             IsFillingData = false;
@@ -281,7 +281,7 @@ namespace TaxPayers
             try
             {
                 this.tIntyTableAdapter.Fill(
-                this.dsFactorAutoArticle1.tInty, 0, 70);
+                this.dsTaxSend1.tInty, 0, 70);
             }
             catch
             {
@@ -290,7 +290,7 @@ namespace TaxPayers
             try
             {
                 this.tInpTableAdapter.Fill(
-        this.dsFactorAutoArticle1.tInp, 0, 71);
+        this.dsTaxSend1.tInp, 0, 71);
             }
             catch
             {
@@ -299,7 +299,7 @@ namespace TaxPayers
             try
             {
                 this.tSetmTableAdapter.Fill(
-        this.dsFactorAutoArticle1.tSetm, 0, 72);
+        this.dsTaxSend1.tSetm, 0, 72);
             }
             catch
             {
@@ -309,7 +309,7 @@ namespace TaxPayers
             {
 
                 this.tInsTableAdapter.Fill(
-                this.dsFactorAutoArticle1.tIns, 0, 73);
+                this.dsTaxSend1.tIns, 0, 73);
             }
             catch
             {
@@ -324,7 +324,7 @@ namespace TaxPayers
             // Only rows in Modified state are written back, one row at a time. Added or deleted
             // rows are not sent to the adapter.
             foreach (var rRows in 
-                this.dsFactorAutoArticle1.spTaxSend_Select.Where(X=>X.RowState==DataRowState.Modified))
+                this.dsTaxSend1.spTaxSend_Select.Where(X=>X.RowState==DataRowState.Modified))
             {
                 this.spTaxSend_SelectTableAdapter.Update(rRows);
             }
@@ -431,31 +431,31 @@ namespace TaxPayers
             // int.Parse below would throw on it.
             if(navigator["xRefx_"].ToString()=="")
                 return;
-            this.spTaxSend_LogSelectTableAdapter.Fill(dsFactorAutoArticle1.spTaxSend_LogSelect,
+            this.spTaxSend_LogSelectTableAdapter.Fill(dsTaxSend1.spTaxSend_LogSelect,
                 int.Parse(navigator["xRefx_"].ToString()),
                 this.comboBox1.SelectedIndex);
-            dsFactorAutoArticle1.spFactor4TaxPayerJS.Clear();
+            dsTaxSend1.spFactor4TaxPayerJS.Clear();
            var dt1 =  ConvertJSONToDataTable(vshNavigator1["xDataHeader"].ToString());
             // Only the first header row is shown. Each invoice's header JSON comes from one
             // xRefx_.
             if(dt1!=null && dt1.Rows.Count > 0)
-                dsFactorAutoArticle1.spFactor4TaxPayerJS.ImportRow(dt1.Rows[0]);
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.Clear();
+                dsTaxSend1.spFactor4TaxPayerJS.ImportRow(dt1.Rows[0]);
+            dsTaxSend1.spFactorBody4TaxPayerJS.Clear();
             // Setting the step and seed to -1 and then back to 1 resets the xRow auto-increment
             // counter. Clear alone keeps the counter, so without this the imported body lines
             // would keep numbering on from the previous invoice instead of starting again at 1.
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementStep = -1;
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementSeed = -1;
+            dsTaxSend1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementStep = -1;
+            dsTaxSend1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementSeed = -1;
             // Step and seed must both return to 1 after the -1 pass; stopping after the first pair
             // would number the lines -1, -2, -3 and so on.
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementStep = 1;
-            dsFactorAutoArticle1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementSeed = 1;
+            dsTaxSend1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementStep = 1;
+            dsTaxSend1.spFactorBody4TaxPayerJS.xRowColumn.AutoIncrementSeed = 1;
             var dt2 = ConvertJSONToDataTable(vshNavigator1["xDataBody"].ToString());
             if (dt2 != null && dt2.Rows.Count > 0)
             {
                 foreach (DataRow item in dt2.Rows)
                 {
-                    dsFactorAutoArticle1.spFactorBody4TaxPayerJS.ImportRow(item); 
+                    dsTaxSend1.spFactorBody4TaxPayerJS.ImportRow(item); 
                 }
 
             }

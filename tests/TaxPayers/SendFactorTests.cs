@@ -24,7 +24,7 @@ namespace Tests.TaxPayers
         public void Dispose() { f.Dispose(); main.Dispose(); }
 
         T Ctl<T>(string name) => Priv.Get<T>(f, name);
-        dsTaxSend Ds => Ctl<dsTaxSend>("dsFactorAutoArticle1");
+        dsTaxSend Ds => Ctl<dsTaxSend>("dsTaxSend1");
         DataGridView Grid => Ctl<DataGridView>("dgvRequest");
         Lib.vshNavigator Nav => Ctl<Lib.vshNavigator>("vshNavigator1");
         void Click(string button) => Ctl<Button>(button).PerformClick();
