@@ -66,16 +66,16 @@ namespace TaxPayers
             this.rbNotRegedFactor = new RadioButton { Text = "ارسال نشده", AutoSize = true, Location = new Point(440, 8), Checked = true };
             this.rbRegedFactor = new RadioButton { Text = "ارسال شده", AutoSize = true, Location = new Point(340, 8) };
             this.rbShowAllState = new RadioButton { Text = "همه", AutoSize = true, Location = new Point(270, 8) };
-            this.comboBox1 = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(120, 6), Width = 140 };
-            this.comboBox1.Items.AddRange(new object[] { "محیط آزمایشی", "محیط اصلی" });
-            this.comboBox1.SelectedIndex = 0;
+            this.cmbEnvironment = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(120, 6), Width = 140 };
+            this.cmbEnvironment.Items.AddRange(new object[] { "محیط آزمایشی", "محیط اصلی" });
+            this.cmbEnvironment.SelectedIndex = 0;
             this.btnShow = new Button { Text = "نمایش", Location = new Point(20, 5), Width = 90 };
             this.btnSend = new Button { Text = "ارسال به سامانه مودیان", Location = new Point(660, 36), Width = 170 };
-            this.button2 = new Button { Text = "تنظیمات", Location = new Point(560, 36), Width = 90 };
+            this.btnSettings = new Button { Text = "تنظیمات", Location = new Point(560, 36), Width = 90 };
             this.button1 = new Button { Text = "...", Location = new Point(510, 36), Width = 40 };
             this.filterView1 = new vshFilterView { Location = new Point(20, 36), Width = 470, Enabled = false, FilterColoumn = "xPersonName" };
-            this.panel1.Controls.AddRange(new Control[] { label1, tbDate1, label2, tbDate2, rbNotRegedFactor, rbRegedFactor, rbShowAllState, comboBox1,
-                btnShow, btnSend, button2, button1, filterView1 });
+            this.panel1.Controls.AddRange(new Control[] { label1, tbDate1, label2, tbDate2, rbNotRegedFactor, rbRegedFactor, rbShowAllState, cmbEnvironment,
+                btnShow, btnSend, btnSettings, button1, filterView1 });
 
             // the invoices
             this.xIsSelected = new DataGridViewCheckBoxColumn { Name = "xIsSelected", DataPropertyName = "xSelectForSendWeb", HeaderText = "انتخاب", Width = 45, ReadOnly = true };
@@ -142,7 +142,7 @@ namespace TaxPayers
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
             this.button1.Click += new System.EventHandler(this.button1_Click);
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
             this.panel1.Paint += new PaintEventHandler(this.panel1_Paint);
             this.rbNotRegedFactor.CheckedChanged += new System.EventHandler(this.rbNotRegedFactor_CheckedChanged);
             this.vshNavigator1.BeforeSave += new CancelEventHandler(this.vshNavigator1_BeforeSave);
@@ -214,8 +214,8 @@ namespace TaxPayers
         private Label label1, label2;
         private Components.vshDateTextbox tbDate1, tbDate2;
         private RadioButton rbNotRegedFactor, rbRegedFactor, rbShowAllState;
-        private ComboBox comboBox1;
-        private Button btnShow, btnSend, button1, button2;
+        private ComboBox cmbEnvironment;
+        private Button btnShow, btnSend, button1, btnSettings;
         private vshFilterView filterView1;
         private vshNavigator vshNavigator1;
         private Components.DataGridViewMrg dgvRequest;

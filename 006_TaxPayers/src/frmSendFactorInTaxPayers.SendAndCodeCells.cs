@@ -25,7 +25,7 @@ namespace TaxPayers
 
             taxNet = new Main();
             // Combo index 0 selects the sandbox host. Any other index selects the production host.
-            taxNet.xUrl = comboBox1.SelectedIndex == 0 ? "https://sandboxrc.tax.gov.ir" : "https://tp.tax.gov.ir";
+            taxNet.xUrl = cmbEnvironment.SelectedIndex == 0 ? "https://sandboxrc.tax.gov.ir" : "https://tp.tax.gov.ir";
             taxNet.xUserName = Registery.SystemRecord[Registery.SR.TaxPayersUserName];
             taxNet.xPrivateKey = Registery.SystemRecord[Registery.SR.TaxPayersPrivateKey];
 

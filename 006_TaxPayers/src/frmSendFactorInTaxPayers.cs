@@ -50,11 +50,11 @@ namespace TaxPayers
 
             // Send state is passed as 1 for unsent, 2 for sent and 3 for all. The combo index is
             // the environment (0 = sandbox, otherwise production), as set from the stored setting
-            // in button2_Click.
+            // in btnSettings_Click.
             spTaxSend_SelectTableAdapter.Fill(dsTaxSend1.spTaxSend_Select,
                 rbNotRegedFactor.Checked ? 1 : rbRegedFactor.Checked ? 2 : 3,
                 Util.xCurPeriod_,
-                comboBox1.SelectedIndex,
+                cmbEnvironment.SelectedIndex,
                 tbDate1.Date,
                 tbDate2.Date
                 );
@@ -63,7 +63,7 @@ namespace TaxPayers
             // these fills fails, the error is shown and the load stops.
             try
             {
-                spFactor4TaxPayerTableAdapter.Fill(dsTaxSend1.spFactor4TaxPayer, comboBox1.SelectedIndex);
+                spFactor4TaxPayerTableAdapter.Fill(dsTaxSend1.spFactor4TaxPayer, cmbEnvironment.SelectedIndex);
             }
             catch (Exception ex)
             {
@@ -337,7 +337,7 @@ namespace TaxPayers
             f.ShowDialog();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSettings_Click(object sender, EventArgs e)
         {
             frmTaxPayersSettings f = new frmTaxPayersSettings();
             if (f.ShowDialog() == DialogResult.OK)
@@ -345,8 +345,8 @@ namespace TaxPayers
                 taxNet = new Main();
                 // The environment index comes from a stored setting: 0 selects the sandbox and any
                 // other value selects production.
-                comboBox1.SelectedIndex = int.Parse(Registery.SystemRecord[Registery.SR.Backuping_Period]);
-                taxNet.xUrl = comboBox1.SelectedIndex == 0 ?
+                cmbEnvironment.SelectedIndex = int.Parse(Registery.SystemRecord[Registery.SR.Backuping_Period]);
+                taxNet.xUrl = cmbEnvironment.SelectedIndex == 0 ?
                     "https://sandboxrc.tax.gov.ir"
                     : "https://tp.tax.gov.ir";
                 taxNet.xUserName = Registery.SystemRecord[Registery.SR.General_Page_KandoMasters];
@@ -362,8 +362,8 @@ namespace TaxPayers
             if (taxNet == null)
             {
                 taxNet = new Main();
-                comboBox1.SelectedIndex = int.Parse(Registery.SystemRecord[Registery.SR.Backuping_Period]);
-                taxNet.xUrl = comboBox1.SelectedIndex == 0 ?
+                cmbEnvironment.SelectedIndex = int.Parse(Registery.SystemRecord[Registery.SR.Backuping_Period]);
+                taxNet.xUrl = cmbEnvironment.SelectedIndex == 0 ?
                     "https://sandboxrc.tax.gov.ir"
                     : "https://tp.tax.gov.ir";
                 taxNet.xUserName = Registery.SystemRecord[Registery.SR.General_Page_KandoMasters];
@@ -433,7 +433,7 @@ namespace TaxPayers
                 return;
             this.spTaxSend_LogSelectTableAdapter.Fill(dsTaxSend1.spTaxSend_LogSelect,
                 int.Parse(navigator["xRefx_"].ToString()),
-                this.comboBox1.SelectedIndex);
+                this.cmbEnvironment.SelectedIndex);
             dsTaxSend1.spFactor4TaxPayerJS.Clear();
            var dt1 =  ConvertJSONToDataTable(vshNavigator1["xDataHeader"].ToString());
             // Only the first header row is shown. Each invoice's header JSON comes from one

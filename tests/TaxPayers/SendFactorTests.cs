@@ -106,7 +106,7 @@ namespace Tests.TaxPayers
             Send(g, 0x201, (IntPtr)1, at);   // WM_LBUTTONDOWN
             Send(g, 0x202, IntPtr.Zero, at); // WM_LBUTTONUP
             Assert.Equal(1, Nav.Position);
-            Assert.Equal(0, Ctl<ComboBox>("comboBox1").SelectedIndex);
+            Assert.Equal(0, Ctl<ComboBox>("cmbEnvironment").SelectedIndex);
             Assert.Equal("https://sandboxrc.tax.gov.ir", Ctl<TaxNet.Main>("taxNet").xUrl);
         }
 
@@ -310,7 +310,7 @@ namespace Tests.TaxPayers
         public void TheSettingsDialogStoresTheMemoryIdAndReloads()
         {
             TaxPayersDb.Exec("delete from tSystemRecord");
-            Modal.While(k => k is frmTaxPayersSettings, () => Click("button2"), k =>
+            Modal.While(k => k is frmTaxPayersSettings, () => Click("btnSettings"), k =>
             {
                 var s = (frmTaxPayersSettings)k;
                 s.tbUserName.Text = "A1B2C3"; s.tbPrivateKey.Text = "sample-private-key-1"; s.cmbEnvironment.SelectedIndex = 0;
