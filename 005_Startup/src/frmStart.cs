@@ -118,7 +118,6 @@ namespace Startup
         private void btnBack_Click(object sender, EventArgs e)
         {
 
-            string path = "";
             switch (tabControl.SelectedTab.Name)
             {
                 case "tpKind":
@@ -758,7 +757,6 @@ namespace Startup
         private Boolean CreateNewDBWithBackup(string path, string dbNAme, string Year, ref Exception x)
         {
             Boolean result = true;
-            FileInfo fi = new FileInfo(path); //Create a new FileInfo object 
 
             if (!File.Exists(path))
             {
@@ -767,8 +765,7 @@ namespace Startup
             }
 
 
-            var pth = "";
-            pth = Zip.ExtrctFile(path);
+            var pth = Zip.ExtrctFile(path);
             result = DataTier.CreateNewDb("_" + dbNAme.TrimStart('_'), pth, Info.PathAppData, crd.ConnectionString, Info.CurrentProgram.ToString(), Year, ref x);
 
             // The extracted file is deleted only when the source was a zip. A plain .bak is kept.
@@ -1004,14 +1001,12 @@ namespace Startup
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
 
-            string a = "";
-            a = msg.WParam.ToString();
             // WParam carries the virtual key code. On tpKind an arrow key first puts focus back on
             // the checked option, then the key is still passed on to the base handler.
             switch (msg.WParam.ToInt32())
             {
-                case 38: //Key UP
-                case 40: //Key down
+                case (int)Keys.Up:
+                case (int)Keys.Down:
                     if (tabControl.SelectedTab == tpKind)
                     {
                         if (rbAutoAttachDb.Checked)
