@@ -45,7 +45,7 @@ namespace Startup
 
         int stage = 0;
         /// <summary>
-        /// Only false is assigned in this class. button2_Click re-enables navigation only while
+        /// Only false is assigned in this class. btnAttach_Click re-enables navigation only while
         /// this is true.
         /// </summary>
         bool InAutoAttaching = false;
@@ -209,7 +209,7 @@ namespace Startup
                     break;
                 case "tpPeriod":
 
-                    // In auto-attach mode the databases were already attached by button2, so this
+                    // In auto-attach mode the databases were already attached by btnAttach, so this
                     // page only moves on to the finish page.
                     if (rbCreateNewDB.Checked)
                     {
@@ -848,7 +848,7 @@ namespace Startup
                 if (dtDatabaseName.Rows.Count>0)
                 {
                     PeriodName = dtDatabaseName.Rows[0][0].ToString();
-                    // Detached again so that button2 can attach it under its final name.
+                    // Detached again so that btnAttach can attach it under its final name.
                     frmDettach.Detach(xDatabase, crd.ConnectionString);
                     companyName = dtDatabaseName.Rows[0][1].ToString();
                 }
@@ -882,7 +882,7 @@ namespace Startup
         /// <summary>
         /// The rescan also runs when the folder dialog is cancelled, using the current path.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btnChooseAutoPath_Click(object sender, EventArgs e)
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                 tbAutoPath.Text = folderBrowserDialog1.SelectedPath;
@@ -934,7 +934,7 @@ namespace Startup
         /// clicking again skips it. After a success crd points at the last attached database, and
         /// btnEnd_Click uses that.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnAttach_Click(object sender, EventArgs e)
         {
             var connection = new MsSqlServerConnection();
             connection.ServerName = crd.DataSource;
@@ -1048,7 +1048,7 @@ namespace Startup
 
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnSetConnection_Click(object sender, EventArgs e)
         {
             // The connection panel starts disabled. The instance handler is called again because
             // the panel's controls keep their designer state until then.
@@ -1089,7 +1089,7 @@ namespace Startup
             this.rbOtherServer = new System.Windows.Forms.RadioButton();
             this.tpConnection = new System.Windows.Forms.TabPage();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnSetConnection = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
             this.gServer = new System.Windows.Forms.GroupBox();
             this.cmxServer = new System.Windows.Forms.ComboBox();
@@ -1125,8 +1125,8 @@ namespace Startup
             this.rbAutoAttachDb = new System.Windows.Forms.RadioButton();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnAttach = new System.Windows.Forms.Button();
+            this.btnChooseAutoPath = new System.Windows.Forms.Button();
             this.dataGridView2 = new Components.vshDataGridView();
             this.xIsSelected = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.xResult = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1339,7 +1339,7 @@ namespace Startup
             // 
             // groupBox6
             // 
-            this.groupBox6.Controls.Add(this.button4);
+            this.groupBox6.Controls.Add(this.btnSetConnection);
             this.groupBox6.Controls.Add(this.panel1);
             this.groupBox6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox6.Location = new System.Drawing.Point(0, 0);
@@ -1349,15 +1349,15 @@ namespace Startup
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "تنظيم اتصال به پايگاه داده";
             // 
-            // button4
+            // btnSetConnection
             // 
-            this.button4.Location = new System.Drawing.Point(505, 394);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(110, 39);
-            this.button4.TabIndex = 5;
-            this.button4.Text = "تنظيم اتصال";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btnSetConnection.Location = new System.Drawing.Point(505, 394);
+            this.btnSetConnection.Name = "btnSetConnection";
+            this.btnSetConnection.Size = new System.Drawing.Size(110, 39);
+            this.btnSetConnection.TabIndex = 5;
+            this.btnSetConnection.Text = "تنظيم اتصال";
+            this.btnSetConnection.UseVisualStyleBackColor = true;
+            this.btnSetConnection.Click += new System.EventHandler(this.btnSetConnection_Click);
             // 
             // panel1
             // 
@@ -1732,8 +1732,8 @@ namespace Startup
             // groupBox10
             // 
             this.groupBox10.Controls.Add(this.label7);
-            this.groupBox10.Controls.Add(this.button2);
-            this.groupBox10.Controls.Add(this.button3);
+            this.groupBox10.Controls.Add(this.btnAttach);
+            this.groupBox10.Controls.Add(this.btnChooseAutoPath);
             this.groupBox10.Controls.Add(this.dataGridView2);
             this.groupBox10.Controls.Add(this.label29);
             this.groupBox10.Controls.Add(this.tbAutoPath);
@@ -1753,26 +1753,26 @@ namespace Startup
             this.label7.TabIndex = 100009;
             this.label7.Text = "براي اتصال پايگاه\u200Cهاي انتخاب شده، اتصال پايگاه را كليك كنيد.";
             // 
-            // button2
+            // btnAttach
             // 
-            this.button2.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            this.button2.Location = new System.Drawing.Point(10, 295);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(126, 28);
-            this.button2.TabIndex = 100009;
-            this.button2.Text = "اتصال پايگاه";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnAttach.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.btnAttach.Location = new System.Drawing.Point(10, 295);
+            this.btnAttach.Name = "btnAttach";
+            this.btnAttach.Size = new System.Drawing.Size(126, 28);
+            this.btnAttach.TabIndex = 100009;
+            this.btnAttach.Text = "اتصال پايگاه";
+            this.btnAttach.UseVisualStyleBackColor = false;
+            this.btnAttach.Click += new System.EventHandler(this.btnAttach_Click);
             // 
-            // button3
+            // btnChooseAutoPath
             // 
-            this.button3.Location = new System.Drawing.Point(6, 16);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(130, 29);
-            this.button3.TabIndex = 7;
-            this.button3.Text = "انتخاب مسير (F4)";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnChooseAutoPath.Location = new System.Drawing.Point(6, 16);
+            this.btnChooseAutoPath.Name = "btnChooseAutoPath";
+            this.btnChooseAutoPath.Size = new System.Drawing.Size(130, 29);
+            this.btnChooseAutoPath.TabIndex = 7;
+            this.btnChooseAutoPath.Text = "انتخاب مسير (F4)";
+            this.btnChooseAutoPath.UseVisualStyleBackColor = true;
+            this.btnChooseAutoPath.Click += new System.EventHandler(this.btnChooseAutoPath_Click);
             // 
             // dataGridView2
             // 
@@ -2339,11 +2339,11 @@ namespace Startup
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.NumericUpDown numericUpDown1;
         private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btnChooseAutoPath;
         private System.Windows.Forms.TextBox tbCompany;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnAttach;
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.GroupBox groupBox11;
         private System.Windows.Forms.RadioButton rbThisIsServer;
@@ -2356,7 +2356,7 @@ namespace Startup
         private System.Windows.Forms.DataGridViewTextBoxColumn xPeriod;
         private System.Windows.Forms.DataGridViewTextBoxColumn xDbPath;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button btnSetConnection;
 
         #endregion
 

@@ -236,7 +236,7 @@ namespace Tests.Startup
                 // editing ends: the user ticks it, as here.
                 row.Cells["xIsSelected"].Value = true;
 
-                Priv.Call(f, "button2_Click", null, EventArgs.Empty);   // "اتصال پايگاه"
+                Priv.Call(f, "btnAttach_Click", null, EventArgs.Empty);   // "اتصال پايگاه"
 
                 Assert.Equal("اتصال به پايگاه داده برقرار گرديد.", row.Cells["xResult"].Value);
                 Assert.True(made.CheckAvailable());
