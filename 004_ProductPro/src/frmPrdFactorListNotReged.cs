@@ -160,9 +160,9 @@ namespace ProductPro
             }
             // The totals are read from spProductFactorListForCostSharing, the table the grid
             // shows, so marks made in this grid affect them directly.
-            var ccc = dsFactor.spProductFactorListForCostSharing.Where(x => x.xIsSelected);
-            tbSelectedCount.Text = ccc.Sum(x => x.xPriceSum ?? 0).ToString(Lib.GUI.DecimalFormat);
-            lblCount.Text = "تعداد انتخاب شده:  " + ccc.Count().ToString();
+            var selected = dsFactor.spProductFactorListForCostSharing.Where(x => x.xIsSelected);
+            tbSelectedCount.Text = selected.Sum(x => x.xPriceSum ?? 0).ToString(Lib.GUI.DecimalFormat);
+            lblCount.Text = "تعداد انتخاب شده:  " + selected.Count().ToString();
         }
         private void tbAccountNo_TextChanged(object sender, EventArgs e)
         {
