@@ -38,7 +38,7 @@ namespace ProductPro
             set { xWithNull = value; }
         }
 
-        string cntrs = "";
+        string selectedOrders = "";
 
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace ProductPro
             {
                 // With nothing selected the getter returns "-2" instead of an empty string, so
                 // callers always get a non-empty value.
-                if (cntrs == "") return "-2";
-                return cntrs + "";
+                if (selectedOrders == "") return "-2";
+                return selectedOrders + "";
             }
             // In design mode, or before a dataset is attached, the new value is ignored and not
             // stored.
@@ -65,8 +65,8 @@ namespace ProductPro
 
                 // The box is rewritten only when the list actually changes, so assigning the same
                 // value keeps any text the user typed.
-                bool refreshCode = cntrs != value;
-                cntrs = value;
+                bool refreshCode = selectedOrders != value;
+                selectedOrders = value;
 
                 if (refreshCode)
                 {
@@ -81,7 +81,7 @@ namespace ProductPro
                 // Each number is matched exactly against x_ or xFactor_, chosen by the
                 // SeparateFactorNumbering setting. Numbers with no row are dropped, so "12;99"
                 // shows just order 12 if 99 is not in the table.
-                return string.Join(" \r\n", dsSelectedOrders1.spFactorListNotRegedInProduct.Where(x => cntrs.Split(';').Contains
+                return string.Join(" \r\n", dsSelectedOrders1.spFactorListNotRegedInProduct.Where(x => selectedOrders.Split(';').Contains
                     (UserRecord[UR.SeparateFactorNumbering] == "1" ? x.x_.ToString() : x.xFactor_.ToString()))
                     .Select(z => z.xFactorInfo));
             }
@@ -94,7 +94,7 @@ namespace ProductPro
                 // Same match as xCodeWithText, but joined on one line with an Arabic comma instead
                 // of line breaks.
                 return string.Join("،",
-                         dsSelectedOrders1.spFactorListNotRegedInProduct.Where(x => cntrs.Split(';').Contains
+                         dsSelectedOrders1.spFactorListNotRegedInProduct.Where(x => selectedOrders.Split(';').Contains
                              (UserRecord[UR.SeparateFactorNumbering] == "1" ? x.x_.ToString() : x.xFactor_.ToString()))
                              .Select(x => x.xFactorInfo));
             }
@@ -224,7 +224,7 @@ namespace ProductPro
         private void SelectCodeNew_Enter(object sender, EventArgs e)
         {
             if (ReadOnly) return;
-            if (cntrs == "") btnShowList_Click(sender, e);
+            if (selectedOrders == "") btnShowList_Click(sender, e);
         }
 
         private bool frmCodeListIsLoading = false;
@@ -305,16 +305,16 @@ namespace ProductPro
             base.OnValidating(e);
         }
 
-        bool r = false;
+        bool readOnly = false;
         public bool ReadOnly
         {
             get
             {
-                return r;
+                return readOnly;
             }
             set
             {
-                r = value;
+                readOnly = value;
 
                 btnShowList.Enabled = !value;
 
