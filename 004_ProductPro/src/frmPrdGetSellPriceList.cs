@@ -25,27 +25,25 @@ namespace ProductPro
 
         protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
-            string st = "";
-            st = msg.WParam.ToString();
             switch (msg.WParam.ToInt32())
             {
-                case 13://Enter Key
+                case (int)Keys.Return:
                     // A row without x_ opens nothing, but the key is still consumed.
                     if ((object)vshNavigator1["x_"] == System.DBNull.Value) return true;
 
                     // The analysis list opens by x_ and the line-item view by xPrdGetSellPrice_.
                     // Both modes need their own column in the shared table.
-                    frmPrdGetSellPrice frm = new frmPrdGetSellPrice((int)(rbPrd.Checked == true
-                        ? (int)vshNavigator1["x_"] : (int)vshNavigator1["xPrdGetSellPrice_"]));
+                    frmPrdGetSellPrice frm = new frmPrdGetSellPrice(rbPrd.Checked == true
+                        ? (int)vshNavigator1["x_"] : (int)vshNavigator1["xPrdGetSellPrice_"]);
                     frm.xOpenState = Lib.frmBase.OpenState.View;
 
                     frm.ShowDialog();
                     return true;
                 // Up and Down move through the navigator and return true, so the grid does not
                 // move a second time.
-                case 40://Down 
+                case (int)Keys.Down:
                     vshNavigator1.btnNext_Click(null, null); return true;
-                case 38://Up 
+                case (int)Keys.Up:
                     vshNavigator1.btnPrevious_Click(null, null); return true;
             }
 
@@ -68,8 +66,8 @@ namespace ProductPro
         {
             InitializeComponent();
             ControlArray = new System.Collections.Generic.List<System.Windows.Forms.Control>() { 
-                this.tbAccountNo as System.Windows.Forms.Control,
-                this.mslDatagrid1 as System.Windows.Forms.Control};
+                this.tbAccountNo,
+                this.mslDatagrid1};
 
             // A null counts as zero in the sum, e.g. amount 3 at buy price 1200 gives 3600, and a
             // null amount gives 0.
@@ -199,10 +197,10 @@ namespace ProductPro
             // The navigator, the filter box and the filter view are pointed at the visible grid
             // after the fill. Enter, Up, Down and export therefore act on the rows the user sees.
             vshNavigator1.GridView = (rbPrdDetails.Checked == true ? (vshDataGridView)dgvRequest : mslDatagrid1);
-            vshNavigator1.Bindingsrc = (rbPrdDetails.Checked == true ? (BindingSource)this.bsProductDetails :
-                (BindingSource)bsTellBook);
+            vshNavigator1.Bindingsrc = (rbPrdDetails.Checked == true ? this.bsProductDetails :
+                bsTellBook);
 
-            tbAccountNo.BindingSrc = (rbPrdDetails.Checked == true ? (BindingSource)this.bsProductDetails : bsTellBook);
+            tbAccountNo.BindingSrc = (rbPrdDetails.Checked == true ? this.bsProductDetails : bsTellBook);
 
             this.tbAccountNo.Navigator = this.vshNavigator1;
             this.filterView1.Navigator = this.vshNavigator1;
