@@ -176,17 +176,17 @@ namespace ProductPro
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // WParam carries the virtual-key code: 40 moves down, 38 moves up, 32 with Control
-            // toggles the current row's mark, and 13 confirms the dialog.
+            // WParam carries the virtual-key code: Down and Up move, Space with Control toggles the
+            // current row's mark, and Enter confirms the dialog.
             switch (msg.WParam.ToInt32())  
             {
-                case  40:
+                case  (int)Keys.Down:
                     vshNavigator1.btnNext_Click (null,null);
                     return true; 
-                case 38:
+                case (int)Keys.Up:
                     vshNavigator1.btnPrevious_Click(null, null);
                     return true; 
-                case 32:
+                case (int)Keys.Space:
                     if (Control.ModifierKeys == Keys.Control)
                     {
 
@@ -202,13 +202,13 @@ namespace ProductPro
                             dgvRequest_KeyDown(null, new KeyEventArgs (Keys.Space  )   ); 
                         }
                   break; 
-                case 13:
+                case (int)Keys.Return:
                     btnOk.PerformClick();
                     break ;
             }
             // Any key other than the up and down arrows sends focus back to the filter box, so
             // typing keeps narrowing the list while the arrows still move through the grid.
-            if (msg.WParam.ToInt32() != 38 && msg.WParam.ToInt32() != 40 && !tbFilter .Focused)
+            if (msg.WParam.ToInt32() != (int)Keys.Up && msg.WParam.ToInt32() != (int)Keys.Down && !tbFilter .Focused)
             {
                 tbFilter.Focus();
             }
