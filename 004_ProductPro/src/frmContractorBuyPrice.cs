@@ -65,7 +65,6 @@ namespace ProductPro
                 string Sortx = Navigator.Sort == "x_" ? "" :
                                Navigator.Sort == "xDate" ? "'" + Navigator["xDate"] + "'" :
                                Navigator.Sort == "xNo" ? Navigator["xNo"].ToString() : "";
-                bool Sortx0Bool = Navigator.Sort == "1=1";
                 // x_ is always the last ORDER BY key, so rows with equal sort values keep a fixed
                 // order. For example, Sort "xDate" gives "Order by xDate, x_", and an empty Sort
                 // gives "Order by x_".
