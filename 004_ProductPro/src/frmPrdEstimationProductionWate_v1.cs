@@ -242,7 +242,6 @@ namespace ProductPro
 
         private void DgvRequest_CellValueChanged(object sender, GridViewCellEventArgs e)
         {
-            bool t = true;
         }
 
         private void SetTicks(GridViewCellEventArgs e, string colName, int xParent_)
