@@ -84,22 +84,22 @@ namespace ProductPro
             // Each buy price and each previous price sits under one shared header together with
             // its date.
             dgvRequest.MergedColomns = new System.Collections.Generic.List<Components.DataGridViewMrg.DataGridViewMergeColumn>();
-            List<DataGridViewColumn> xTmpC1 = new List<DataGridViewColumn>();
-            xTmpC1.AddRange(new List<DataGridViewColumn>()
+            List<DataGridViewColumn> oldPriceColumns = new List<DataGridViewColumn>();
+            oldPriceColumns.AddRange(new List<DataGridViewColumn>()
             {
                 this.xOldPrice,  //  آخرین تنظیم مبلغ - آخرین تنظیم مبلغ
                 this.xOldDate, // تاریخ
             });
 
-             List<DataGridViewColumn> xTmpC2 = new List<DataGridViewColumn>();
-            xTmpC2.AddRange(new List<DataGridViewColumn>()
+             List<DataGridViewColumn> lastBuyColumns = new List<DataGridViewColumn>();
+            lastBuyColumns.AddRange(new List<DataGridViewColumn>()
             {
                 this.xBuyPrice,  //  آخرین خرید - آخرین تاریخ خرید
                 this.xLastBuyDate, // تاریخ
             });
 
-            dgvRequest.MergedColomns.Add(new Components.DataGridViewMrg.DataGridViewMergeColumn("OldPrice", "آخرین تنظیم مبلغ", xTmpC1));
-            dgvRequest.MergedColomns.Add(new Components.DataGridViewMrg.DataGridViewMergeColumn("LastBuyPrice", "آخرین خرید",xTmpC2));
+            dgvRequest.MergedColomns.Add(new Components.DataGridViewMrg.DataGridViewMergeColumn("OldPrice", "آخرین تنظیم مبلغ", oldPriceColumns));
+            dgvRequest.MergedColomns.Add(new Components.DataGridViewMrg.DataGridViewMergeColumn("LastBuyPrice", "آخرین خرید",lastBuyColumns));
 
             #endregion
 
