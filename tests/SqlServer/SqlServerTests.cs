@@ -162,7 +162,7 @@ CREATE FUNCTION ""spItem_Delete""(x_ integer) RETURNS integer LANGUAGE plpgsql
         {
             Fresh("_SqlTestList$1403");
             var dt = new DataTable();
-            // frmStart.cs:552
+            // the query of frmStart.ShowDatabases
             new SqlDataAdapter("SELECT SUBSTRING(name, 2, LEN(name) - 1) AS Name, filename, SERVERPROPERTY('productversion') as version from sysdatabases where substring(name, 1, 1) = '_'", Cs("master", true)).Fill(dt);
             var row = dt.Select("Name = 'SqlTestList$1403'").Single();
             Assert.EndsWith("_SqlTestList$1403.mdf", (string)row["filename"]);
@@ -211,7 +211,7 @@ CREATE FUNCTION ""spItem_Delete""(x_ integer) RETURNS integer LANGUAGE plpgsql
             Assert.Equal("1403", Scalar(Cs(db), "select xName from tPeriod where x_ = 1"));
             SqlConnection.ClearAllPools();
             Exec(Cs("master"), "EXEC sp_detach_db '" + db + "'");
-            // frmStart.cs:844: a connection that names the file attaches it
+            // frmStart.FindDbNotAttached: a connection that names the file attaches it
             Assert.Equal("1403", Scalar("Server=(local);DataBase=" + db + ";AttachDbFilename=" + mdf + ";Integrated Security=True;", "select xName from tPeriod"));
         }
 
