@@ -277,8 +277,8 @@ namespace ProductPro
 
         /// <summary>
         /// Sets one-shot flags before a detail cell changes. The matching ColumnChanged handler
-        /// runs its recalculation only while its flag is set, then clears it first. This stops the
-        /// recalculation's own writes from re-triggering it.
+        /// runs its recalculation only while its flag is set and clears it (the waste flag after its
+        /// rate is written). This stops the recalculation's own writes from re-triggering it.
         /// </summary>
         void spProductProDetails_Select_ColumnChanging(object sender, DataColumnChangeEventArgs e)
         {
