@@ -557,8 +557,8 @@ namespace Duty
             if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
             if (!frm.xOrder_.HasValue) return;
             this.spOrder_ComboTableAdapter.Fill(this.dsSahmeinPay1.spOrder_Combo, this._Type);   // orders made since the form opened
-            dsPay.spOrder_ComboRow r = this.dsSahmeinPay1.spOrder_Combo.First(x => x.xOrder_ == frm.xOrder_);
-            if (r.xType_ != this._Type) return;
+            dsPay.spOrder_ComboRow r = this.dsSahmeinPay1.spOrder_Combo.FirstOrDefault(x => x.xOrder_ == frm.xOrder_);   // none when the list was switched to another type
+            if (r == null || r.xType_ != this._Type) return;
 
             this.vshNavigator2["xPay_"] = (int)this.navigator["x_"];
             this.vshNavigator2["xOrder_"] = r.xOrder_;

@@ -26,6 +26,19 @@ namespace Tests.Duty
         }
 
         [Fact]
+        public void SahmeinPayIgnoresAnOrderOfAnotherTypePicked()
+        {
+            Seed.Orders();
+            var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
+            f.Navigator.btnInsert_Click(null, null);
+            var nav2 = Priv.Get<Lib.vshNavigator>(f, "vshNavigator2");
+            nav2.btnInsert_Click(null, null);
+            DutyDb.Dialog(d => d is global::Duty.frmOrderRemain, d => { Priv.Get<ListBox>(d, "listBox1").SelectedValue = 1; Priv.Call(d, "btnOk_Click", null, null); },
+                () => Priv.Call(f, "mslDatagrid1_OnKeyPlusPress", null, new KeyPressEventArgs('+')));   // the list switched to prayer orders
+            Assert.Equal(System.DBNull.Value, nav2["xOrder_"]);
+        }
+
+        [Fact]
         public void SahmeinPayPicksAnOrderMadeAfterItOpened()
         {
             var f = DutyDb.Open<global::Duty.frmSahmeinPay>("ارسال سهمین");
