@@ -17,7 +17,7 @@ namespace Duty
             : this(-2, 10)
         { }
         /// <summary>
-        /// The chained constructor stores only the code, so TypeOrder is assigned here in the body.
+        /// The chained constructor stores the code and the order type; TypeOrder is assigned here in the body too.
         /// </summary>
         public frmSahmeinList(int orderType) : this(-2, orderType) { this.TypeOrder = orderType; }
         /// <summary>
