@@ -209,8 +209,8 @@ namespace AccWebSiteSynch
                         // tables, which are cleared before every page.
                         wMatterTMPDataTable wMatterTMP = new AccWebSiteSynch.ds.dsIO.wMatterTMPDataTable();
                         wMatterMetaTMPDataTable MatterMeta = new AccWebSiteSynch.ds.dsIO.wMatterMetaTMPDataTable();
-                        // Collects every id seen online, so products missing from the site can be
-                        // flagged after a full read.
+                        // Collects every product and variation id seen online, so products missing
+                        // from the site can be flagged after a full read.
                         List<int> Matterids = new List<int>();
                         int iCount = 0;
                         while (!Rst)
@@ -345,6 +345,7 @@ namespace AccWebSiteSynch
 
                                                 try
                                                 {
+                                                    Matterids.AddRange(PV.Select(x => x.id.Value));
                                                     foreach (Variation v in PV)
                                                     {
                                                         var str = " ";
@@ -456,8 +457,8 @@ namespace AccWebSiteSynch
                             }
                         }
 
-                        // After a full read, zid is rebuilt with every product id seen online, for
-                        // the not-found update below.
+                        // After a full read, zid is rebuilt with every product and variation id seen
+                        // online, for the not-found update below.
                         if (MustReadAllMatter && id < 0)
                         {
                             var sql = @"

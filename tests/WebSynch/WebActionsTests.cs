@@ -21,6 +21,7 @@ namespace Tests.WebSynch
             Assert.Equal(2L, Convert.ToInt64(f.Scalar("select count(*) from tMatter where xIsHeader = 1")));
             Assert.Equal("Notebook", f.Scalar("select m.xMatterName from tMatter m join wMatter w on w.x_ = m.x_ where w.id = 101"));
             Assert.Equal(2L, Convert.ToInt64(f.Scalar("select count(*) from tFactor")));
+            Assert.Equal(0L, Convert.ToInt64(f.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
         }
 
         [Fact]
