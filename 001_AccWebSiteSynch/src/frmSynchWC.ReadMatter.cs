@@ -231,14 +231,15 @@ namespace AccWebSiteSynch
                             List<Product> prdlist = new List<Product>();
                             try
                             {
-                                // A failed page read leaves prdlist as an empty list, not null.
-                                // That empty list then ends the loop as a short page.
+                                // A failed page read ends the paged read through the outer catch,
+                                // so it is not taken for a short last page.
                                 prdlist = r.Product.GetAll(dicParams).Result;
                                 SetLog("ReadMatter " + prdlist.Count.ToString() + " number ", Log.LogKind.Normal);
                             }
                             catch (Exception )
                             {
                                 SetLog("Failed Read Matter PageIndex:" + ds.ToString() + " with PageCount=20  ", Log.LogKind.Failed);
+                                throw;
                             }
                             if (prdlist == null)
                            {

@@ -71,6 +71,20 @@ namespace Tests.WebSynch
             Assert.Equal("1403/03/12", env.Scalar("select xDate from wFactor where id = 201"));
         }
 
+        [Fact]
+        public void A_full_read_that_fails_partway_flags_no_product_and_reports_the_failure()
+        {
+            env.Shop.Load("{\"products\":[" + string.Join(",", Enumerable.Range(1001, 25).Select(i => "{\"id\":" + i + ",\"name\":\"P" + i + "\"}")) + "]}");
+            var w = new WebActions();
+            w.SaveKeySecretLink(env.Link, "ck_test", "cs_test", env.Db, "Test", "1403", env.Conn);
+            w.frm.ReadyService();
+            w.ReadMatter(-2, false);
+            env.Shop.Find("products", 1003)["manage_stock"] = "x"; // its page, the second, cannot be read
+            w.ReadMatter(-2, true);
+            Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
+            Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
+        }
+
         void Start(string args)
         {
             var p = new ProcessStartInfo("mono", "\"" + Path.Combine(WebSynchEnv.Root, "001_AccWebSiteSynch/bin/Debug/AccWebSiteSynch.exe") + "\" " + args)
