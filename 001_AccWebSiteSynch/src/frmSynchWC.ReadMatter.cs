@@ -330,9 +330,8 @@ namespace AccWebSiteSynch
                                         bool isContinue = false;
                                         int pgindex = 1;
                                         // Variations are read 100 per page here. A page shorter
-                                        // than 100 ends the loop. A page that throws is retried
-                                        // with the same index, since the index only moves on after
-                                        // a successful read.
+                                        // than 100 ends the loop. A page that throws ends the paged
+                                        // read through the outer catch.
                                         while (!isContinue)
                                         {
                                             if (CancelToken.IsCancellationRequested) return;
@@ -382,6 +381,7 @@ namespace AccWebSiteSynch
                                             catch (Exception )
                                             {
                                                 SetLog("Failed Read Variations  id:" + prd.id + " with PageCount=20  ", Log.LogKind.Failed);
+                                                throw;
                                             }
                                         }
                                         SetLog("End ReadVariations Of id : " + prd.id, Log.LogKind.Normal);

@@ -72,7 +72,7 @@ namespace Tests.WebSynch
         }
 
         [Fact]
-        public void A_full_read_that_fails_partway_flags_no_product_and_reports_the_failure()
+        public void A_full_read_that_fails_partway_ends_flags_no_product_and_reports_the_failure()
         {
             env.Shop.Load("{\"products\":[" + string.Join(",", Enumerable.Range(1001, 25).Select(i => "{\"id\":" + i + ",\"name\":\"P" + i + "\"}")) + "]}");
             var w = new WebActions();
@@ -81,6 +81,15 @@ namespace Tests.WebSynch
             w.ReadMatter(-2, false);
             env.Shop.Find("products", 1003)["manage_stock"] = "x"; // its page, the second, cannot be read
             w.ReadMatter(-2, true);
+            Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
+            Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
+
+            env.Shop.Find("products", 1003)["manage_stock"] = false;
+            env.Shop.FindVariation(103, 105)["stock_quantity"] = "x"; // the variations of 103 cannot be read
+            var stop = new CancellationTokenSource(30000);
+            w.frm.CancelToken = stop.Token;
+            w.ReadMatter(-2, true);
+            Assert.False(stop.IsCancellationRequested, "the read ends without being cancelled");
             Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
             Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
         }
