@@ -71,9 +71,9 @@ namespace AccWebSiteSynch
 
                 int p = 0;
                 // Totals come per status and are summed. A total that does not parse counts as 0,
-                // and an empty list gives 0.
-                totalMatter = productsTotals
-                                .Sum(x => int.TryParse(x.total, out p) ? p : 0);
+                // and an empty list or a failed request gives 0.
+                totalMatter = productsTotals?
+                                .Sum(x => int.TryParse(x.total, out p) ? p : 0) ?? 0;
             }
             #endregion
             try

@@ -72,7 +72,7 @@ namespace Tests.WebSynch
         }
 
         [Fact]
-        public void A_full_read_that_fails_partway_ends_flags_no_product_and_reports_the_failure()
+        public void A_full_read_that_fails_ends_flags_no_product_and_reports_the_failure()
         {
             env.Shop.Load("{\"products\":[" + string.Join(",", Enumerable.Range(1001, 25).Select(i => "{\"id\":" + i + ",\"name\":\"P" + i + "\"}")) + "]}");
             var w = new WebActions();
@@ -90,6 +90,11 @@ namespace Tests.WebSynch
             w.frm.CancelToken = stop.Token;
             w.ReadMatter(-2, true);
             Assert.False(stop.IsCancellationRequested, "the read ends without being cancelled");
+            Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
+            Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
+
+            env.Shop.Stop(); // nothing answers, the totals request included
+            w.ReadMatter(-2, true);
             Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
             Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
         }
