@@ -287,54 +287,57 @@ namespace AccWebSiteSynch
             long wMaxMatterId = 0;
             try
             {
-
-                var param = new Dictionary<string, string>();
-                // Reading all categories uses larger pages; otherwise 20 per request, newest id
-                // first.
-                param.Add("per_page", MustReadAllMatter ? "100" : "20");
-                param.Add("page", page.ToString());
-                param.Add("orderby", "id");
-                param.Add("order", "desc");
-
-                var wlst = new List<ProductCategory>();
-
-                wlst = wc.Category.GetAll(param).Result;
-                //check count of wMatterGroup
-                if (wlst.Count > 0 && wMaxMatterId == 0)
-                    wMaxMatterId = (int)wlst.First().id;
-                else if (wlst.Count == 0 && wMaxMatterId == 0)
-                    wMaxMatterId = wMinMatterId;
-
-                foreach (var item in wlst)
+                while (!fill)
                 {
-                    // Cancelling here returns before wMatterGroupToTMatterHeader, so inserted rows
-                    // are not transferred.
-                    if (CancelToken.IsCancellationRequested) return;
-                    try
+                    var param = new Dictionary<string, string>();
+                    // Reading all categories uses larger pages; otherwise 20 per request, newest id
+                    // first.
+                    param.Add("per_page", MustReadAllMatter ? "100" : "20");
+                    param.Add("page", page.ToString());
+                    param.Add("orderby", "id");
+                    param.Add("order", "desc");
+
+                    var wlst = new List<ProductCategory>();
+
+                    wlst = wc.Category.GetAll(param).Result;
+                    //check count of wMatterGroup
+                    if (wlst.Count > 0 && wMaxMatterId == 0)
+                        wMaxMatterId = (int)wlst.First().id;
+                    else if (wlst.Count == 0 && wMaxMatterId == 0)
+                        wMaxMatterId = wMinMatterId;
+
+                    foreach (var item in wlst)
                     {
-                        wMatterGroupTableAdapter.wMatterGroup_Insert((int)item.id, null, item.name, item.parent, item.count);
+                        // Cancelling here returns before wMatterGroupToTMatterHeader, so inserted rows
+                        // are not transferred.
+                        if (CancelToken.IsCancellationRequested) return;
+                        try
+                        {
+                            wMatterGroupTableAdapter.wMatterGroup_Insert((int)item.id, null, item.name, item.parent, item.count);
+                        }
+                        catch (Exception exc)
+                        {
+                            SetLog($"Failed insert MatterGroup ", WebSiteSynchService.Log.LogKind.Failed);
+                            ConnectionError = true;
+                            Error.Handle("", exc);
+                        }
                     }
-                    catch (Exception exc)
+
+                    // Runs after the page's inserts so the transfer sees the whole page.
+                    wMatterGroupTableAdapter.wMatterGroupToTMatterHeader();
+
+                    if (wlst.Count == 0)
                     {
-                        SetLog($"Failed insert MatterGroup ", WebSiteSynchService.Log.LogKind.Failed);
-                        ConnectionError = true;
-                        Error.Handle("", exc);
+                        //write all
+                        fill = true;
                     }
-                }
 
-                // Runs after all inserts so the transfer sees the whole batch.
-                wMatterGroupTableAdapter.wMatterGroupToTMatterHeader();
-
-                if (wlst.Count == 0)
-                {
-                    //write all
-                    fill = true;
-                }
-
-                if ((wlst.Any() && wlst.Last().id <= wMinMatterId))
-                {
-                    //write all
-                    fill = true;
+                    if ((wlst.Any() && wlst.Last().id <= wMinMatterId))
+                    {
+                        //write all
+                        fill = true;
+                    }
+                    page++;
                 }
                 ConnectionError = false;
             }

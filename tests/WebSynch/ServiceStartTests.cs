@@ -72,13 +72,15 @@ namespace Tests.WebSynch
         }
 
         [Fact]
-        public void A_full_read_that_fails_ends_flags_no_product_and_reports_the_failure()
+        public void A_read_takes_every_category_page_and_a_full_read_that_fails_ends_flags_no_product_and_reports_the_failure()
         {
-            env.Shop.Load("{\"products\":[" + string.Join(",", Enumerable.Range(1001, 25).Select(i => "{\"id\":" + i + ",\"name\":\"P" + i + "\"}")) + "]}");
+            env.Shop.Load("{\"products\":[" + string.Join(",", Enumerable.Range(1001, 25).Select(i => "{\"id\":" + i + ",\"name\":\"P" + i + "\"}"))
+                + "],\"products/categories\":[" + string.Join(",", Enumerable.Range(21, 25).Select(i => "{\"id\":" + i + ",\"name\":\"C" + i + "\"}")) + "]}");
             var w = new WebActions();
             w.SaveKeySecretLink(env.Link, "ck_test", "cs_test", env.Db, "Test", "1403", env.Conn);
             w.frm.ReadyService();
             w.ReadMatter(-2, false);
+            Assert.Equal(27L, Convert.ToInt64(env.Scalar("select count(*) from tMatter where xIsHeader = 1")));
             env.Shop.Find("products", 1003)["manage_stock"] = "x"; // its page, the second, cannot be read
             w.ReadMatter(-2, true);
             Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
