@@ -37,7 +37,7 @@ namespace AccWebSiteSynch
             {
                 var wc = new WooCommerceNET.WooCommerce.v3.WCObject(rest);
                 // Only status is set on the object sent, so the update targets the order status.
-                wc.Order.Update(id, new WooCommerceNET.WooCommerce.v3.Order() { status = status }, null);
+                wc.Order.Update(id, new WooCommerceNET.WooCommerce.v3.Order() { status = status }, null).Wait();
 
                 ConnectionError = false;
             }

@@ -88,11 +88,13 @@ namespace Tests.WebSynch
         }
 
         [Fact]
-        public void Register_an_order_status()
+        public void Register_an_order_status_and_report_a_failed_one()
         {
             f.W.RegFactorStatus(201, "completed");
             Until(() => (string)f.Shop.Find("orders", 201)["status"] == "completed");
             Assert.Equal("completed", (string)f.Shop.Find("orders", 201)["status"]);
+            f.W.RegFactorStatus(999, "completed"); // no such order on the shop
+            Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
         }
 
         [Fact]
