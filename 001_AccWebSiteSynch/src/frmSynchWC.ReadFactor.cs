@@ -418,8 +418,9 @@ namespace AccWebSiteSynch
                         try
                         {
                             SetLog("Convert Orders To Factor:" + All.Count + " number PageIndex:" + PageIndex, Log.LogKind.Normal);
-                            // The procedure turns the staged rows into invoices. Its failure is
-                            // swallowed, so the loop still moves on to the next page.
+                            // The procedure turns the staged rows into invoices. Its failure ends
+                            // the read through the outer catch, before the next page's staging
+                            // replaces this page's rows, so a later read takes these orders again.
                             dt2 = DataTier.GetTableData("exec dbo.wFactorTotFactor @id = -2",
                                DataTier.Connection, 1000);
 
@@ -427,6 +428,7 @@ namespace AccWebSiteSynch
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                         IsInsertingFactor = false;
                         // An empty page ends the loop and sets progress to 100.
@@ -719,6 +721,7 @@ namespace AccWebSiteSynch
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                         IsInsertingFactor = false;
                         if (OrdersOfPage.Count == 0)

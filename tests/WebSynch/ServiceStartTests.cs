@@ -101,6 +101,21 @@ namespace Tests.WebSynch
             Assert.Equal(0L, Convert.ToInt64(env.Scalar("select count(*) from wMatter where xNotFoundInWeb = 1")));
         }
 
+        [Fact]
+        public void Orders_of_a_page_whose_conversion_fails_are_imported_by_the_next_read()
+        {
+            env.Shop.Load("{\"orders\":[" + string.Join(",", Enumerable.Range(1, 150).Select(i => "{\"id\":" + i + ",\"date_created\":\"" + new DateTime(2024, 5, 1).AddMinutes(i).ToString("s") + "\"}")) + "]}");
+            var w = new WebActions();
+            w.SaveKeySecretLink(env.Link, "ck_test", "cs_test", env.Db, "Test", "1403", env.Conn);
+            w.frm.ReadyService();
+            env.Query("alter table tFactor add constraint order_50_fails check (xDescription <> 'Web order 50')");
+            w.SynchFactor(false);
+            Assert.True(AccWebSiteSynch.frmSynchBase.ConnectionError);
+            env.Query("alter table tFactor drop constraint order_50_fails");
+            w.SynchFactor(false);
+            Assert.Equal(152L, Convert.ToInt64(env.Scalar("select count(*) from tFactor")));
+        }
+
         void Start(string args)
         {
             var p = new ProcessStartInfo("mono", "\"" + Path.Combine(WebSynchEnv.Root, "001_AccWebSiteSynch/bin/Debug/AccWebSiteSynch.exe") + "\" " + args)
