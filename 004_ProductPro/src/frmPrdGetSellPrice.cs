@@ -726,8 +726,8 @@ namespace ProductPro
                     NvgtrDetails["xOldPriceSum"] = dr["xOldPriceSum"];
                     long p =0 ;
                     // Row sum is the whole-number price times the ratio. Example: price 2500,
-                    // ratio 1.5 gives 3750.
-                    NvgtrDetails["xPriceSum"] = (decimal)(long.TryParse(NvgtrDetails["xPrice"].ToString(), out p) ? p : 0) * ((decimal)dr["xRatio"]);
+                    // ratio 1.5 gives 3750; a null ratio gives 0.
+                    NvgtrDetails["xPriceSum"] = (decimal)(long.TryParse(NvgtrDetails["xPrice"].ToString(), out p) ? p : 0) * (decimal.TryParse(dr["xRatio"].ToString(), out A) ? A : 0);
                     NvgtrDetails["xOldPriceSum"] = dr["xOldPriceSum"];
                     NvgtrDetails["xUnit_Name"] = dr["xUnit_Name"]; 
                     NvgtrDetails["xLastBuyPrice"] = dr["xLastBuyPrice"];

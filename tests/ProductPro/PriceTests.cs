@@ -50,6 +50,29 @@ namespace Tests.ProductPro
             }
         }
 
+        /// <summary>A new sheet with the cake's analysis picked, as leaving the product box loads it.</summary>
+        static PP.frmPrdGetSellPrice NewSheet(MainProgram.frmMain main)
+        {
+            var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
+            f.Navigator.btnInsert_Click(null, null);
+            var product = Priv.Get<PP.SelectProduct>(f, "cmxProductCode");
+            product.SelectedValue = 1;
+            Priv.Call(product, "OnValidating", new CancelEventArgs());
+            return f;
+        }
+
+        [Fact]
+        public void MaterialWithNoRatioIsListedWithTheOthersAndTheCurrentSellPriceShown()
+        {
+            PpDb.Exec("update tProductDetails set xAmount = null where xMatter_ = 2");     // the flour line has no amount, so no ratio
+            using (var main = PpDb.Main())
+            {
+                var f = NewSheet(main);
+                Assert.Equal(2, Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPriceDetails_Select.Count);
+                Assert.Equal("9000", Convert.ToString((object)f.Navigator["xCurSellPrice"]));
+            }
+        }
+
         [Fact]
         public void NewSheetAfterAShownOneHasNoProductTillOneIsPicked()
         {
