@@ -502,7 +502,11 @@ namespace ProductPro
         {
             if ((object)Navigator["x_"] == DBNull.Value) return;
             bsProductCostSharing_Select.EndEdit();
-            frmPrdFactorListNotReged frm = new frmPrdFactorListNotReged(dsProductCostSharing_Select1, tbDate1.Date, tbDate2.Date, int.Parse(NvgtrDetails["xCode_"].ToString()), (int)Navigator["x_"]);
+            // The current account row's code, or 0 when it has none or there is no row, scopes the
+            // list's earlier shares; the documents still go to every account row with a code.
+            int CurCode_ = 0;
+            int.TryParse(NvgtrDetails["xCode_"].ToString(), out CurCode_);
+            frmPrdFactorListNotReged frm = new frmPrdFactorListNotReged(dsProductCostSharing_Select1, tbDate1.Date, tbDate2.Date, CurCode_, (int)Navigator["x_"]);
             if (frm.ShowDialog() != DialogResult.OK)
             {
                 return;

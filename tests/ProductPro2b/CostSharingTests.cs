@@ -81,6 +81,19 @@ namespace Tests.ProductPro2b
             }
         }
 
+        [Fact]
+        public void DocumentListForAllAccountsOpensBeforeAnyAccountIsPicked()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = (PP.frmProductCostSharing)main.OpenByMenu("تولید", "تسهیم هزینه سربار تولید");
+                f.Navigator.btnInsert_Click(null, null);
+                int listed = 0;
+                Modal.Answer(() => Priv.Call(f, "btnRegFactorForAllCode_Click", null, EventArgs.Empty), d => { listed = Priv.Get<BindingSource>(d, "bsDetails").Count; d.Close(); });
+                Assert.Equal(2, listed);
+            }
+        }
+
         /// <summary>Opened from the menu with no sharing yet, the form's date boxes keep their designer date "0000/01/01"; the form closes.</summary>
         [Fact]
         public void FormOpenedWithNoSharingYetCloses()
