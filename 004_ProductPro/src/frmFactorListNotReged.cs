@@ -125,10 +125,10 @@ namespace ProductPro
 
                 DataGridViewCell cl = dgvRequest[xIsSelectedDataGridViewCheckBoxColumn.Index, dgvRequest.CurrentRow.Index];
 
-                // The cell's Tag holds the toggle state, and a null Tag counts as not selected.
-                // Each call flips the state and sets the cell, the orange row colour and the
-                // bound xIsSelected value.
-                bool Selected = (bool)(cl.Tag ?? false);
+                // The bound value holds the toggle state (rows rebuilt by a filter keep it, their
+                // cells' Tags do not), and a null value counts as not selected. Each call flips the
+                // state and sets the cell, the orange row colour and the bound xIsSelected value.
+                bool Selected = true.Equals(cl.Value);
                 cl.Tag = !Selected;
                 cl.Value = !Selected;
                 Color backc = Selected ? default(Color) : System.Drawing.Color.Orange;

@@ -135,8 +135,9 @@ namespace ProductPro
         }
 
         /// <summary>
-        /// When asked, this flips the current row's mark and then recomputes the totals. The cell
-        /// Tag holds the toggle state and starts as false when null. The grid shows the state as
+        /// When asked, this flips the current row's mark and then recomputes the totals. The bound
+        /// value holds the toggle state (rows rebuilt by a filter keep it, their cells' Tags do
+        /// not) and counts as false when null. The grid shows the state as
         /// a ticked cell plus an orange back color, and it is written to the xIsSelected field as well.
         /// </summary>
         private void SetSelectedSum(bool ChangeCurRowSelected)
@@ -147,7 +148,7 @@ namespace ProductPro
                     return;
                 
                 DataGridViewCell cell = dgvRequest[xIsSelected.Index, dgvRequest.CurrentRow.Index];
-                bool curSelected = (bool)(cell.Tag ?? false);
+                bool curSelected = true.Equals(cell.Value);
                 cell.Tag = !curSelected;
                 cell.Value = !curSelected;
                 var color = curSelected ? Color.Empty  : Color.Orange ;

@@ -133,9 +133,10 @@ namespace ProductPro
                 if (dgvRequest.CurrentRow == null)
                     return;
                 var cbcell = dgvRequest[xIsSelectedDataGridViewCheckBoxColumn.Index, dgvRequest.CurrentRow.Index];
-                // The cell Tag, not the bound value, holds the toggle state, and a null Tag counts
-                // as unselected. The cell shows the new state.
-                bool CurSelected = (bool)(cbcell.Tag ?? false);
+                // The bound value holds the toggle state (rows rebuilt by a filter keep it, their
+                // cells' Tags do not), and a null value counts as unselected. The cell shows the
+                // new state.
+                bool CurSelected = true.Equals(cbcell.Value);
                 cbcell.Tag = !CurSelected;
                 cbcell.Value = !CurSelected;
 

@@ -60,6 +60,33 @@ namespace Tests.ProductPro2a
         }
 
         [Fact]
+        public void OrderMarkedThenUnmarkedAfterTheListIsNarrowedIsNotPicked()
+        {
+            using (var host = new Host())
+            {
+                Exception failed = null;
+                Modal.Answer(() => host.Show(), h => { }, d =>
+                {
+                    try
+                    {
+                        var s = (PP.frmSelectOrders)d;
+                        Priv.Call(s, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // marks the first order
+                        var filter = Priv.Get<Lib.vshMultiFilterViewPro>(s, "tbFilter");
+                        var columns = Priv.Get<ComboBox>(filter, "cmxColumn");
+                        columns.SelectedItem = columns.Items.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "xFullName");
+                        filter.tbFilter.Text = "الف";                                            // its customer's orders, the grid's rows made anew
+                        s.Navigator.btnFirst_Click(null, null);
+                        Priv.Call(s, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // the first order again
+                        Priv.Call(s, "btnOk_Click", null, EventArgs.Empty);
+                    }
+                    catch (Exception e) { failed = e; d.Close(); }
+                });
+                if (failed != null) throw failed;
+                Assert.DoesNotContain(host.Picker.dsSelectedOrders1.spFactorListNotRegedInProduct, r => r.xIsSelected);
+            }
+        }
+
+        [Fact]
         public void NotRegisteredInvoiceListReturnsTheRowPicked()
         {
             using (var main = PpDb.Main())
@@ -89,6 +116,11 @@ namespace Tests.ProductPro2a
                 columns.SelectedItem = customer;
                 filter.tbFilter.Text = "الف";
                 Assert.Equal(new[] { 2, 4 }, Priv.Get<BindingSource>(f, "bsDetails").Cast<DataRowView>().Select(r => (int)r["x_"]));
+                Priv.Call(f, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // marks the first
+                filter.tbFilter.Text = "";                                                // the whole list again, its rows made anew
+                f.Navigator.btnFirst_Click(null, null);
+                Priv.Call(f, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // and unmarks it
+                Assert.False(Priv.Get<PP.Input.ds.dsProductFactor>(f, "dsFactor").spFactorListNotRegedInProduct[0].xIsSelected);
             }
         }
     }

@@ -94,6 +94,24 @@ namespace Tests.ProductPro2b
             }
         }
 
+        [Fact]
+        public void DocumentMarkedThenUnmarkedAfterTheListIsNarrowedIsNotTaken()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewSharing(main);
+                Modal.Answer(() => Priv.Call(f, "btnRegFactorForAllCode_Click", null, EventArgs.Empty), d =>
+                {
+                    Priv.Call(d, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // marks the first document
+                    Priv.Get<CheckBox>(d, "chbNotShareBefore").Checked = true;              // the list narrowed, its rows made anew
+                    ((Lib.frmBase)d).Navigator.btnFirst_Click(null, null);
+                    Priv.Call(d, "dgvRequest_KeyDown", null, new KeyEventArgs(Keys.Space));   // the first document again
+                    Priv.Call(d, "btnOk_Click", null, EventArgs.Empty);
+                });
+                Assert.DoesNotContain(Priv.Get<PP.Input.ds.dsProductFactor>(f, "dsProductCostSharing_Select1").spProductFactorListForCostSharing, r => r.xIsSelected);
+            }
+        }
+
         /// <summary>Opened from the menu with no sharing yet, the form's date boxes keep their designer date "0000/01/01"; the form closes.</summary>
         [Fact]
         public void FormOpenedWithNoSharingYetCloses()
