@@ -205,9 +205,9 @@ namespace ProductPro
                 decimal A = 0;
                 long P = 0;
                               
-                // The price is parsed as a whole number, so a fractional unit price loses its
-                // fraction before it is multiplied by the amount.
-                Int64.TryParse(e.ProposedValue.ToString(), out P);
+                // The price is read back from the row, whose whole-number column has already
+                // made a fractional unit price whole, and multiplied by the amount.
+                Int64.TryParse(e.Row["xPrice"].ToString(), out P);
                                 
                 decimal.TryParse(e.Row["xAmount"].ToString(), out A);
                 try

@@ -74,6 +74,21 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void PriceTypedWithAFractionSumsItsLineAtTheWholePrice()
+        {
+            using (var main = PpDb.Main())
+            {
+                var f = NewSheet(main);
+                var g = Priv.Get<DataGridView>(f, "dgvRequest");
+                g.Focus();
+                g.CurrentCell = g[Priv.Get<DataGridViewColumn>(f, "xPriceDataGridViewTextBoxColumn").Index, 0];   // "فی جدید" of 2 kg flour
+                Tests.Controls.Keyboard.Type(f, "2500.5\r");
+                var line = Priv.Get<PP.def.ds.dsProduct>(f, "dsProduct1").spPrdGetSellPriceDetails_Select[0];
+                Assert.Equal((2500L, 5000m), (line.xPrice.Value, line.xPriceSum.Value));
+            }
+        }
+
+        [Fact]
         public void NewSheetAfterAShownOneHasNoProductTillOneIsPicked()
         {
             PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate) values (4, 2, '1403/02/01');
