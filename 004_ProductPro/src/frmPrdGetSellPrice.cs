@@ -120,11 +120,11 @@ namespace ProductPro
             Navigator.GetX = delegate(int i)
                               {
                                   // This local shadows the field of the same name. A positive id
-                                  // given to the constructor always wins over the navigator's
+                                  // given to the constructor is taken until the navigator has a
                                   // current record.
                                   string xCurPrdSellPrice_ = (Navigator.Curx_ ?? -1).ToString();
 
-                                  if (int.Parse(this.xCurPrdSellPrice_) > 0)
+                                  if (int.Parse(this.xCurPrdSellPrice_) > 0 && Navigator.Curx_ == null)
                                       xCurPrdSellPrice_ = this.xCurPrdSellPrice_;
 
                                   // A first-record request with no current record (-1 or -2) is

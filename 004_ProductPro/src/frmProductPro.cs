@@ -211,9 +211,9 @@ namespace ProductPro
                 string fxSort, fxFilter, fxWhere, xCurx_;
                 xCurx_ = Navigator.Curx_ == null ? "-1" : Navigator.Curx_.ToString();
                 
-                // A form opened for a specific product (id above 0) always loads that product,
-                // whatever the navigator's current key is.
-                if (int.Parse(xCurProduct_) > 0)
+                // A form opened for a specific product (id above 0) loads that product until
+                // the navigator has a current key.
+                if (int.Parse(xCurProduct_) > 0 && Navigator.Curx_ == null)
                     xCurx_ = xCurProduct_;
 
                 if ((xCurx_ == "-2" ||  xCurx_ == "-1") && i == 0)

@@ -87,6 +87,8 @@ namespace Tests.ProductPro
                 var found = (PP.frmProductPro)find.OpenCurrent();
                 Assert.Equal(2, found.Navigator["xNo"]);
                 Assert.Equal(4000L, found.Navigator["xSumFinishedPrice"]);
+                Modal.Answer(() => Priv.Call(found, "vshNavigator1_OnRepeat", null, null), Modal.Click(DialogResult.Yes), Modal.Click(DialogResult.OK));
+                Assert.Equal(3, found.Navigator["xNo"]);                 // the copy of the analysis opened by its key is shown
                 found.Close(); find.Close();
             }
         }

@@ -89,6 +89,22 @@ namespace Tests.ProductPro
         }
 
         [Fact]
+        public void SheetOpenedFromTheListMovesOnToTheNextSheet()
+        {
+            PpDb.Exec("insert into tPrdGetSellPrice (xNo, xDate, xProduct_) values (1, '1403/05/01', 1), (2, '1403/05/02', 1), (3, '1403/05/03', 1)");
+            using (var main = PpDb.Main())
+            {
+                var list = (PP.frmPrdGetSellPriceList)main.OpenByMenu("تولید", "فهرست تنظیم قیمت بر اساس آنالیز");
+                var g = Priv.Get<DataGridView>(list, "mslDatagrid1");
+                g.Focus();
+                object opened = null, next = null;
+                Modal.Answer(() => { var m = Message.Create(g.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero); g.PreProcessMessage(ref m); },
+                    d => { var s = (PP.frmPrdGetSellPrice)d; opened = s.Navigator["x_"]; s.Navigator.btnNext_Click(null, null); s.Navigator.btnNext_Click(null, null); next = s.Navigator["x_"]; d.Close(); });
+                Assert.Equal((1, 3), ((int)opened, (int)next));
+            }
+        }
+
+        [Fact]
         public void NewSheetAfterAShownOneHasNoProductTillOneIsPicked()
         {
             PpDb.Exec(@"insert into tProduct (xMatter_, xNo, xDate) values (4, 2, '1403/02/01');
