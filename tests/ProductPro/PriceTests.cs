@@ -24,11 +24,7 @@ namespace Tests.ProductPro
         {
             using (var main = PpDb.Main())
             {
-                var f = (PP.frmPrdGetSellPrice)main.OpenByMenu("تولید", "تنظیم مبلغ فروش بر اساس آنالیز");
-                f.Navigator.btnInsert_Click(null, null);
-                var product = Priv.Get<PP.SelectProduct>(f, "cmxProductCode");
-                product.SelectedValue = 1;
-                Priv.Call(product, "OnValidating", new CancelEventArgs());     // leaving the product box loads its materials
+                var f = NewSheet(main);
                 f.Navigator["xExpenseRate"] = 10m;
                 f.Navigator["xIncPriceRate1"] = 20m;
                 f.Navigator["xIncPriceRate2"] = 0m;
